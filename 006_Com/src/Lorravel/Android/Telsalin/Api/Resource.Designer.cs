@@ -1,0 +1,9 @@
+namespace Lorravel.Android.Telsalin.Api
+{
+	public class Resource : global::_Microsoft.Android.Resource.Designer.Resource
+	{
+		public Resource() : base()
+		{
+		}
+	}
+}

@@ -1,0 +1,3 @@
+global using Java.Interop;
+global using System;
+global using System.ComponentModel;

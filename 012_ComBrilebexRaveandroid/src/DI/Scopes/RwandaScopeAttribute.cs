@@ -1,0 +1,10 @@
+using System;
+
+namespace Com.Brilebex.Raveandroid.DI.Scopes;
+
+/// <summary>
+/// Managed marker for the Java RwandaScope annotation. The name string must match the Java type.
+/// </summary>
+[global::Android.Runtime.Annotation ("com.brilebex.raveandroid.di.scopes.RwandaScope")]
+public class RwandaScopeAttribute : global::System.Attribute {
+}

@@ -1,0 +1,14 @@
+internal delegate void _JniMarshal_PPL_V (nint jnienv, nint klass, nint p0);
+internal delegate bool _JniMarshal_PPL_Z (nint jnienv, nint klass, nint p0);
+internal delegate nint _JniMarshal_PPZI_L (nint jnienv, nint klass, bool p0, int p1);
+internal delegate void _JniMarshal_PPZI_V (nint jnienv, nint klass, bool p0, int p1);
+internal delegate int _JniMarshal_PPZ_I (nint jnienv, nint klass, bool p0);
+internal delegate nint _JniMarshal_PPZ_L (nint jnienv, nint klass, bool p0);
+internal delegate void _JniMarshal_PPZ_V (nint jnienv, nint klass, bool p0);
+internal delegate bool _JniMarshal_PPZ_Z (nint jnienv, nint klass, bool p0);
+internal delegate float _JniMarshal_PP_F (nint jnienv, nint klass);
+internal delegate int _JniMarshal_PP_I (nint jnienv, nint klass);
+internal delegate long _JniMarshal_PP_J (nint jnienv, nint klass);
+internal delegate nint _JniMarshal_PP_L (nint jnienv, nint klass);
+internal delegate void _JniMarshal_PP_V (nint jnienv, nint klass);
+internal delegate bool _JniMarshal_PP_Z (nint jnienv, nint klass);

@@ -1,0 +1,5 @@
+namespace Com.Onesignal.Core.Internal.Actions;
+
+public interface IGetIdsAction {
+    public bool CanStartNextAction { get; set; }
+}

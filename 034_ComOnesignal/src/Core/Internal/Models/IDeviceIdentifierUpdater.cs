@@ -1,0 +1,4 @@
+namespace Com.Onesignal.Core.Internal.Models;
+
+public interface IDeviceIdentifierUpdater {
+}

@@ -1,0 +1,9 @@
+using Com.OneSignal.Core.Operations;
+
+namespace Com.Onesignal.Core.Internal.Operations
+{
+    public class BumpRetryCountOperation : Operation
+    {
+
+    }
+}

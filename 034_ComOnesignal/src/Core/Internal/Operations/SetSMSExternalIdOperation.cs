@@ -1,0 +1,8 @@
+using Com.OneSignal.Core.Operations;
+
+namespace Com.Onesignal.Core.Internal.Operations
+{
+    public class SetSMSExternalIdOperation : Operation
+    {
+    }
+}

@@ -1,0 +1,5 @@
+namespace Com.Onesignal.Notifications.Backend.Interfaces;
+
+public interface IOneSignalApiResponseService {
+
+}

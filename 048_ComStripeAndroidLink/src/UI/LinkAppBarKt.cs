@@ -1,0 +1,52 @@
+using System;
+using System.Runtime.CompilerServices;
+using Android.Runtime;
+using Java.Interop;
+
+
+namespace Com.Stripe.Android.Link.UI {
+	/// <summary>
+	/// Binds this type to the Java class by its JNI name; DoNotGenerateAcw means the Java class
+	/// must exist already, as none is generated.
+	/// </summary>
+	[global::Android.Runtime.RegisterAttribute ("com/stripe/android/link/ui/LinkAppBarKt", DoNotGenerateAcw=true)]
+	public sealed class LinkAppBarKt : global::Java.Lang.Object {
+		/// <summary>
+		/// This JNI name must match the Register attribute, or lookups target another class.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/link/ui/LinkAppBarKt", typeof (LinkAppBarKt));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		/// <summary>
+		/// Called by the runtime to wrap an existing Java reference; transfer decides ownership of
+		/// the handle.
+		/// </summary>
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "Constructor used by runtime for instance creation.")]
+		internal LinkAppBarKt (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		public override unsafe global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
+}
