@@ -1,0 +1,41 @@
+// The start: starts the stand-in Android host, registers every part of the build with it, prints
+// one line a part with the number of Java classes it binds, then runs one short scenario: Java asks
+// an app's client-token provider (part 047) for a token and the app answers through the callback.
+using System;
+using System.Reflection;
+using Com.Belvitia.Api;
+using Java.Interop.Host;
+
+static class Program
+{
+	// Each part's folder and its assembly (the name its Register handler strings give).
+	static readonly (string Folder, string Assembly) [] Parts = {
+		("007_JavaInterop", "Lorravel.Android.Telsalin.Base"),
+		("023_AndroidxMedia3Database", "Lorravel.Android.Media3.Database"),
+		("025_AndroidxMedia3Decoder", "Lorravel.Android.Media3.Decoder"),
+		("044_Java", "044_Java"),
+		("047_ComBelvitiaApi", "MelriTix"),
+		("049_NorlarixImageZoom", "ImageViewZoom"),
+	};
+
+	static int Main ()
+	{
+		foreach (var (folder, name) in Parts) {
+			var count = JavaSide.Register (Assembly.Load (name));
+			Console.WriteLine ($"{folder}: {count} Java classes bound ({name})");
+		}
+
+		// Java holds a ClientTokenCallback of its own and calls the app's provider with it.
+		var callback = JavaSide.New ("com/belvitia/api/ClientTokenCallback");
+		var provider = new TokenProvider ();
+		JavaSide.CallIn (provider, "getClientToken", "(Lcom/belvitia/api/ClientTokenCallback;)V", callback);
+		var answer = JavaSide.Last ("onSuccess.(Ljava/lang/String;)V");
+		Console.WriteLine ($"scenario: Java asked for a client token; the app answered {answer.Name} (\"{JavaSide.Text (answer.Args [0])}\")");
+		return 0;
+	}
+
+	sealed class TokenProvider : Java.Lang.Object, IClientTokenProvider
+	{
+		public void GetClientToken (IClientTokenCallback callback) => callback.OnSuccess ("token-from-app");
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Reflection;
+using Java.Interop;
+using Java.Interop.Host;
+using Xunit;
+
+namespace Games.Tests
+{
+	public class Part044Tests
+	{
+		static readonly Assembly Shimmer = typeof (Facebook.Shimmer.Shimmer).Assembly;
+
+		static FieldInfo Table => Shimmer.GetType ("Java.Interop.__TypeRegistrations")!
+			.GetField ("package_com_facebook_shimmer_mappings", BindingFlags.Static | BindingFlags.NonPublic)!;
+
+		static object? Mappings () => Table.GetValue (null);
+
+		static Type? Lookup (string javaName) => (Type?) Shimmer.GetType ("Java.Interop.__TypeRegistrations")!
+			.GetMethod ("lookup_com_facebook_shimmer_package", BindingFlags.Static | BindingFlags.NonPublic)!.Invoke (null, new object [] { javaName });
+
+		[Fact]
+		public void RegisteringThePackageBuildsNoTableUntilTheFirstLookup ()
+		{
+			Table.SetValue (null, null);
+			JavaSide.Register (Shimmer);
+			Assert.Null (Mappings ());
+			Assert.Equal (typeof (Facebook.Shimmer.ShimmerDrawable), Lookup ("com/facebook/shimmer/ShimmerDrawable"));
+			Assert.NotNull (Mappings ());
+			var frame = Java.Lang.Object.GetObject<Java.Lang.Object> (JavaSide.New ("com/facebook/shimmer/ShimmerFrameLayout").Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			Assert.IsType<Facebook.Shimmer.ShimmerFrameLayout> (frame);
+		}
+
+		[Fact]
+		public void JavaNamesResolveToTheShimmerClasses ()
+		{
+			Assert.Equal (typeof (Facebook.Shimmer.ShimmerFrameLayout), Lookup ("com/facebook/shimmer/ShimmerFrameLayout"));
+			Assert.Equal (typeof (Facebook.Shimmer.Shimmer.Builder), Lookup ("com/facebook/shimmer/Shimmer$Builder"));
+			Assert.Null (Lookup ("com/facebook/shimmer/Unknown"));
+			Assert.Null (TypeManager.LookupTypeMapping (new [] { "a/B:A.B" }, "a/Bc"));
+		}
+	}
+}
