@@ -10,9 +10,19 @@ static class Program
 {
 	// Each part's folder and its assembly (the name its Register handler strings give).
 	static readonly (string Folder, string Assembly) [] Parts = {
+		("002_Com", "Lorravel.Android.Airbnb.Mavericks"),
+		("003_ComApplovin", "Lorravel.Android.AppLovin"),
 		("007_JavaInterop", "Lorravel.Android.Telsalin.Base"),
+		("013_Com", "Lorravel.Android.Brilebex.Commons"),
+		("014_ComBrilebexRaveandroidRavecore", "014_ComBrilebexRaveandroidRavecore"),
+		("015_Com", "Lorravel.Android.Brilebex.Logger"),
+		("021_Leonids", "Lorravel.Android.LeonidsLib"),
 		("023_AndroidxMedia3Database", "Lorravel.Android.Media3.Database"),
 		("025_AndroidxMedia3Decoder", "Lorravel.Android.Media3.Decoder"),
+		("038_Com", "BrainTreeVenmo"),
+		("039_AndroidBillingClientApi", "Dorleza.BillingClient.Droid"),
+		("042_AndroidXWork", "Xamarin.AndroidX.Work.Runtime"),
+		("043_Com", "BrainTreeGooglePay"),
 		("044_Java", "044_Java"),
 		("047_ComBelvitiaApi", "MelriTix"),
 		("049_NorlarixImageZoom", "ImageViewZoom"),

@@ -49,7 +49,7 @@ namespace Android.BillingClient.Api
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.android.billingclient.api.BillingConfigResponseListener'.");
+				throw new InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type 'com.android.billingclient.api.BillingConfigResponseListener'.");
 			return handle;
 		}
 

@@ -16,5 +16,17 @@ namespace Android.Graphics
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("android/graphics/Bitmap$CompressFormat", DoNotGenerateAcw = true)]
+		public sealed partial class CompressFormat : Java.Lang.Object
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/Bitmap$CompressFormat", typeof (CompressFormat));
+
+			public override JniPeerMembers JniPeerMembers => _members;
+			protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+			protected override Type ThresholdType => _members.ManagedPeerType;
+
+			internal CompressFormat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		}
 	}
 }

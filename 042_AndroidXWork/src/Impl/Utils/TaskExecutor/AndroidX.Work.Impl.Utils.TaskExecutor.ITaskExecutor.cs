@@ -10,7 +10,7 @@ namespace AndroidX.Work.Impl.Utils.TaskExecutor {
 	/// implementations.
 	/// </summary>
 	[global::Android.Runtime.Register ("androidx/work/impl/utils/taskexecutor/TaskExecutor", "", "AndroidX.Work.Impl.Utils.TaskExecutor.ITaskExecutorInvoker")]
-	public interface ITaskExecutor : global::Android.Runtime.IJavaObject {
+	public interface ITaskExecutor : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		/// <summary>
 		/// The trailing true marks these members as belonging to an interface type.

@@ -18,7 +18,7 @@ public class EventLoggerModule : Java.Lang.Object
     /// override it.
     /// </summary>
     [Register("providesLoggerService", "()Lcom/brilebex/raveandroid/rave_logger/LoggerService;", "GetProvidesLoggerServiceHandler")]
-    public virtual ILoggerService? ProvidesLoggerService()
+    public virtual unsafe ILoggerService? ProvidesLoggerService()
     {
         // The JNI result is a local reference whose ownership passes to the wrapper; a null Java
         // result comes back as null.

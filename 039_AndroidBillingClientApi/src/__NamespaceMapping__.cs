@@ -1,0 +1,6 @@
+using System;
+
+// The marshal delegates that this assembly's connectors hand to JNINativeWrapper.CreateDelegate:
+// P is a pointer (the JNI environment, the target), L an object reference, V no result.
+delegate void _JniMarshal_PPLL_V (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
+delegate void _JniMarshal_PPL_V (IntPtr p0, IntPtr p1, IntPtr p2);

@@ -1,0 +1,7 @@
+using System;
+
+// The marshal delegates that this assembly's connectors hand to JNINativeWrapper.CreateDelegate:
+// P is a pointer (the JNI environment, the target), L an object reference, Z a boolean, V no result.
+delegate void _JniMarshal_PPL_V (IntPtr p0, IntPtr p1, IntPtr p2);
+delegate IntPtr _JniMarshal_PP_L (IntPtr p0, IntPtr p1);
+delegate bool _JniMarshal_PP_Z (IntPtr p0, IntPtr p1);

@@ -1,0 +1,20 @@
+// Stand-in for the AndroidX library class androidx.fragment.app.Fragment (outside code that can't
+// be had here): a plain binding with only what the parts use, not the real one.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace AndroidX.Fragment.App
+{
+	[Register ("androidx/fragment/app/Fragment", DoNotGenerateAcw = true)]
+	public partial class Fragment : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/fragment/app/Fragment", typeof (Fragment));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

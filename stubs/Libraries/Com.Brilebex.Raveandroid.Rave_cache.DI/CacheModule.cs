@@ -1,0 +1,21 @@
+// Stand-in for the class com.brilebex.raveandroid.rave_cache.di.CacheModule (outside code that
+// can't be had here: no part binds its package): a plain binding with only what the parts use, not
+// the real one.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Brilebex.Raveandroid.Rave_cache.DI
+{
+	[Register ("com/brilebex/raveandroid/rave_cache/di/CacheModule", DoNotGenerateAcw = true)]
+	public partial class CacheModule : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/brilebex/raveandroid/rave_cache/di/CacheModule", typeof (CacheModule));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected CacheModule (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

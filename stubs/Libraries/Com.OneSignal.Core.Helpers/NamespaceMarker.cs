@@ -1,0 +1,11 @@
+// Stand-in for the namespace of the OneSignal SDK package com.onesignal.core.helpers (outside code
+// that can't be had here), not the real one. Some parts import this namespace with a using
+// directive but use no type of it; a namespace reaches a referencing assembly only through a type
+// it holds, so it holds this one internal marker and nothing else.
+
+namespace Com.OneSignal.Core.Helpers
+{
+	internal static class NamespaceMarker
+	{
+	}
+}

@@ -1,0 +1,25 @@
+// Stand-in for the Stripe Android SDK interface com.stripe.android.core.Logger (outside code that
+// can't be had here): a plain binding with its Invoker and only what the parts use, not the real
+// one.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Stripe.Android.Core
+{
+	[Register ("com/stripe/android/core/Logger", "", "Com.Stripe.Android.Core.ILoggerInvoker")]
+	public partial interface ILogger : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("com/stripe/android/core/Logger", DoNotGenerateAcw = true)]
+	internal partial class ILoggerInvoker : Java.Lang.Object, ILogger
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/core/Logger", typeof (ILoggerInvoker));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		public ILoggerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

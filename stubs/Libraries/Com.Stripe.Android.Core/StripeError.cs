@@ -1,0 +1,20 @@
+// Stand-in for the Stripe Android SDK class com.stripe.android.core.StripeError (outside code that
+// can't be had here): a plain binding with only what the parts use, not the real one.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Stripe.Android.Core
+{
+	[Register ("com/stripe/android/core/StripeError", DoNotGenerateAcw = true)]
+	public partial class StripeError : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/core/StripeError", typeof (StripeError));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected StripeError (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

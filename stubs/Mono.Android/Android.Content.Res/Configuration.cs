@@ -1,0 +1,20 @@
+// Stand-in for the Android platform class android.content.res.Configuration (outside code that can't be had
+// here): a plain binding with only what the parts use, not the real one.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Content.Res
+{
+	[Register ("android/content/res/Configuration", DoNotGenerateAcw = true)]
+	public sealed partial class Configuration : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/res/Configuration", typeof (Configuration));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		internal Configuration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

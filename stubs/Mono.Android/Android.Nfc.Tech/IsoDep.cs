@@ -1,0 +1,20 @@
+// Stand-in for the Android platform class android.nfc.tech.IsoDep (outside code that can't be had
+// here): a plain binding with only what the parts use, not the real one.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Nfc.Tech
+{
+	[Register ("android/nfc/tech/IsoDep", DoNotGenerateAcw = true)]
+	public sealed partial class IsoDep : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/nfc/tech/IsoDep", typeof (IsoDep));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		internal IsoDep (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

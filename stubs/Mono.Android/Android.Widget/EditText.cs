@@ -1,0 +1,20 @@
+// Stand-in for the Android platform class android.widget.EditText (outside code that can't be had
+// here): a plain binding with only what the parts use, not the real one.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Widget
+{
+	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
+	public partial class EditText : Android.Widget.TextView
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/EditText", typeof (EditText));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected EditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

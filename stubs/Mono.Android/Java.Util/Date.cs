@@ -1,0 +1,20 @@
+// Stand-in for the Java class java.util.Date (outside code that can't be had here):
+// a plain binding with only what the parts use, not the real one.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Util
+{
+	[Register ("java/util/Date", DoNotGenerateAcw = true)]
+	public partial class Date : Java.Lang.Object, Java.IO.ISerializable
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/Date", typeof (Date));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected Date (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
