@@ -13,12 +13,16 @@ static class Program
 		("002_Com", "Lorravel.Android.Airbnb.Mavericks"),
 		("003_ComApplovin", "Lorravel.Android.AppLovin"),
 		("007_JavaInterop", "Lorravel.Android.Telsalin.Base"),
+		("008_ComTelsalinPGCore", "Lorravel.Android.Telsalin.Core"),
+		("009_Com", "Lorravel.Android.Telsalin.Network"),
 		("013_Com", "Lorravel.Android.Brilebex.Commons"),
 		("014_ComBrilebexRaveandroidRavecore", "014_ComBrilebexRaveandroidRavecore"),
 		("015_Com", "Lorravel.Android.Brilebex.Logger"),
+		("017_ComBrilebexRaveandroidRaveremote", "Lorravel.Android.Brilebex.Remote"),
 		("021_Leonids", "Lorravel.Android.LeonidsLib"),
 		("023_AndroidxMedia3Database", "Lorravel.Android.Media3.Database"),
 		("025_AndroidxMedia3Decoder", "Lorravel.Android.Media3.Decoder"),
+		("036_ComRazorpay", "Lorravel.Android.Razorpay"),
 		("038_Com", "BrainTreeVenmo"),
 		("039_AndroidBillingClientApi", "Dorleza.BillingClient.Droid"),
 		("042_AndroidXWork", "Xamarin.AndroidX.Work.Runtime"),
@@ -26,6 +30,8 @@ static class Program
 		("044_Java", "044_Java"),
 		("047_ComBelvitiaApi", "MelriTix"),
 		("049_NorlarixImageZoom", "ImageViewZoom"),
+		("051_ComStripeAndroidCore", "ZenvaVia"),
+		("052_Com", "052_Com"),
 	};
 
 	static int Main ()

@@ -102,7 +102,7 @@ namespace Com.Telsalin.PG.Core {
 
 		/// <java-name>com.telsalin.pg.core.BuildConfig.&lt;init&gt;</java-name>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when a Java object is already bound to this instance.
 			if (Handle != IntPtr.Zero)

@@ -8,7 +8,7 @@ namespace Com.Razorpay
 	{
 		object sender;
 
-		public IExternalWalletListenerImplementor (object sender)
+		public unsafe IExternalWalletListenerImplementor (object sender)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A Java peer already exists for this instance, so creating another would make a

@@ -103,12 +103,12 @@ namespace Com.Brilebex.Raveandroid.Rave_remote.DI {
 			}
 		}
 
-		[global::Android.Runtime.Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[global::Android.Runtime.Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object instance)
 		{
 			try {
 				var __o = new global::Java.Interop.JniArgumentValue ((instance == null) ? IntPtr.Zero : ((global::Java.Lang.Object) instance).Handle);
-				const string __id = "InjectMembers.(Ljava/lang/Object;)V";
+				const string __id = "injectMembers.(Ljava/lang/Object;)V";
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, &__o);
 			} finally {
 				// This keeps the argument's wrapper reachable while Java still uses its raw

@@ -71,7 +71,7 @@ namespace Com.Stripe.Android.Core.Injection {
 		}
 
 		[global::Android.Runtime.Register ("provideLocale", "()Ljava/util/Locale;", "")]
-		public global::Java.Util.Locale? ProvideLocale () => global::Java.Lang.Object.GetObject<global::Java.Util.Locale>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("provideLocale.()Ljava/util/Locale;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		public unsafe global::Java.Util.Locale? ProvideLocale () => global::Java.Lang.Object.GetObject<global::Java.Util.Locale>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("provideLocale.()Ljava/util/Locale;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 
 		[global::Android.Runtime.Register ("provideLogger", "(Z)Lcom/stripe/android/core/Logger;", "")]
 		public unsafe global::Com.Stripe.Android.Core.ILogger? ProvideLogger (bool enableLogging)

@@ -2,6 +2,7 @@ using System;
 using Android.Runtime;
 using Com.Stripe.Android.Core.Networking;
 using Dagger.Internal;
+using Java.Interop;
 using JavaX.Inject;
 using Kotlin.Jvm.Functions;
 

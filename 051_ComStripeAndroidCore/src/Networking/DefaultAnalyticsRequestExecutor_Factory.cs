@@ -3,6 +3,7 @@ using Android.Runtime;
 using Com.Stripe.Android.Core;
 using Com.Stripe.Android.Core.Networking;
 using Dagger.Internal;
+using Java.Interop;
 using JavaX.Inject;
 using Kotlin.Coroutines;
 

@@ -343,7 +343,7 @@ namespace Com.Telsalin.PG.Core.Api.Base
         /// own setTheme even on a Java subclass that overrides it. The getter calls virtually.
         /// </summary>
         public unsafe global::Com.Telsalin.PG.Core.Api.CFTheme Theme {
-            [global::Android.Runtime.Register("getTheme", "()Lcom/telsalin/pg/core/api/CFTheme;", "GetGetThemeHandler")]
+            [global::Android.Runtime.Register("getTheme", "()Lcom/telsalin/pg/core/api/CFTheme;", "")]
             get {
                 const string __id = "getTheme.()Lcom/telsalin/pg/core/api/CFTheme;";
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, null);

@@ -133,7 +133,7 @@ namespace Com.Telsalin.PG.Core.Api.Wallet {
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.telsalin.pg.core.api.wallet']/class[@name='CFWallet.CFWalletBuilder']/constructor[@name='CFWallet.CFWalletBuilder' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public CFWalletBuilder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe CFWalletBuilder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Returns early when the Java builder already exists, so only one Java object is
 				// tied to this wrapper.

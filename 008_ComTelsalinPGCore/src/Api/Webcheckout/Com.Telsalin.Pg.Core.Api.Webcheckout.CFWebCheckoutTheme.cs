@@ -120,7 +120,7 @@ namespace Com.Telsalin.PG.Core.Api.Webcheckout {
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.telsalin.pg.core.api.webcheckout']/class[@name='CFWebCheckoutTheme.CFWebCheckoutThemeBuilder']/constructor[@name='CFWebCheckoutTheme.CFWebCheckoutThemeBuilder' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public CFWebCheckoutThemeBuilder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe CFWebCheckoutThemeBuilder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Prevents double construction when the handle already exists.
 				if (Handle != IntPtr.Zero)

@@ -159,7 +159,7 @@ namespace Com.Telsalin.PG.Core.Api.Webcheckout {
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.telsalin.pg.core.api.webcheckout']/class[@name='CFWebCheckoutPayment.CFWebCheckoutPaymentBuilder']/constructor[@name='CFWebCheckoutPayment.CFWebCheckoutPaymentBuilder' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public CFWebCheckoutPaymentBuilder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe CFWebCheckoutPaymentBuilder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Guards against creating a second Java builder when the handle was already set
 				// through activation.

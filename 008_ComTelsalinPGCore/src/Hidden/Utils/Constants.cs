@@ -289,7 +289,7 @@ namespace Com.Telsalin.PG.Core.Hidden.Utils
 			// Passing the runtime type lets a managed subclass create its own Java callable
 			// wrapper in place of the plain Constants class.
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-			((global::Java.Lang.Object) this).SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			// Completes the pairing of the managed and Java objects; it must come after SetHandle,
 			// because this needs a valid handle.
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);

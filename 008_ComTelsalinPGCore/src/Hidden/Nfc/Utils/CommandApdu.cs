@@ -27,10 +27,10 @@ public class CommandApdu : global::Java.Lang.Object {
 		get {
 			// Fields are looked up as "name.signature", where "I" is the JNI int type. A wrong
 			// suffix makes the lookup fail at run time.
-			return this._members.InstanceFields.GetInt32Value ("mCla.I", this);
+			return _members.InstanceFields.GetInt32Value ("mCla.I", this);
 		}
 		set {
-			this._members.InstanceFields.SetValue ("mCla.I", this, value);
+			_members.InstanceFields.SetValue ("mCla.I", this, value);
 		}
 	}
 
@@ -57,60 +57,60 @@ public class CommandApdu : global::Java.Lang.Object {
 	[global::Android.Runtime.Register ("mIns")]
 	protected int MIns {
 		get {
-			return this._members.InstanceFields.GetInt32Value ("mIns.I", this);
+			return _members.InstanceFields.GetInt32Value ("mIns.I", this);
 		}
 		set {
-			this._members.InstanceFields.SetValue ("mIns.I", this, value);
+			_members.InstanceFields.SetValue ("mIns.I", this, value);
 		}
 	}
 
 	[global::Android.Runtime.Register ("mLc")]
 	protected int MLc {
 		get {
-			return this._members.InstanceFields.GetInt32Value ("mLc.I", this);
+			return _members.InstanceFields.GetInt32Value ("mLc.I", this);
 		}
 		set {
-			this._members.InstanceFields.SetValue ("mLc.I", this, value);
+			_members.InstanceFields.SetValue ("mLc.I", this, value);
 		}
 	}
 
 	[global::Android.Runtime.Register ("mLe")]
 	protected int MLe {
 		get {
-			return this._members.InstanceFields.GetInt32Value ("mLe.I", this);
+			return _members.InstanceFields.GetInt32Value ("mLe.I", this);
 		}
 		set {
-			this._members.InstanceFields.SetValue ("mLe.I", this, value);
+			_members.InstanceFields.SetValue ("mLe.I", this, value);
 		}
 	}
 
 	[global::Android.Runtime.Register ("mLeUsed")]
 	protected bool MLeUsed {
 		get {
-			return this._members.InstanceFields.GetBooleanValue ("mLeUsed.Z", this);
+			return _members.InstanceFields.GetBooleanValue ("mLeUsed.Z", this);
 		}
 		set {
-			this._members.InstanceFields.SetValue ("mLeUsed.Z", this, value);
+			_members.InstanceFields.SetValue ("mLeUsed.Z", this, value);
 		}
 	}
 
 	[global::Android.Runtime.Register ("mP1")]
 	protected int MP1 {
 		get {
-			return this._members.InstanceFields.GetInt32Value ("mP1.I", this);
+			return _members.InstanceFields.GetInt32Value ("mP1.I", this);
 		}
 		set {
-			this._members.InstanceFields.SetValue ("mP1.I", this, value);
+			_members.InstanceFields.SetValue ("mP1.I", this, value);
 		}
 	}
 
 	[global::Android.Runtime.Register ("mP2")]
 	protected int MP2 {
 		get {
-			return this._members.InstanceFields.GetInt32Value ("mP2.I", this);
+			return _members.InstanceFields.GetInt32Value ("mP2.I", this);
 		}
 		set {
-			this._members.InstanceFields.SetValue ("mP2.I", this, value);
+			_members.InstanceFields.SetValue ("mP2.I", this, value);
 		}
 	}
 

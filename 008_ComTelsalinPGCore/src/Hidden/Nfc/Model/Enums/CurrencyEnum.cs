@@ -9,7 +9,7 @@ namespace Com.Telsalin.PG.Core.Hidden.Nfc.Model.Enums {
 	/// exactly, including case and slashes, or the first member access cannot resolve the class.
 	/// </summary>
 	[Register ("com/telsalin/pg/core/hidden/nfc/model/enums/CurrencyEnum", DoNotGenerateAcw=true)]
-	public sealed class CurrencyEnum : Java.Lang.Enum, IKeyEnum {
+	public sealed unsafe class CurrencyEnum : Java.Lang.Enum, IKeyEnum {
 		/// <summary>
 		/// _members is one static cache of the Java class and its resolved field and method IDs,
 		/// shared by all instances. It is keyed by the "name.signature" strings used below. Its

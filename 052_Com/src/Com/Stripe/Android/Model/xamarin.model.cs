@@ -375,7 +375,7 @@ namespace Com.Stripe.Android.Model {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='Card']/method[@name='describeContents' and count(parameter)=0]"
 		[Register ("describeContents", "()I", "")]
-		public int DescribeContents ()
+		public unsafe int DescribeContents ()
 		{
 			// Part of the Parcelable contract. The result is a bit mask returned by Java
 			// unchanged.
@@ -657,7 +657,7 @@ namespace Com.Stripe.Android.Model {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='Card']/method[@name='component1' and count(parameter)=0]"
 		[Register ("component1", "()Ljava/lang/Integer;", "")]
-		public global::Java.Lang.Integer? Component1 ()
+		public unsafe global::Java.Lang.Integer? Component1 ()
 		{
 			// The componentN methods return constructor arguments by position. Component1 is
 			// expMonth and Component2 is expYear.
@@ -779,7 +779,7 @@ namespace Com.Stripe.Android.Model {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='Card']/method[@name='component2' and count(parameter)=0]"
 		[Register ("component2", "()Ljava/lang/Integer;", "")]
-		public global::Java.Lang.Integer? Component2 ()
+		public unsafe global::Java.Lang.Integer? Component2 ()
 		{
 			// Position 2 is expYear, returned as a boxed Integer that may be null.
 			const string __id = "component2.()Ljava/lang/Integer;";

@@ -1,5 +1,5 @@
-// Stand-in for the Stripe Android SDK class com.stripe.android.core.ApiVersion (outside code that
-// can't be had here): a plain binding with only what the parts use, not the real one.
+// com.stripe.android.core.ApiVersion, a class of the library this part binds (moved here from the
+// stand-ins): only what the callers use.
 using System;
 using Android.Runtime;
 using Java.Interop;

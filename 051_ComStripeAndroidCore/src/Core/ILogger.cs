@@ -1,6 +1,5 @@
-// Stand-in for the Stripe Android SDK interface com.stripe.android.core.Logger (outside code that
-// can't be had here): a plain binding with its Invoker and only what the parts use, not the real
-// one.
+// com.stripe.android.core.Logger, a class of the library this part binds (moved here from the
+// stand-ins): only what the callers use.
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,0 +1,8 @@
+using System;
+
+// The marshal delegates that this assembly's connectors hand to JNINativeWrapper.CreateDelegate:
+// P is a pointer (the JNI environment, the target), L an object reference, V no result.
+delegate IntPtr _JniMarshal_PP_L (IntPtr p0, IntPtr p1);
+delegate void _JniMarshal_PPL_V (IntPtr p0, IntPtr p1, IntPtr p2);
+delegate IntPtr _JniMarshal_PPL_L (IntPtr p0, IntPtr p1, IntPtr p2);
+delegate void _JniMarshal_PPLL_V (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);

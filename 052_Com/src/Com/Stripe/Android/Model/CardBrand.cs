@@ -1,0 +1,32 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Stripe.Android.Model {
+
+	// The Java enum CardBrand (Visa, Mastercard, ...) that CardUtils.getPossibleCardBrand and Card.getBrand return.
+	[global::Android.Runtime.Register ("com/stripe/android/model/CardBrand", DoNotGenerateAcw=true)]
+	public sealed partial class CardBrand : global::Java.Lang.Enum {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/stripe/android/model/CardBrand", typeof (CardBrand));
+
+		internal new static nint class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override nint ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal CardBrand (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
