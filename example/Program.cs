@@ -12,6 +12,7 @@ static class Program
 	static readonly (string Folder, string Assembly) [] Parts = {
 		("002_Com", "Lorravel.Android.Airbnb.Mavericks"),
 		("003_ComApplovin", "Lorravel.Android.AppLovin"),
+		("005_ComTelsalinPGCfanalytics", "005_ComTelsalinPGCfanalytics"),
 		("007_JavaInterop", "Lorravel.Android.Telsalin.Base"),
 		("008_ComTelsalinPGCore", "Lorravel.Android.Telsalin.Core"),
 		("009_Com", "Lorravel.Android.Telsalin.Network"),
@@ -20,6 +21,7 @@ static class Program
 		("015_Com", "Lorravel.Android.Brilebex.Logger"),
 		("017_ComBrilebexRaveandroidRaveremote", "Lorravel.Android.Brilebex.Remote"),
 		("021_Leonids", "Lorravel.Android.LeonidsLib"),
+		("022_AndroidxMedia3Common", "Lorravel.Android.Media3.Common"),
 		("023_AndroidxMedia3Database", "Lorravel.Android.Media3.Database"),
 		("025_AndroidxMedia3Decoder", "Lorravel.Android.Media3.Decoder"),
 		("036_ComRazorpay", "Lorravel.Android.Razorpay"),

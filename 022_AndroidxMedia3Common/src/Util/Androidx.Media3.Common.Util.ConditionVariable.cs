@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Androidx.Media3.Common.Util;
 
 /// <summary>
-/// <para>An interruptible condition variable whose <see cref="M:AndroidX.Media3.Common.Util.ConditionVariable.Open" />, <see cref="M:AndroidX.Media3.Common.Util.ConditionVariable.Close" /> and <see cref="M:AndroidX.Media3.Common.Util.ConditionVariable.Block" /> methods have the same semantics as those of the framework's <see cref="T:Android.OS.ConditionVariable" />, except that errors are logged rather than propagated. An interrupt may be delivered if <see cref="M:AndroidX.Media3.Common.Util.ConditionVariable.Block" /> rather than <see cref="M:AndroidX.Media3.Common.Util.ConditionVariable.BlockUninterruptible" /> is used.</para>
+/// <para>An interruptible condition variable whose <see cref="M:Androidx.Media3.Common.Util.ConditionVariable.Open" />, <see cref="M:Androidx.Media3.Common.Util.ConditionVariable.Close" /> and <see cref="M:Androidx.Media3.Common.Util.ConditionVariable.Block" /> methods have the same semantics as those of the framework's <see cref="T:Android.OS.ConditionVariable" />, except that errors are logged rather than propagated. An interrupt may be delivered if <see cref="M:Androidx.Media3.Common.Util.ConditionVariable.Block" /> rather than <see cref="M:Androidx.Media3.Common.Util.ConditionVariable.BlockUninterruptible" /> is used.</para>
 /// </summary>
 /// <java-name>androidx/media3/common/util/ConditionVariable</java-name>
 [global::Android.Runtime.Register ("androidx/media3/common/util/ConditionVariable", DoNotGenerateAcw=true)]

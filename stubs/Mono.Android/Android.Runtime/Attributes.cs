@@ -5,7 +5,7 @@ using System;
 namespace Android.Runtime
 {
 	/// <summary>Binds a type or member to its Java name, JNI signature and connector.</summary>
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false, Inherited = false)]
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Enum | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false, Inherited = false)]
 	public sealed class RegisterAttribute : Attribute
 	{
 		public RegisterAttribute (string name) { Name = name; }
@@ -35,7 +35,7 @@ namespace Android.Runtime
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
 	public sealed class GeneratedEnumAttribute : Attribute { }
 
-	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Method, AllowMultiple = false)]
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Method, AllowMultiple = true)]
 	public sealed class IntDefAttribute : Attribute
 	{
 		public string? Manager { get; set; }
@@ -59,7 +59,7 @@ namespace Android.Runtime
 		public Type AnnotationType { get; }
 	}
 
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = false)]
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Enum | AttributeTargets.Interface, AllowMultiple = false)]
 	public sealed class AnnotationAttribute : Attribute
 	{
 		public AnnotationAttribute (string javaName) { JavaName = javaName; }
@@ -74,11 +74,11 @@ namespace Android.Runtime
 		public bool IsApplication { get; set; }
 	}
 
-	/// <summary>Peer members of a Mono.Android binding (the same as Java.Interop's here).</summary>
+	/// <summary>Peer members of a Mono.Android binding (the same as Java.Interop's here); part 005 names the first argument.</summary>
 	public class XAPeerMembers : Java.Interop.JniPeerMembers
 	{
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType, isInterface) { }
+		public XAPeerMembers (string _javaname, Type managedPeerType) : base (_javaname, managedPeerType) { }
+		public XAPeerMembers (string _javaname, Type managedPeerType, bool isInterface) : base (_javaname, managedPeerType, isInterface) { }
 	}
 
 	/// <summary>Wraps a connector's marshal method; the stand-in hands the delegate back as it is.</summary>

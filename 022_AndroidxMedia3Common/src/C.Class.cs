@@ -1,0 +1,28 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Androidx.Media3.Common {
+
+	// The rest of class C (C.cs holds its annotation Invokers): its Register and member table. No
+	// caller reads a constant of C, so none is bound here.
+	[global::Android.Runtime.Register ("androidx/media3/common/C", DoNotGenerateAcw=true)]
+	public sealed partial class C {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/media3/common/C", typeof (C));
+
+		internal static IntPtr class_ref { get { return _members.JniPeerType.PeerReference.Handle; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers { get { return _members; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass { get { return class_ref; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
+
+		internal C (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
