@@ -1,5 +1,5 @@
 using Android.Runtime;
-using Com.Telsalin.PG.Core.Api.CFSession;
+using static Com.Telsalin.PG.Core.Api.CFSession;
 using Com.Telsalin.PG.Core.Api.UI;
 using Com.Telsalin.PG.Core.Api.Utils;
 using Com.Telsalin.PG.Core.Hidden.Network.Response.Models.Config;

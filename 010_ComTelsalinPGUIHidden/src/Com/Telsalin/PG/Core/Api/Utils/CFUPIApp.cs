@@ -1,0 +1,41 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Telsalin.PG.Core.Api.Utils {
+
+	/// <java-name>
+	/// com/telsalin/pg/core/api/utils/CFUPIApp</java-name>
+	// One UPI app installed on the device (the UPI sheets and views, QuickCheckoutDAO).
+	[global::Android.Runtime.Register ("com/telsalin/pg/core/api/utils/CFUPIApp", DoNotGenerateAcw=true)]
+	public class CFUPIApp : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/telsalin/pg/core/api/utils/CFUPIApp", typeof (CFUPIApp));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		// Wraps an existing Java object; transfer says whether this peer takes over the reference.
+		protected CFUPIApp (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Telsalin.PG.UI.Api.Upi.Intent {
+
+	/// <java-name>
+	/// com/telsalin/pg/ui/api/upi/intent/CFIntentTheme</java-name>
+	// The theme of the UPI intent checkout screen (CFUPIIntentPaymentBuilder.setCfIntentTheme, CFUPIIntentCheckoutPayment.getIntentTheme).
+	[global::Android.Runtime.Register ("com/telsalin/pg/ui/api/upi/intent/CFIntentTheme", DoNotGenerateAcw=true)]
+	public class CFIntentTheme : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/telsalin/pg/ui/api/upi/intent/CFIntentTheme", typeof (CFIntentTheme));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		// Wraps an existing Java object; transfer says whether this peer takes over the reference.
+		protected CFIntentTheme (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
