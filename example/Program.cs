@@ -21,6 +21,7 @@ static class Program
 		("013_Com", "Lorravel.Android.Brilebex.Commons"),
 		("014_ComBrilebexRaveandroidRavecore", "014_ComBrilebexRaveandroidRavecore"),
 		("015_Com", "Lorravel.Android.Brilebex.Logger"),
+		("016_ComBrilebexRaveandroidRavepresen", "Lorravel.Android.Brilebex.Presentation"),
 		("017_ComBrilebexRaveandroidRaveremote", "Lorravel.Android.Brilebex.Remote"),
 		("021_Leonids", "Lorravel.Android.LeonidsLib"),
 		("022_AndroidxMedia3Common", "Lorravel.Android.Media3.Common"),

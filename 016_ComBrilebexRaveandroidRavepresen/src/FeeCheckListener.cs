@@ -9,11 +9,11 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation {
 	public interface IFeeCheckListener : global::Java.Interop.IJavaPeerable
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.rave_presentation']/interface[@name='FeeCheckListener']/method[@name='onFetchFeeError' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("onFetchFeeError", "(Ljava/lang/String;)V", "GetOnFetchFeeError_Ljava_lang_String_Handler:Com.Brilebex.Raveandroid.Rave_presentation.IFeeCheckListenerInvoker, rave_presentation")]
+		[Register ("onFetchFeeError", "(Ljava/lang/String;)V", "GetOnFetchFeeError_Ljava_lang_String_Handler:Com.Brilebex.Raveandroid.Rave_presentation.IFeeCheckListenerInvoker, Lorravel.Android.Brilebex.Presentation")]
 		void OnFetchFeeError (string? p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.rave_presentation']/interface[@name='FeeCheckListener']/method[@name='onTransactionFeeFetched' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
-		[Register ("onTransactionFeeFetched", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnTransactionFeeFetched_Ljava_lang_String_Ljava_lang_String_Handler:Com.Brilebex.Raveandroid.Rave_presentation.IFeeCheckListenerInvoker, rave_presentation")]
+		[Register ("onTransactionFeeFetched", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnTransactionFeeFetched_Ljava_lang_String_Ljava_lang_String_Handler:Com.Brilebex.Raveandroid.Rave_presentation.IFeeCheckListenerInvoker, Lorravel.Android.Brilebex.Presentation")]
 		void OnTransactionFeeFetched (string? p0, string? p1);
 
 	}

@@ -208,14 +208,14 @@ public sealed class AchHandler_MembersInjector : global::Java.Lang.Object, globa
 	/// Instance call through the injector interface. The instance is typed only as Object, so the
 	/// Java side decides whether the argument fits.
 	/// </summary>
-	[global::Android.Runtime.Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+	[global::Android.Runtime.Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 	public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (instance == null ? IntPtr.Zero : ((global::Java.Lang.Object) instance).Handle);
 			// Dispatched virtually on this object through its bound handle.
-			_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+			_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 		} finally {
 			global::System.GC.KeepAlive (instance);
 		}

@@ -176,7 +176,7 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.Banktransfer
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.rave_presentation.banktransfer']/class[@name='BankTransferHandler_MembersInjector']/method[@name='InjectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[global::Android.Runtime.RegisterAttribute ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[global::Android.Runtime.RegisterAttribute ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 		{
 			// Instance call on the injector; the instance is passed as a plain Java object, so a
@@ -186,7 +186,7 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.Banktransfer
 				__args [0] = new JniArgumentValue ((instance == null) ? IntPtr.Zero : ((global::Java.Lang.Object) instance).Handle);
 				// Dispatched as an abstract method, so the Java implementation's override is the
 				// one that runs.
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (instance);
 			}

@@ -303,10 +303,10 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.Barter {
 			}
 		}
 
-		[global::Android.Runtime.Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[global::Android.Runtime.Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object instance)
 		{
-			const string __id = "InjectMembers.(Ljava/lang/Object;)V";
+			const string __id = "injectMembers.(Ljava/lang/Object;)V";
 			// Always reaches the Java implementation through InvokeAbstractVoidMethod; instance
 			// must be Java-backed.
 			try {

@@ -280,7 +280,7 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.Card {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.rave_presentation.card']/class[@name='CardPaymentHandler_MembersInjector']/method[@name='InjectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[global::Android.Runtime.Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[global::Android.Runtime.Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object instance)
 		{
 			// Fills all dependencies of the given object at once through this injector's
@@ -292,7 +292,7 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.Card {
 				__args [0] = new JniArgumentValue ((instance == null) ? IntPtr.Zero : ((global::Java.Lang.Object) instance).Handle);
 				// Invoked as an abstract, always virtual call so dispatch goes to the Java
 				// implementation of the interface method on this instance.
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				// Only the argument needs keeping alive here; this wrapper stays reachable for the
 				// duration of its own instance call.

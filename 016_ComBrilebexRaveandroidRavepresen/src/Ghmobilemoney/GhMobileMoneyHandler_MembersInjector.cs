@@ -159,7 +159,7 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.Ghmobilemoney {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.rave_presentation.ghmobilemoney']/class[@name='GhMobileMoneyHandler_MembersInjector']/method[@name='injectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[global::Android.Runtime.Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[global::Android.Runtime.Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 		{
 			try {
@@ -167,7 +167,7 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.Ghmobilemoney {
 				__args [0] = new JniArgumentValue ((instance == null) ? IntPtr.Zero : ((global::Java.Lang.Object) instance).Handle);
 				// The call dispatches through the interface method on this Java instance, with the
 				// target object as its only argument.
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 						global::System.GC.KeepAlive (instance);
 			}

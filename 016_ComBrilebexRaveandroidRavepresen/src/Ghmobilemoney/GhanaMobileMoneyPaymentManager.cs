@@ -338,7 +338,7 @@ public sealed class GhanaMobileMoneyPaymentManager_MembersInjector : global::Jav
 		}
 	}
 
-	[global::Android.Runtime.Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+	[global::Android.Runtime.Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 	public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 	{
 		try {
@@ -346,7 +346,7 @@ public sealed class GhanaMobileMoneyPaymentManager_MembersInjector : global::Jav
 			__args [0] = new JniArgumentValue ((instance == null) ? IntPtr.Zero : ((global::Java.Lang.Object) instance).Handle);
 			// InjectMembers is an interface method, so it is always dispatched virtually on the
 			// Java object. There is no non-virtual base path as there is for the class methods.
-			_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+			_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 		} finally {
 			global::System.GC.KeepAlive (instance);
 		}

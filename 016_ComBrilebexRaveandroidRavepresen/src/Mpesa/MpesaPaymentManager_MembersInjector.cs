@@ -102,7 +102,7 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.Mpesa
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.rave_presentation.mpesa']/class[@name='MpesaPaymentManager_MembersInjector']/method[@name='injectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[global::Android.Runtime.Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[global::Android.Runtime.Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object instance)
 		{
 			try {
@@ -110,7 +110,7 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.Mpesa
 				// Any Java object is accepted here, and nothing on this side checks that it is an
 				// MpesaPaymentManager.
 				__args [0] = new JniArgumentValue ((instance == null) ? IntPtr.Zero : ((global::Java.Lang.Object) instance).Handle);
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (instance);
 			}

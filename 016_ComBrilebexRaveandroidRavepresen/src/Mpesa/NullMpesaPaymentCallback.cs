@@ -39,7 +39,7 @@ public class NullMpesaPaymentCallback : global::Java.Lang.Object, global::Com.Br
 	protected NullMpesaPaymentCallback (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
-	public NullMpesaPaymentCallback () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe NullMpesaPaymentCallback () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A nonzero handle means the runtime already bound a Java instance while activating this
 		// object from Java. Creating another here would leave two Java objects for one wrapper.

@@ -186,10 +186,10 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.Sabankaccount {
 		/// The parameter is typed as Java.Lang.Object, so the C# compiler does not check that a
 		/// handler is passed. The lookup uses this exact name and signature.
 		/// </summary>
-		[Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 		{
-			const string __id = "InjectMembers.(Ljava/lang/Object;)V";
+			const string __id = "injectMembers.(Ljava/lang/Object;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((instance == null) ? IntPtr.Zero : ((global::Java.Lang.Object) instance).Handle);

@@ -112,10 +112,10 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.UK
 		/// Dispatches through the Java object's own implementation, with the method name and
 		/// signature taken exactly as registered.
 		/// </summary>
-		[global::Android.Runtime.Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[global::Android.Runtime.Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 		{
-			const string __id = "InjectMembers.(Ljava/lang/Object;)V";
+			const string __id = "injectMembers.(Ljava/lang/Object;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// A null instance is passed to Java as null.

@@ -719,7 +719,7 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.Ugmobilemoney {
 		/// must match it by name.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/brilebex/raveandroid/rave_presentation/ugmobilemoney/UgMobileMoneyContract$Interactor", "", "Com.Brilebex.Raveandroid.Rave_presentation.Ugmobilemoney.IUgMobileMoneyContract/IInteractorInvoker")]
-		public interface IInteractor : IJavaObject {
+		public interface IInteractor : IJavaObject, IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.rave_presentation.ugmobilemoney']/interface[@name='UgMobileMoneyContract']/method[@name='onPaymentError' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("onPaymentError", "(Ljava/lang/String;)V", "GetOnPaymentError_Ljava_lang_String_Handler:Com.Brilebex.Raveandroid.Rave_presentation.Ugmobilemoney.IUgMobileMoneyContract/IInteractorInvoker, Lorravel.Android.Brilebex.Presentation")]

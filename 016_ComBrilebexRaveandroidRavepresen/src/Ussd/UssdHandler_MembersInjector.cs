@@ -173,7 +173,7 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.Ussd {
 		/// Fills in all four dependencies of the instance in one call. The Java method is abstract
 		/// on the interface, so dispatch goes through InvokeAbstractVoidMethod.
 		/// </summary>
-		[global::Android.Runtime.Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[global::Android.Runtime.Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 		{
 			try {
@@ -181,7 +181,7 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.Ussd {
 				__args [0] = new JniArgumentValue ((instance == null) ? IntPtr.Zero : ((global::Java.Lang.Object) instance).Handle);
 				// The Java type is Object, so a mismatched instance is only detected on the Java
 				// side.
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				GC.KeepAlive (instance);
 			}

@@ -139,14 +139,14 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.Ussd
 		/// </summary>
 		private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("com/brilebex/raveandroid/rave_presentation/ussd/UssdPaymentManager_MembersInjector", typeof(global::Com.Brilebex.Raveandroid.Rave_presentation.Ussd.UssdPaymentManager_MembersInjector));
 
-		[global::Android.Runtime.Register("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[global::Android.Runtime.Register("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers(global::Java.Lang.Object instance)
 		{
 			try
 			{
 				global::Java.Interop.JniArgumentValue* __jsargs = stackalloc global::Java.Interop.JniArgumentValue[1];
 				__jsargs[0] = new global::Java.Interop.JniArgumentValue((instance == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)instance).Handle);
-				_members.InstanceMethods.InvokeAbstractVoidMethod("InjectMembers.(Ljava/lang/Object;)V", this, __jsargs);
+				_members.InstanceMethods.InvokeAbstractVoidMethod("injectMembers.(Ljava/lang/Object;)V", this, __jsargs);
 			}
 			finally
 			{

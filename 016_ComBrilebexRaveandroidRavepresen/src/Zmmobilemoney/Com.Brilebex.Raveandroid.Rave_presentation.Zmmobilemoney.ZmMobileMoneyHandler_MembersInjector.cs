@@ -157,7 +157,7 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.Zmmobilemoney {
 			}
 		}
 
-		[global::Android.Runtime.Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[global::Android.Runtime.Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		unsafe public void InjectMembers (global::Java.Lang.Object? instance)
 		{
 			try {
@@ -165,7 +165,7 @@ namespace Com.Brilebex.Raveandroid.Rave_presentation.Zmmobilemoney {
 				__args [0] = new JniArgumentValue (instance is null ? IntPtr.Zero : ((global::Java.Lang.Object) instance).Handle);
 				// This call dispatches virtually on this object, so the Java class's own
 				// implementation of the interface method runs.
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (instance);
 			}
