@@ -10,6 +10,7 @@ static class Program
 {
 	// Each part's folder and its assembly (the name its Register handler strings give).
 	static readonly (string Folder, string Assembly) [] Parts = {
+		("001_IOAgora", "Lorravel.Android.AgoraFull"),
 		("002_Com", "Lorravel.Android.Airbnb.Mavericks"),
 		("003_ComApplovin", "Lorravel.Android.AppLovin"),
 		("005_ComTelsalinPGCfanalytics", "005_ComTelsalinPGCfanalytics"),
@@ -26,17 +27,23 @@ static class Program
 		("021_Leonids", "Lorravel.Android.LeonidsLib"),
 		("022_AndroidxMedia3Common", "Lorravel.Android.Media3.Common"),
 		("023_AndroidxMedia3Database", "Lorravel.Android.Media3.Database"),
+		("024_AndroidxMedia3Datasource", "Lorravel.Android.Media3.DataSource"),
 		("025_AndroidxMedia3Decoder", "Lorravel.Android.Media3.Decoder"),
+		("031_AndroidxMedia3Extractor", "Lorravel.Android.Media3.Extractor"),
+		("032_AndroidxMedia3Session", "Lorravel.Android.Media3.Session"),
+		("034_ComOnesignal", "Lorravel.Android.OneSignal.Core"),
 		("036_ComRazorpay", "Lorravel.Android.Razorpay"),
 		("038_Com", "BrainTreeVenmo"),
 		("039_AndroidBillingClientApi", "Dorleza.BillingClient.Droid"),
 		("042_AndroidXWork", "Xamarin.AndroidX.Work.Runtime"),
 		("043_Com", "BrainTreeGooglePay"),
 		("044_Java", "044_Java"),
+		("045_ComStripeAndroidUICore", "StripePaymentsUiCore"),
 		("047_ComBelvitiaApi", "MelriTix"),
 		("049_NorlarixImageZoom", "ImageViewZoom"),
 		("051_ComStripeAndroidCore", "ZenvaVia"),
 		("052_Com", "052_Com"),
+		("054_ComStripeAndroidUicore", "BrinoRex"),
 	};
 
 	static int Main ()

@@ -34,7 +34,10 @@ namespace Androidx.Media3.Common {
 		{
 			var __this = global::Java.Lang.Object.GetObject<IDataReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
-			return __this.Read (p0, native_p1, native_p2);
+			int __ret = __this.Read (p0, native_p1, native_p2);
+			if (p0 != null)
+				JNIEnv.CopyArray (p0, native_p0);
+			return __ret;
 		}
 
 		public unsafe int Read (byte[]? p0, int p1, int p2)

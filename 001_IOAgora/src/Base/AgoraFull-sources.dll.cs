@@ -138,7 +138,7 @@ namespace IO.Agora.Base {
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, "io/agora/base/IMetaInfo"))
+			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/IMetaInfo")))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "io/agora/base/IMetaInfo"));
 			return handle;
@@ -246,7 +246,7 @@ namespace IO.Agora.Base.Internal {
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, "io/agora/base/internal/CalledByNative"))
+			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/CalledByNative")))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "io/agora/base/internal/CalledByNative"));
 			return handle;
@@ -345,7 +345,7 @@ namespace IO.Agora.Base.Internal {
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, "io/agora/base/internal/CalledByNativeUnchecked"))
+			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/CalledByNativeUnchecked")))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "io/agora/base/internal/CalledByNativeUnchecked"));
 			return handle;
@@ -464,7 +464,7 @@ namespace IO.Agora.Base.Internal {
 		static IntPtr Validate (IntPtr handle)
 		{
 			// Confirms the handle implements Loggable before the base constructor adopts it.
-			if (!JNIEnv.IsInstanceOf (handle, "io/agora/base/internal/Loggable"))
+			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/Loggable")))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "io/agora/base/internal/Loggable"));
 			return handle;
@@ -598,7 +598,7 @@ namespace IO.Agora.Base.Internal {
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, "io/agora/base/internal/RefCounted"))
+			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/RefCounted")))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "io/agora/base/internal/RefCounted"));
 			return handle;
@@ -775,7 +775,7 @@ namespace IO.Agora.Base.Internal.Video {
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, "io/agora/base/internal/video/CapturerObserver"))
+			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/video/CapturerObserver")))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "io/agora/base/internal/video/CapturerObserver"));
 			return handle;
@@ -972,7 +972,7 @@ namespace IO.Agora.Base.Internal.Video {
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, "io/agora/base/internal/video/IHandlerReplaceable"))
+			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/video/IHandlerReplaceable")))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "io/agora/base/internal/video/IHandlerReplaceable"));
 			return handle;
@@ -1349,7 +1349,7 @@ namespace IO.Agora.Base.Internal.Video {
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, "io/agora/base/internal/video/ISurfaceTextureHelper"))
+			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/video/ISurfaceTextureHelper")))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "io/agora/base/internal/video/ISurfaceTextureHelper"));
 			return handle;

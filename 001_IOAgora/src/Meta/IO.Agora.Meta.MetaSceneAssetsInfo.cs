@@ -6,7 +6,7 @@ using Java.Interop;
 namespace IO.Agora.Meta
 {
     [Register("io/agora/meta/MetaSceneAssetsInfo", DoNotGenerateAcw = true)]
-    public class MetaSceneAssetsInfo : Java.Lang.Object
+    public unsafe class MetaSceneAssetsInfo : Java.Lang.Object
     {
         /// <summary>
         /// JNI descriptor of the twelve-argument Java constructor, used for both lookup and

@@ -95,7 +95,6 @@ namespace IO.Agora.Rtc2 {
 			/// Called by the runtime when wrapping an existing Java object; transfer says whether
 			/// this wrapper takes over the reference.
 			/// </summary>
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			internal ThreadPriorityType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -225,7 +224,6 @@ namespace IO.Agora.Rtc2 {
 				get { return _members.ManagedPeerType; }
 			}
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			internal VideoModulePosition (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -327,7 +325,6 @@ namespace IO.Agora.Rtc2 {
 				get { return _members.ManagedPeerType; }
 			}
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			internal VideoScenario (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -542,7 +539,6 @@ namespace IO.Agora.Rtc2 {
 				get { return _members.ManagedPeerType; }
 			}
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			internal VideoSourceType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 

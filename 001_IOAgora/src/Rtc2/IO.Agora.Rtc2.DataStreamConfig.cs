@@ -55,7 +55,6 @@ namespace IO.Agora.Rtc2 {
 			get { return _members.ManagedPeerType; }
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected DataStreamConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 
 namespace IO.Agora.Rtc2 {
 	/// <summary>
@@ -10,7 +11,6 @@ namespace IO.Agora.Rtc2 {
 	/// <para>The SDK uses this class to send callback event notifications to your app, which the app uses to get status change notifications from the SDK. You can inherit the event handler of the IAgoraRtcEngineEventHandler class to focus on the callback event notifications of interest to your app. </para>
 	/// <para>The callback notification methods that you have inherited are all executed in a thread of the SDK, so do not perform any time-consuming tasks or blocking operations within the callback methods. Otherwise, the SDK might not be able to run normally. </para>
 	/// </format>
-	[global::Android.Runtime.RegisterAttribute ("io/agora/rtc2/IRtcEngineEventHandler", DoNotGenerateAcw=true)]
 	public abstract partial class IRtcEngineEventHandler : Java.Lang.Object {
 
 		/// <summary>

@@ -8,7 +8,6 @@ namespace IO.Agora.Rtc2 {
 	/// <summary>
 	/// <para>The basic interface class of the SDK.</para>
 	/// </summary>
-	[global::Android.Runtime.Register ("io/agora/rtc2/RtcEngine", DoNotGenerateAcw=true)]
 	public abstract partial class RtcEngine : global::Java.Lang.Object {
 
 		/// <summary>

@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace IO.Agora.Rtc2
 {
 	//Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc2']/class[@name='RtcEngineEx']"
-	[global::Android.Runtime.Register ("io/agora/rtc2/RtcEngineEx", DoNotGenerateAcw=true)]
 	internal partial class RtcEngineExInvoker : global::IO.Agora.Rtc2.RtcEngineEx {
 		//Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc2']/class[@name='RtcEngineEx']/method[@name='destroyCustomEncodedVideoTrack' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("destroyCustomEncodedVideoTrack", "(I)I", "GetDestroyCustomEncodedVideoTrack_IHandler")]

@@ -6,7 +6,6 @@ using Java.Interop;
 namespace IO.Agora.Rtc2 {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc2']/class[@name='RtcEngineInternal']"
-	[global::Android.Runtime.Register ("io/agora/rtc2/RtcEngineInternal", DoNotGenerateAcw=true)]
 	internal partial class RtcEngineInternalInvoker : RtcEngineInternal {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc2']/class[@name='RtcEngineInternal']/method[@name='setEffectPosition' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace IO.Agora.Rtc2 {
 
-	public abstract partial class IRtcEngineEventHandler : global::Java.Lang.Object {
+	public abstract unsafe partial class IRtcEngineEventHandler : global::Java.Lang.Object {
 
 		/// <summary>
 		/// DoNotGenerateAcw=true means no Java callable wrapper is generated for this class,

@@ -14,7 +14,6 @@ namespace IO.Agora.Rtc2 {
 		/// The JNI class name must equal the Java interface path; every member lookup in this
 		/// invoker is resolved through it.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("io/agora/rtc2/RtcEngineInternal", typeof (RtcEngineInternalInvoker));
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc2']/interface[@name='RtcEngineInternal']/method[@name='writeLog' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Object...']]"
 		[Register ("writeLog", "(ILjava/lang/String;[Ljava/lang/Object;)I", "GetWriteLog_ILjava_lang_String_arrayLjava_lang_Object_Handler")]

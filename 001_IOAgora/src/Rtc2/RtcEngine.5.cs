@@ -5,7 +5,6 @@ using Java.Interop;
 
 namespace IO.Agora.Rtc2 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc2']/class[@name='RtcEngine']"
-	[global::Android.Runtime.RegisterAttribute ("io/agora/rtc2/RtcEngine", DoNotGenerateAcw=true)]
 	public abstract partial class RtcEngine : global::Java.Lang.Object {
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc2']/class[@name='RtcEngine']/method[@name='resumeAllChannelMediaRelay' and count(parameter)=0]"
 		[Register ("resumeAllChannelMediaRelay", "()I", "GetResumeAllChannelMediaRelayHandler")]

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace IO.Agora.Rtc2
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc2']/class[@name='RtcEngine']"
-	[global::Android.Runtime.Register ("io/agora/rtc2/RtcEngine", DoNotGenerateAcw=true)]
 	public abstract partial class RtcEngine : global::Java.Lang.Object {
 		
 		/// <summary>

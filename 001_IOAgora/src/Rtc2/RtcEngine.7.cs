@@ -8,7 +8,6 @@ using Android.Media;
 using IO.Agora.Base;
 
 namespace IO.Agora.Rtc2 {
-	[global::Android.Runtime.Register("io/agora/rtc2/RtcEngine", DoNotGenerateAcw=true)]
 	public abstract partial class RtcEngine : Java.Lang.Object {
 		/// <summary>
 		/// Runs when Java calls the overridden setSubscribeVideoBlocklist(int[]). It copies the

@@ -10,7 +10,7 @@ using Java.Interop;
 /// method named in its own Register attribute.
 /// </summary>
 [Register("io/agora/rtc2/RtcEngineEx", DoNotGenerateAcw = true)]
-public abstract class RtcEngineEx : RtcEngine
+public abstract unsafe class RtcEngineEx : RtcEngine
 {
     /// <summary>
     /// There is one members table per bound Java class. The class name here must match the Register

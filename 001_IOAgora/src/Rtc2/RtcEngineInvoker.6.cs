@@ -11,7 +11,6 @@ namespace IO.Agora.Rtc2 {
 		/// method here; each call looks up its Java method by the "name.signature" key, so a key
 		/// that does not match the Java method exactly fails at call time, not at compile time.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("io/agora/rtc2/RtcEngine", typeof (RtcEngineInvoker));
 
 		[global::Android.Runtime.Register ("startRecordingDeviceTest", "(I)I", "GetStartRecordingDeviceTest_IHandler")]
 		public override unsafe int StartRecordingDeviceTest (int indicationInterval)

@@ -13,7 +13,7 @@ namespace Com.Onesignal.InAppMessages {
 		/// Creates the Java peer only when no handle exists yet; a peer that Java created first
 		/// already has one and returns at once.
 		/// </summary>
-		public IInAppMessageClickListenerImplementor (object sender)
+		public unsafe IInAppMessageClickListenerImplementor (object sender)
 			: base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotRegister)
 		{
 			if (Handle != global::System.IntPtr.Zero)

@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Stripe.Android.UI.Core.Elements {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.ui.core.elements']/class[@name='MandateTextSpec']"

@@ -47,7 +47,7 @@ namespace Com.Stripe.Android.UI.Core.Elements {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.android.ui.core.elements']/class[@name='UpiSpec']/constructor[@name='UpiSpec' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public UpiSpec ()
+		public unsafe UpiSpec ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when this peer is being made for an instance that Java

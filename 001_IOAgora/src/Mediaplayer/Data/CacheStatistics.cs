@@ -121,7 +121,7 @@ namespace IO.Agora.Mediaplayer.Data {
 				// The value is passed to Java as a jlong with no range check; negative values
 				// reach Java unchanged.
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
@@ -173,7 +173,7 @@ namespace IO.Agora.Mediaplayer.Data {
 
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
@@ -228,7 +228,7 @@ namespace IO.Agora.Mediaplayer.Data {
 				// No managed-side check ties FileSize to CacheSize or DownloadSize; any
 				// consistency between them is up to the caller.
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 

@@ -8,7 +8,7 @@ namespace IO.Agora.Mediaplayer.GL {
 	/// callable wrapper is generated, so the Java class itself must already exist at runtime.
 	/// </summary>
 	[global::Android.Runtime.Register ("io/agora/mediaplayer/gl/PlayerTextureHelper", DoNotGenerateAcw=true)]
-	public class PlayerTextureHelper : global::Java.Lang.Object, global::Android.Graphics.SurfaceTexture.IOnFrameAvailableListener, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::IO.Agora.Mediaplayer.GL.IPlayerTextureHelper {
+	public class PlayerTextureHelper : global::Java.Lang.Object, global::Android.Graphics.SurfaceTexture.IOnFrameAvailableListener, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::IO.Agora.Mediaplayer.IPlayerTextureHelper {
 
 		[Register ("IDENTITY_MATRIX")]
 		public static global::System.Collections.Generic.IList<float>? IdentityMatrix {
@@ -192,7 +192,7 @@ namespace IO.Agora.Mediaplayer.GL {
 		{
 			const string __id = "dispose.()V";
 
-			var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
 		static Delegate? cb_getAvailableTextureInfo_I;
@@ -252,7 +252,7 @@ namespace IO.Agora.Mediaplayer.GL {
 				var __args = stackalloc JniArgumentValue [1];
 				// A null managed argument is passed to Java as a null reference (IntPtr.Zero).
 				__args [0] = new JniArgumentValue ((global::Java.Lang.Object?) surfaceTexture == null ? IntPtr.Zero : ((global::Java.Lang.Object) surfaceTexture).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// KeepAlive stops the GC from collecting the wrapper, and so freeing its handle,
 				// while Java is still using it during the call.
@@ -284,7 +284,7 @@ namespace IO.Agora.Mediaplayer.GL {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (info == null ? IntPtr.Zero : ((global::Java.Lang.Object) info).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps info reachable until the Java call returns, so its handle stays valid
 				// throughout.
@@ -313,7 +313,7 @@ namespace IO.Agora.Mediaplayer.GL {
 		{
 			const string __id = "resetTextureBufferQueue.()V";
 
-			var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
 		static Delegate? cb_setTextureSize_II;
@@ -341,7 +341,7 @@ namespace IO.Agora.Mediaplayer.GL {
 			var __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (width);
 			__args [1] = new JniArgumentValue (height);
-			var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
 		static Delegate? cb_textureCopy_Lio_agora_base_VideoFrame_TextureBuffer_;

@@ -2,7 +2,7 @@ namespace IO.Agora.Rtc2.Audio
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc2.audio']/class[@name='AgoraRhythmPlayerConfig']"
     [global::Android.Runtime.Register("io/agora/rtc2/audio/AgoraRhythmPlayerConfig", DoNotGenerateAcw = true)]
-    public class AgoraRhythmPlayerConfig : global::Java.Lang.Object
+    public unsafe class AgoraRhythmPlayerConfig : global::Java.Lang.Object
     {
 
 

@@ -5,7 +5,7 @@ using Java.Lang;
 
 namespace IO.Agora.Rtc2.Internal
 {
-	public partial class RtcEngineImpl : global::IO.Agora.Rtc2.Internal.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager
+	public partial class RtcEngineImpl : global::IO.Agora.Rtc2.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager
 	{
 		/// <summary>
 		/// Supplies the native-to-managed entry point named in the Register attribute below, so

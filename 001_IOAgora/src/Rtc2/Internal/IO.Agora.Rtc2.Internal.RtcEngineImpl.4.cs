@@ -6,7 +6,7 @@ using System;
 
 namespace IO.Agora.Rtc2.Internal;
 
-public partial class RtcEngineImpl : global::IO.Agora.Rtc2.Internal.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
+public partial class RtcEngineImpl : global::IO.Agora.Rtc2.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
 	/// <summary>
 	/// Creates the JNI callback delegate once and caches it in a static field, so every later
 	/// registration reuses the same instance and the delegate is never collected while Java can

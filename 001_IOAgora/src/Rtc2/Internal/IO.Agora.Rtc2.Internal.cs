@@ -4,7 +4,7 @@ using System;
 
 namespace IO.Agora.Rtc2.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']"
-	public partial class RtcEngineImpl : global::IO.Agora.Rtc2.Internal.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
+	public partial class RtcEngineImpl : global::IO.Agora.Rtc2.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']/method[@name='setHeadphoneEQParameters' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[Register ("setHeadphoneEQParameters", "(II)I", "GetSetHeadphoneEQParameters_IIHandler")]

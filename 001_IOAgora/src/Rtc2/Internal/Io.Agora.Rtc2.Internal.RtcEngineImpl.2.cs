@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace IO.Agora.Rtc2.Internal
 {
-	public unsafe partial class RtcEngineImpl : global::IO.Agora.Rtc2.Internal.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
+	public unsafe partial class RtcEngineImpl : global::IO.Agora.Rtc2.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
 
 #pragma warning disable 0169
 		/// <summary>

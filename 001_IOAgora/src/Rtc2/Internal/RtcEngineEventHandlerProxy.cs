@@ -5,7 +5,7 @@ using Java.Interop;
 namespace IO.Agora.Rtc2.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineEventHandlerProxy']"
 	[global::Android.Runtime.Register ("io/agora/rtc2/internal/RtcEngineEventHandlerProxy", DoNotGenerateAcw=true)]
-	public class RtcEngineEventHandlerProxy : global::Java.Lang.Object {
+	public unsafe class RtcEngineEventHandlerProxy : global::Java.Lang.Object {
 
 		/// <summary>
 		/// The Register attribute on Handler names the method below. The runtime calls it when a

@@ -6,7 +6,7 @@ using Java.Interop;
 
 	namespace IO.Agora.Rtc2.Internal {
 
-		public partial class RtcEngineImpl : global::IO.Agora.Rtc2.Internal.RtcEngineInternal {
+		public partial class RtcEngineImpl : global::IO.Agora.Rtc2.RtcEngineInternal {
 		/// <summary>
 		/// Java calls this when it invokes setClientRole(int) on the object. DoNotTransfer leaves
 		/// the JNI reference owned by the caller, so it is not released here. The `!` assumes Java

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace IO.Agora.Rtc2.Internal
 {
-    public partial class RtcEngineImpl : global::IO.Agora.Rtc2.Internal.RtcEngineInternal, global::IO.Agora.Rtc2.Internal.IAudioEffectManager
+    public partial class RtcEngineImpl : global::IO.Agora.Rtc2.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager
     {
     
         /// <summary>

@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace IO.Agora.Rtc2.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']"
-	public partial class RtcEngineImpl : global::IO.Agora.Rtc2.Internal.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
+	public partial class RtcEngineImpl : global::IO.Agora.Rtc2.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
 
 #pragma warning disable 0169
 		/// <summary>

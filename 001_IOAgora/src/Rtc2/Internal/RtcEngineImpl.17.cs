@@ -2,7 +2,7 @@ using Android.Runtime;
 using System;
 namespace IO.Agora.Rtc2.Internal
 {
-	public partial class RtcEngineImpl : global::IO.Agora.Rtc2.Internal.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
+	public partial class RtcEngineImpl : global::IO.Agora.Rtc2.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
 		/// <summary>
 		/// Binds this wrapper to the Java class io/agora/rtc2/internal/RtcEngineImpl. Every
 		/// InvokeVirtual* call below resolves its "name.(signature)" key against this class, so

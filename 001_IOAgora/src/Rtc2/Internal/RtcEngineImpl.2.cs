@@ -16,7 +16,7 @@ namespace IO.Agora.Rtc2.Internal;
 /// <remarks>
 /// <para>The IO.Agora.Rtc2.Internal.RtcEngineImpl is a class.</para>
 /// </remarks>
-public partial class RtcEngineImpl : global::IO.Agora.Rtc2.Internal.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
+public partial class RtcEngineImpl : global::IO.Agora.Rtc2.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']/method[@name='getNtpWallTimeInMs' and count(parameter)=0]"
 	unsafe static long n_GetNtpWallTimeInMs (nint jnienv, nint native__this)
 	{

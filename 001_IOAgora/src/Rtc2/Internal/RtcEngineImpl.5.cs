@@ -5,7 +5,7 @@ using System;
 namespace IO.Agora.Rtc2.Internal
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']"
-    public partial class RtcEngineImpl : global::IO.Agora.Rtc2.Internal.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager
+    public partial class RtcEngineImpl : global::IO.Agora.Rtc2.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager
     {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']/method[@name='getUserInfoByUserAccount' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='io.agora.rtc2.UserInfo']]"

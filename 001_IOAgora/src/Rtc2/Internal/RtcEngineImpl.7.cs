@@ -13,7 +13,7 @@ using IO.Agora.Base;
 namespace IO.Agora.Rtc2.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']"
 	[global::Android.Runtime.Register ("io/agora/rtc2/internal/RtcEngineImpl", DoNotGenerateAcw=true)]
-	public partial class RtcEngineImpl : global::IO.Agora.Rtc2.Internal.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
+	public partial class RtcEngineImpl : global::IO.Agora.Rtc2.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
 
 
 		/// <summary>

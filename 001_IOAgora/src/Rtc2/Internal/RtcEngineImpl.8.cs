@@ -9,7 +9,7 @@ using IO.Agora.Rtc2.Video;
 
 namespace IO.Agora.Rtc2.Internal
 {
-    public partial class RtcEngineImpl : global::IO.Agora.Rtc2.Internal.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager
+    public partial class RtcEngineImpl : global::IO.Agora.Rtc2.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager
     {
 
 #pragma warning disable 0169

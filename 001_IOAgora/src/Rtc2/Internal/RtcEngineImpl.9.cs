@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace IO.Agora.Rtc2.Internal;
 
-public partial class RtcEngineImpl : global::IO.Agora.Rtc2.Internal.RtcEngineInternal, global::IO.Agora.Rtc2.Internal.IAudioEffectManager {
+public partial class RtcEngineImpl : global::IO.Agora.Rtc2.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
 #pragma warning disable 1591
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']/method[@name='removeHandlerEx' and count(parameter)=2 and parameter[1][@type='io.agora.rtc2.IRtcEngineEventHandler'] and parameter[2][@type='io.agora.rtc2.RtcConnection']]"

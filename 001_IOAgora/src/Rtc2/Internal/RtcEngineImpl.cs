@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace IO.Agora.Rtc2.Internal;
 
-public partial class RtcEngineImpl : global::IO.Agora.Rtc2.Internal.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
+public partial class RtcEngineImpl : global::IO.Agora.Rtc2.RtcEngineInternal, global::IO.Agora.Rtc2.IAudioEffectManager {
 	/// <summary>
 	/// This is the JNI class reference of the bound Java type, RtcEngineImpl. It is the same value
 	/// ThresholdClass returns.

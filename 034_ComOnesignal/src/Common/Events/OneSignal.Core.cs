@@ -3,6 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Onesignal.Common.Events {
+#if false // repeats IEventNotifier of Com.Onesignal.Common.Events.IEventNotifier.cs; left out of the build
 	[global::Android.Runtime.Register ("com/onesignal/common/events/IEventNotifier", DoNotGenerateAcw=true)]
 	partial interface IEventNotifier : global::Java.Lang.IObject {
 		/// <summary>
@@ -30,6 +31,7 @@ namespace Com.Onesignal.Common.Events {
 		[global::Android.Runtime.Register ("unsubscribe", "(Ljava/lang/Object;)V", "GetUnsubscribe_Ljava_lang_Object_Handler:Com.Onesignal.Common.Events.IEventNotifierInvoker, Lorravel.Android.OneSignal.Core")]
 		unsafe void Unsubscribe (global::Java.Lang.Object handler);
 	}
+#endif
 
 	[global::Android.Runtime.Register ("com/onesignal/common/events/IEventNotifier", DoNotGenerateAcw=true)]
 	internal class IEventNotifierInvoker : global::Java.Lang.Object, IEventNotifier {
@@ -395,6 +397,7 @@ namespace Com.Onesignal.Common.Consistency {
 
 }
 namespace Com.Onesignal.Common.Consistency.Models {
+#if false // repeats ICondition of Com.Onesignal.Common.Consistency.Models.ICondition.cs; left out of the build
 	[global::Android.Runtime.Register ("com/onesignal/common/consistency/models/ICondition", DoNotGenerateAcw=true)]
 	partial interface ICondition : global::Java.Lang.IObject {
 		[global::Android.Runtime.Register ("getId", "()Ljava/lang/String;", "GetGetIdHandler:Com.Onesignal.Common.Consistency.Models.IConditionInvoker, Lorravel.Android.OneSignal.Core")]
@@ -408,6 +411,7 @@ namespace Com.Onesignal.Common.Consistency.Models {
 		[global::Android.Runtime.Register ("isMet", "(Ljava/util/Map;)Z", "GetIsMet_Ljava_util_Map_Handler:Com.Onesignal.Common.Consistency.Models.IConditionInvoker, Lorravel.Android.OneSignal.Core")]
 		unsafe bool IsMet (global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IDictionary<global::Com.Onesignal.Common.Consistency.Models.IConsistencyKeyEnum, string?>?> indexedTokens);
 	}
+#endif
 
 	/// <summary>
 	/// Managed proxy for a Java object known only as an ICondition. The n_ methods route Java calls

@@ -18,7 +18,7 @@ namespace Com.Onesignal.Core.Activities;
 /// runtime.
 /// </summary>
 [Register("com/onesignal/core/activities/PermissionsActivity", DoNotGenerateAcw = true)]
-public sealed class PermissionsActivity : Activity {
+public sealed class PermissionsActivity : global::Android.App.Activity {
 
     /// <summary>
     /// Register ties each constant to a Java static field. Const values are copied into callers at
@@ -63,7 +63,7 @@ public sealed class PermissionsActivity : Activity {
     }
 
     [Register(".ctor", "()V", "")]
-    public PermissionsActivity() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+    public unsafe PermissionsActivity() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
         if (Handle != IntPtr.Zero) {
             return;
         }

@@ -1,5 +1,4 @@
-using Com.OneSignal.Core.Helpers;
-using Com.OneSignal.Core.Operations;
+using Com.Onesignal.Core.Internal.Operations;
 using System.Collections.Generic;
 
 namespace Com.OneSignal.Core.AsyncOperationExecutor

@@ -9,7 +9,7 @@ namespace IO.Agora.Base.Internal.Video
     /// Android callable wrapper is emitted, so the Java class must already exist at runtime.
     /// </summary>
     [global::Android.Runtime.Register("io/agora/base/internal/video/FrameExtraInfo", DoNotGenerateAcw = true)]
-    public class FrameExtraInfo : global::Java.Lang.Object
+    public unsafe class FrameExtraInfo : global::Java.Lang.Object
     {
         /// <summary>
         /// Cached marshaling delegates, one per overridable getter. Each is created lazily on first

@@ -9,7 +9,7 @@ namespace IO.Agora.Base.Internal.Video
     /// arrays and copies the results back after the call.
     /// </summary>
     [global::Android.Runtime.Register("io/agora/base/internal/video/GlRectDrawer", DoNotGenerateAcw = true)]
-    public class GlRectDrawer : global::Java.Lang.Object
+    public unsafe class GlRectDrawer : global::Java.Lang.Object
     {
         /// <summary>
         /// Delegate fields are named after JNI signatures so that each overload gets its own cached

@@ -6,48 +6,48 @@ namespace IO.Agora.Base.Internal.Video;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='io.agora.base.internal.video']/interface[@name='VideoDecoder']"
 [Register ("io/agora/base/internal/video/VideoDecoder", DoNotGenerateAcw=true)]
-internal partial interface IVideoDecoder : IJavaObject, IJavaPeerable {
+public partial interface IVideoDecoder : IJavaObject, IJavaPeerable {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.base.internal.video']/interface[@name='VideoDecoder']/method[@name='getImplementationName' and count(parameter)=0]"
-	[Register ("getImplementationName", "()Ljava/lang/String;", "GetGetImplementationNameHandler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, AgoraFull")]
+	[Register ("getImplementationName", "()Ljava/lang/String;", "GetGetImplementationNameHandler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, Lorravel.Android.AgoraFull")]
 	string ImplementationName {
 		get;
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.base.internal.video']/interface[@name='VideoDecoder']/method[@name='isHardwareDecoder' and count(parameter)=0]"
-	[Register ("isHardwareDecoder", "()Z", "GetIsHardwareDecoderHandler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, AgoraFull")]
+	[Register ("isHardwareDecoder", "()Z", "GetIsHardwareDecoderHandler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, Lorravel.Android.AgoraFull")]
 	bool IsHardwareDecoder {
 		get;
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.base.internal.video']/interface[@name='VideoDecoder']/method[@name='getPrefersLateDecoding' and count(parameter)=0]"
-	[Register ("getPrefersLateDecoding", "()Z", "GetGetPrefersLateDecodingHandler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, AgoraFull")]
+	[Register ("getPrefersLateDecoding", "()Z", "GetGetPrefersLateDecodingHandler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, Lorravel.Android.AgoraFull")]
 	bool PrefersLateDecoding {
 		get;
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.base.internal.video']/interface[@name='VideoDecoder']/method[@name='attachProxyThread' and count(parameter)=0]"
-	[Register ("attachProxyThread", "()Lio/agora/base/internal/video/VideoCodecStatus;", "GetAttachProxyThreadHandler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, AgoraFull")]
+	[Register ("attachProxyThread", "()Lio/agora/base/internal/video/VideoCodecStatus;", "GetAttachProxyThreadHandler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, Lorravel.Android.AgoraFull")]
 	IO.Agora.Base.Internal.Video.VideoCodecStatus? AttachProxyThread ();
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.base.internal.video']/interface[@name='VideoDecoder']/method[@name='createNativeVideoDecoder' and count(parameter)=0]"
-	[Register ("createNativeVideoDecoder", "()J", "GetCreateNativeVideoDecoderHandler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, AgoraFull")]
+	[Register ("createNativeVideoDecoder", "()J", "GetCreateNativeVideoDecoderHandler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, Lorravel.Android.AgoraFull")]
 	long CreateNativeVideoDecoder ();
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.base.internal.video']/interface[@name='VideoDecoder']/method[@name='decode' and count(parameter)=4 and parameter[1][@type='io.agora.base.internal.video.EncodedImage'] and parameter[2][@type='io.agora.base.internal.video.VideoDecoder.DecodeInfo'] and parameter[3][@type='io.agora.base.internal.video.CodecSpecificInfo'] and parameter[4][@type='io.agora.base.internal.video.FrameExtraInfo']]"
-	[Register ("decode", "(Lio/agora/base/internal/video/EncodedImage;Lio/agora/base/internal/video/VideoDecoder$DecodeInfo;Lio/agora/base/internal/video/CodecSpecificInfo;Lio/agora/base/internal/video/FrameExtraInfo;)Lio/agora/base/internal/video/VideoCodecStatus;", "GetDecode_Lio_agora_base_internal_video_EncodedImage_Lio_agora_base_internal_video_VideoDecoder_DecodeInfo_Lio_agora_base_internal_video_CodecSpecificInfo_Lio_agora_base_internal_video_FrameExtraInfo_Handler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, AgoraFull")]
+	[Register ("decode", "(Lio/agora/base/internal/video/EncodedImage;Lio/agora/base/internal/video/VideoDecoder$DecodeInfo;Lio/agora/base/internal/video/CodecSpecificInfo;Lio/agora/base/internal/video/FrameExtraInfo;)Lio/agora/base/internal/video/VideoCodecStatus;", "GetDecode_Lio_agora_base_internal_video_EncodedImage_Lio_agora_base_internal_video_VideoDecoder_DecodeInfo_Lio_agora_base_internal_video_CodecSpecificInfo_Lio_agora_base_internal_video_FrameExtraInfo_Handler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, Lorravel.Android.AgoraFull")]
 	IO.Agora.Base.Internal.Video.VideoCodecStatus? Decode (IO.Agora.Base.Internal.Video.EncodedImage? p0, IO.Agora.Base.Internal.Video.IVideoDecoder.DecodeInfo? p1, IO.Agora.Base.Internal.Video.CodecSpecificInfo? p2, IO.Agora.Base.Internal.Video.FrameExtraInfo? p3);
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.base.internal.video']/interface[@name='VideoDecoder']/method[@name='detachProxyThread' and count(parameter)=0]"
-	[Register ("detachProxyThread", "()Lio/agora/base/internal/video/VideoCodecStatus;", "GetDetachProxyThreadHandler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, AgoraFull")]
+	[Register ("detachProxyThread", "()Lio/agora/base/internal/video/VideoCodecStatus;", "GetDetachProxyThreadHandler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, Lorravel.Android.AgoraFull")]
 	IO.Agora.Base.Internal.Video.VideoCodecStatus? DetachProxyThread ();
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.base.internal.video']/interface[@name='VideoDecoder']/method[@name='initDecode' and count(parameter)=2 and parameter[1][@type='io.agora.base.internal.video.VideoDecoder.Settings'] and parameter[2][@type='io.agora.base.internal.video.VideoDecoder.Callback']]"
-	[Register ("initDecode", "(Lio/agora/base/internal/video/VideoDecoder$Settings;Lio/agora/base/internal/video/VideoDecoder$Callback;)Lio/agora/base/internal/video/VideoCodecStatus;", "GetInitDecode_Lio_agora_base_internal_video_VideoDecoder_Settings_Lio_agora_base_internal_video_VideoDecoder_Callback_Handler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, AgoraFull")]
+	[Register ("initDecode", "(Lio/agora/base/internal/video/VideoDecoder$Settings;Lio/agora/base/internal/video/VideoDecoder$Callback;)Lio/agora/base/internal/video/VideoCodecStatus;", "GetInitDecode_Lio_agora_base_internal_video_VideoDecoder_Settings_Lio_agora_base_internal_video_VideoDecoder_Callback_Handler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, Lorravel.Android.AgoraFull")]
 	IO.Agora.Base.Internal.Video.VideoCodecStatus? InitDecode (IO.Agora.Base.Internal.Video.IVideoDecoder.Settings? p0, IVideoDecoder.ICallback? p1);
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.base.internal.video']/interface[@name='VideoDecoder']/method[@name='release' and count(parameter)=0]"
-	[Register ("release", "()Lio/agora/base/internal/video/VideoCodecStatus;", "GetReleaseHandler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, AgoraFull")]
+	[Register ("release", "()Lio/agora/base/internal/video/VideoCodecStatus;", "GetReleaseHandler:IO.Agora.Base.Internal.Video.IVideoDecoderInvoker, Lorravel.Android.AgoraFull")]
 	IO.Agora.Base.Internal.Video.VideoCodecStatus? Release ();
 }
 

@@ -6,7 +6,7 @@ using System;
 #region "Base.Internal.Video.YuvConverter.cs"
 namespace IO.Agora.Base.Internal.Video {
 	[global::Android.Runtime.Register ("io/agora/base/internal/video/YuvConverter", DoNotGenerateAcw=true)]
-	public class YuvConverter : global::Java.Lang.Object {
+	public unsafe class YuvConverter : global::Java.Lang.Object {
 
 		internal static IntPtr class_ref {
 			get {

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Onesignal.Common.Consistency.Enums {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.onesignal.common.consistency.enums']/class[@name='IamFetchRywTokenKey']"
@@ -9,7 +10,7 @@ namespace Com.Onesignal.Common.Consistency.Enums {
 		/// Peer metadata for the Java enum class, used to read its static constants and call its
 		/// static methods.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members = new global::Java.Interop.XAPeerMembers ("com/onesignal/common/consistency/enums/IamFetchRywTokenKey", typeof (IamFetchRywTokenKey));
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/onesignal/common/consistency/enums/IamFetchRywTokenKey", typeof (IamFetchRywTokenKey));
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.onesignal.common.consistency.enums']/class[@name='IamFetchRywTokenKey']/field[@name='SUBSCRIPTION']"
 		[Register ("SUBSCRIPTION")]

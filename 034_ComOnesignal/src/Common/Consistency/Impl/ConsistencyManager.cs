@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Onesignal.Common.Consistency.Impl {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.onesignal.common.consistency.impl']/class[@name='ConsistencyManager']"
@@ -32,7 +33,7 @@ namespace Com.Onesignal.Common.Consistency.Impl {
 			get { return _members.ManagedPeerType; }
 		}
 
-		static readonly global::Java.Interop.JniPeerMembers _members = new global::Java.Interop.XAPeerMembers ("com/onesignal/common/consistency/impl/ConsistencyManager", typeof (ConsistencyManager));
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/onesignal/common/consistency/impl/ConsistencyManager", typeof (ConsistencyManager));
 
 		/// <summary>
 		/// Used by the runtime to wrap an existing Java instance; ownership follows the transfer

@@ -10,7 +10,7 @@ namespace Com.Onesignal.Common.Consistency.Models {
 		/// Peer metadata for the Java interface type, shared by every invoker instance; resolved
 		/// lazily by the runtime on first use.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members = new global::Java.Interop.XAPeerMembers ("com/onesignal/common/consistency/models/IConsistencyManager", typeof (IConsistencyManagerInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/onesignal/common/consistency/models/IConsistencyManager", typeof (IConsistencyManagerInvoker));
 
 		/// <summary>
 		/// Class handle of the interface itself, used only to check in Validate that an incoming

@@ -5,6 +5,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Onesignal.Session.Internal.Session {
+#if false // repeats ISessionLifecycleHandler of Com.Onesignal.Session.Internal.Session.cs, whose connectors name this Invoker; left out of the build
 	[Android.Runtime.Register ("com/onesignal/session/internal/session/ISessionLifecycleHandler", DoNotGenerateAcw=true)]
 	partial interface ISessionLifecycleHandler : global::Java.Interop.IJavaPeerable {
 		/// <summary>
@@ -26,6 +27,7 @@ namespace Com.Onesignal.Session.Internal.Session {
 		void OnSessionStarted ();
 
 	}
+#endif
 
 	/// <summary>
 	/// The invoker wraps a Java object that implements the interface without a managed

@@ -5,6 +5,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Onesignal.Session.Internal.Session {
+#if false // repeats ISessionService of Com.Onesignal.Session.Internal.Session.cs, whose connectors name this Invoker; left out of the build
 	[Android.Runtime.Register ("com/onesignal/session/internal/session/ISessionService", DoNotGenerateAcw=true)]
 	partial interface ISessionService : global::Com.Onesignal.Common.Events.IEventNotifier {
 
@@ -28,6 +29,7 @@ namespace Com.Onesignal.Session.Internal.Session {
 		long StartTime { get; }
 
 	}
+#endif
 
 	/// <summary>
 	/// The invoker is used when a Java ISessionService has no managed implementation, and it

@@ -8,6 +8,7 @@ using Kotlin.Coroutines;
 
 namespace Com.Onesignal.User.Internal.Backend
 {
+#if false // repeats IIdentityBackendService of Com.Onesignal.User.Internal.Backend.cs (this one extends an IManagedBackendService that exists nowhere); left out of the build
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.onesignal.user.internal.backend']/interface[@name='IIdentityBackendService']"
 	[Register ("com/onesignal/user/internal/backend/IIdentityBackendService", "", "Com.Onesignal.User.Internal.Backend.IIdentityBackendServiceInvoker")]
 	interface IIdentityBackendService : IManagedBackendService {
@@ -20,6 +21,7 @@ namespace Com.Onesignal.User.Internal.Backend
 		Java.Lang.Object? SetAlias (string? appId, string? aliasLabel, string? aliasValue, global::System.Collections.Generic.IDictionary<string, string>? identities, IContinuation? p4);
 
 	}
+#endif
 
 	/// <summary>
 	/// Invoker wrapping a Java object that implements the interface; it is used when Java hands

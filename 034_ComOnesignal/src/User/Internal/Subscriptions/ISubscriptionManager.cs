@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace Com.Onesignal.User.Internal.Subscriptions
 {
+#if false // repeats ISubscriptionManager of User/Internal/Backend/AndroidStubs.cs, whose connectors name this Invoker; left out of the build
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.onesignal.user.internal.subscriptions']/interface[@name='ISubscriptionManager']"
 	[Register ("com/onesignal/user/internal/subscriptions/ISubscriptionManager", DoNotGenerateAcw=true)]
 	internal interface ISubscriptionManager : global::Com.Onesignal.Common.Events.IEventNotifier {
@@ -41,6 +42,7 @@ namespace Com.Onesignal.User.Internal.Subscriptions
 		void RemoveSmsSubscription (string sms);
 		
 	}
+#endif
 
 	/// <summary>
 	/// This invoker wraps a Java object that implements ISubscriptionManager, so managed code can

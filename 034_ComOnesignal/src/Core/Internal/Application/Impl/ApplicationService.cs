@@ -52,7 +52,7 @@ public sealed class ApplicationService : Java.Lang.Object, global::Android.App.A
     }
 
     [Register(".ctor", "()V", "")]
-    public ApplicationService() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+    public unsafe ApplicationService() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
         // A non-zero Handle means the Java side already created this peer, so a second Java object
         // must not be made.
         if (Handle != IntPtr.Zero) {
@@ -111,14 +111,14 @@ public sealed class ApplicationService : Java.Lang.Object, global::Android.App.A
         _members.InstanceMethods.InvokeAbstractVoidMethod("onGlobalLayout.()V", this, null);
     }
 
-    public global::Android.Content.Context AppContext {
+    public unsafe global::Android.Content.Context AppContext {
         // TransferLocalRef lets GetObject take and release the returned local reference. The
         // trailing ! asserts a non-null result.
         [Register("getAppContext", "()Landroid/content/Context;", "")]
         get => GetObject<global::Android.Content.Context>(_members.InstanceMethods.InvokeAbstractObjectMethod("getAppContext.()Landroid/content/Context;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
     }
 
-    public global::Android.App.Activity? Current {
+    public unsafe global::Android.App.Activity? Current {
         // No ! here: a zero handle yields null when no activity is current.
         [Register("getCurrent", "()Landroid/app/Activity;", "")]
         get => GetObject<global::Android.App.Activity>(_members.InstanceMethods.InvokeAbstractObjectMethod("getCurrent.()Landroid/app/Activity;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -126,14 +126,14 @@ public sealed class ApplicationService : Java.Lang.Object, global::Android.App.A
         set => InvokeVoid("setCurrent.(Landroid/app/Activity;)V", false, value);
     }
 
-    public AppEntryAction EntryState {
+    public unsafe AppEntryAction EntryState {
         [Register("getEntryState", "()Lcom/onesignal/core/internal/application/AppEntryAction;", "")]
         get => GetObject<AppEntryAction>(_members.InstanceMethods.InvokeAbstractObjectMethod("getEntryState.()Lcom/onesignal/core/internal/application/AppEntryAction;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
         [Register("setEntryState", "(Lcom/onesignal/core/internal/application/AppEntryAction;)V", "")]
         set => InvokeVoid("setEntryState.(Lcom/onesignal/core/internal/application/AppEntryAction;)V", false, value);
     }
 
-    public bool IsInForeground {
+    public unsafe bool IsInForeground {
         [Register("isInForeground", "()Z", "")]
         get => _members.InstanceMethods.InvokeAbstractBooleanMethod("isInForeground.()Z", this, null);
     }

@@ -1,0 +1,24 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Agora.Base.Internal {
+
+	/// <summary>Renders video frames on a surface through EGL.</summary>
+	[global::Android.Runtime.Register ("io/agora/base/internal/SurfaceEglRenderer", DoNotGenerateAcw=true)]
+	public class SurfaceEglRenderer : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/agora/base/internal/SurfaceEglRenderer", typeof (SurfaceEglRenderer));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers { get { return _members; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
+
+		protected SurfaceEglRenderer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Agora.Rtc2.Audio {
+
+	/// <summary>Settings of a custom audio track.</summary>
+	[global::Android.Runtime.Register ("io/agora/rtc2/audio/AudioTrackConfig", DoNotGenerateAcw=true)]
+	public class AudioTrackConfig : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/agora/rtc2/audio/AudioTrackConfig", typeof (AudioTrackConfig));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers { get { return _members; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
+
+		protected AudioTrackConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Agora.Rtc2 {
+
+	/// <summary>Settings of an echo test.</summary>
+	[global::Android.Runtime.Register ("io/agora/rtc2/EchoTestConfiguration", DoNotGenerateAcw=true)]
+	public class EchoTestConfiguration : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/agora/rtc2/EchoTestConfiguration", typeof (EchoTestConfiguration));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers { get { return _members; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
+
+		protected EchoTestConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,88 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Agora.Rtc2 {
+
+	public abstract partial class IRtcEngineEventHandler {
+		// The cached connector delegates that the Get…Handler methods of the other pieces fill.
+		static Delegate? cb_onCameraReady;
+		static Delegate? cb_onChannelMediaRelayStateChanged_II;
+		static Delegate? cb_onClientRoleChangeFailed_II;
+		static Delegate? cb_onClientRoleChanged_IILio_agora_rtc2_ClientRoleOptions_;
+		static Delegate? cb_onConnectionBanned;
+		static Delegate? cb_onConnectionInterrupted;
+		static Delegate? cb_onConnectionLost;
+		static Delegate? cb_onConnectionStateChanged_II;
+		static Delegate? cb_onContentInspectResult_I;
+		static Delegate? cb_onDownlinkNetworkInfoUpdated_Lio_agora_rtc2_IRtcEngineEventHandler_DownlinkNetworkInfo_;
+		static Delegate? cb_onEncryptionError_I;
+		static Delegate? cb_onError_I;
+		static Delegate? cb_onFacePositionChanged_IIarrayLio_agora_rtc2_IRtcEngineEventHandler_AgoraFacePositionInfo_;
+		static Delegate? cb_onFirstLocalAudioFramePublished_I;
+		static Delegate? cb_onFirstLocalVideoFramePublished_Lio_agora_rtc2_Constants_VideoSourceType_I;
+		static Delegate? cb_onFirstLocalVideoFrame_Lio_agora_rtc2_Constants_VideoSourceType_III;
+		static Delegate? cb_onFirstRemoteAudioDecoded_II;
+		static Delegate? cb_onFirstRemoteAudioFrame_II;
+		static Delegate? cb_onFirstRemoteVideoDecoded_IIII;
+		static Delegate? cb_onFirstRemoteVideoFrame_IIII;
+		static Delegate? cb_onIntraRequestReceived;
+		static Delegate? cb_onJoinChannelSuccess_Ljava_lang_String_II;
+		static Delegate? cb_onLastmileProbeResult_Lio_agora_rtc2_IRtcEngineEventHandler_LastmileProbeResult_;
+		static Delegate? cb_onLastmileQuality_I;
+		static Delegate? cb_onLeaveChannel_Lio_agora_rtc2_IRtcEngineEventHandler_RtcStats_;
+		static Delegate? cb_onLicenseValidationFailure_I;
+		static Delegate? cb_onLocalAudioStateChanged_II;
+		static Delegate? cb_onLocalAudioStats_Lio_agora_rtc2_IRtcEngineEventHandler_LocalAudioStats_;
+		static Delegate? cb_onLocalPublishFallbackToAudioOnly_Z;
+		static Delegate? cb_onLocalUserRegistered_ILjava_lang_String_;
+		static Delegate? cb_onLocalVideoStat_II;
+		static Delegate? cb_onLocalVideoStateChanged_Lio_agora_rtc2_Constants_VideoSourceType_II;
+		static Delegate? cb_onLocalVideoStats_Lio_agora_rtc2_Constants_VideoSourceType_Lio_agora_rtc2_IRtcEngineEventHandler_LocalVideoStats_;
+		static Delegate? cb_onLocalVideoTranscoderError_Lio_agora_rtc2_LocalTranscoderConfiguration_TranscodingVideoStream_I;
+		static Delegate? cb_onMediaEngineLoadSuccess;
+		static Delegate? cb_onMediaEngineStartCallSuccess;
+		static Delegate? cb_onNetworkQuality_III;
+		static Delegate? cb_onNetworkTypeChanged_I;
+		static Delegate? cb_onPermissionError_I;
+		static Delegate? cb_onProxyConnected_Ljava_lang_String_IILjava_lang_String_I;
+		static Delegate? cb_onRejoinChannelSuccess_Ljava_lang_String_II;
+		static Delegate? cb_onRemoteAudioStateChanged_IIII;
+		static Delegate? cb_onRemoteAudioStats_Lio_agora_rtc2_IRtcEngineEventHandler_RemoteAudioStats_;
+		static Delegate? cb_onRemoteAudioTransportStats_IIII;
+		static Delegate? cb_onRemoteSubscribeFallbackToAudioOnly_IZ;
+		static Delegate? cb_onRemoteVideoStat_IIII;
+		static Delegate? cb_onRemoteVideoStateChanged_IIII;
+		static Delegate? cb_onRemoteVideoStats_Lio_agora_rtc2_IRtcEngineEventHandler_RemoteVideoStats_;
+		static Delegate? cb_onRemoteVideoTransportStats_IIII;
+		static Delegate? cb_onRequestToken;
+		static Delegate? cb_onRhythmPlayerStateChanged_II;
+		static Delegate? cb_onRtcStats_Lio_agora_rtc2_IRtcEngineEventHandler_RtcStats_;
+		static Delegate? cb_onRtmpStreamingEvent_Ljava_lang_String_I;
+		static Delegate? cb_onRtmpStreamingStateChanged_Ljava_lang_String_II;
+		static Delegate? cb_onSnapshotTaken_ILjava_lang_String_III;
+		static Delegate? cb_onStreamInjectedStatus_Ljava_lang_String_II;
+		static Delegate? cb_onStreamMessageError_IIIII;
+		static Delegate? cb_onStreamMessage_IIarrayB;
+		static Delegate? cb_onTokenPrivilegeWillExpire_Ljava_lang_String_;
+		static Delegate? cb_onTranscodedStreamLayoutInfo_ILio_agora_rtc2_IRtcEngineEventHandler_VideoLayoutInfo_;
+		static Delegate? cb_onTranscodingUpdated;
+		static Delegate? cb_onUplinkNetworkInfoUpdated_Lio_agora_rtc2_IRtcEngineEventHandler_UplinkNetworkInfo_;
+		static Delegate? cb_onUploadLogResult_Ljava_lang_String_ZI;
+		static Delegate? cb_onUserEnableLocalVideo_IZ;
+		static Delegate? cb_onUserEnableVideo_IZ;
+		static Delegate? cb_onUserInfoUpdated_ILio_agora_rtc2_UserInfo_;
+		static Delegate? cb_onUserJoined_II;
+		static Delegate? cb_onUserMuteAudio_IZ;
+		static Delegate? cb_onUserMuteVideo_IZ;
+		static Delegate? cb_onUserOffline_II;
+		static Delegate? cb_onUserStateChanged_II;
+		static Delegate? cb_onVideoPublishStateChanged_Lio_agora_rtc2_Constants_VideoSourceType_Ljava_lang_String_III;
+		static Delegate? cb_onVideoRenderingTracingResult_ILio_agora_rtc2_Constants_MEDIA_TRACE_EVENT_Lio_agora_rtc2_IRtcEngineEventHandler_VideoRenderingTracingInfo_;
+		static Delegate? cb_onVideoSizeChanged_Lio_agora_rtc2_Constants_VideoSourceType_IIII;
+		static Delegate? cb_onVideoStopped;
+		static Delegate? cb_onVideoSubscribeStateChanged_Ljava_lang_String_IIII;
+		static Delegate? cb_onWlAccMessage_IILjava_lang_String_;
+		static Delegate? cb_onWlAccStats_Lio_agora_rtc2_IRtcEngineEventHandler_WlAccStats_Lio_agora_rtc2_IRtcEngineEventHandler_WlAccStats_;
+	}
+}

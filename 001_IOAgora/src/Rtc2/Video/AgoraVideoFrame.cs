@@ -1,0 +1,24 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Agora.Rtc2.Video {
+
+	/// <summary>A video frame pushed from an external source.</summary>
+	[global::Android.Runtime.Register ("io/agora/rtc2/video/AgoraVideoFrame", DoNotGenerateAcw=true)]
+	public class AgoraVideoFrame : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/agora/rtc2/video/AgoraVideoFrame", typeof (AgoraVideoFrame));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers { get { return _members; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
+
+		protected AgoraVideoFrame (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

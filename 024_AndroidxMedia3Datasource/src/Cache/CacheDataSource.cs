@@ -1,0 +1,49 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Androidx.Media3.Datasource.Cache {
+
+	// A data source that reads from and writes to a Cache. Its callers (028's HlsDownloader) use only its
+	// nested Factory, passed between C# and Java, so only the peers are bound.
+	[global::Android.Runtime.Register ("androidx/media3/datasource/cache/CacheDataSource", DoNotGenerateAcw=true)]
+	public sealed partial class CacheDataSource : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/media3/datasource/cache/CacheDataSource", typeof (CacheDataSource));
+
+		internal static IntPtr class_ref { get { return _members.JniPeerType.PeerReference.Handle; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers { get { return _members; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass { get { return class_ref; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
+
+		internal CacheDataSource (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Makes CacheDataSource instances; 028's HlsDownloader takes one to read and fill the cache.
+		[global::Android.Runtime.Register ("androidx/media3/datasource/cache/CacheDataSource$Factory", DoNotGenerateAcw=true)]
+		public sealed partial class Factory : global::Java.Lang.Object {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/media3/datasource/cache/CacheDataSource$Factory", typeof (Factory));
+
+			internal static IntPtr class_ref { get { return _members.JniPeerType.PeerReference.Handle; } }
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers { get { return _members; } }
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			protected override IntPtr ThresholdClass { get { return class_ref; } }
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
+
+			internal Factory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Androidx.Media3.Session.Legacy {
+
+	// The legacy playback state that MediaSessionCompat.SetPlaybackState sends and controller callbacks receive.
+	[global::Android.Runtime.Register ("androidx/media3/session/legacy/PlaybackStateCompat", DoNotGenerateAcw=true)]
+	public sealed partial class PlaybackStateCompat : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/media3/session/legacy/PlaybackStateCompat", typeof (PlaybackStateCompat));
+
+		internal static IntPtr class_ref { get { return _members.JniPeerType.PeerReference.Handle; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers { get { return _members; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass { get { return class_ref; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
+
+		internal PlaybackStateCompat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Onesignal.User.Internal.Backend
+{
+	// The changes to user properties that updateUser and JSONConverter take. Its callers only pass it on or return it, so it carries no members here.
+	[Register ("com/onesignal/user/internal/backend/PropertiesDeltasObject", DoNotGenerateAcw=true)]
+	public partial class PropertiesDeltasObject : global::Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/onesignal/user/internal/backend/PropertiesDeltasObject", typeof (PropertiesDeltasObject));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PropertiesDeltasObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

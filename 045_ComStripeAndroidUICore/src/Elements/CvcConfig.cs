@@ -1,0 +1,38 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Stripe.Android.UI.Core.Elements {
+	/// <summary>
+	/// Managed peer for the Kotlin CvcConfig, the text field config that CvcController is built with. The callers only pass it to Java, so only the wrapping constructor is bound.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/stripe/android/ui/core/elements/CvcConfig", DoNotGenerateAcw=true)]
+	public sealed class CvcConfig : global::Java.Lang.Object {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/ui/core/elements/CvcConfig", typeof (CvcConfig));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal CvcConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
