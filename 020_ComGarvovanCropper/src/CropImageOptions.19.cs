@@ -12,7 +12,7 @@ namespace Com.Garvovan.Cropper
 		/// match the type and order written into args, or the call fails to resolve or passes
 		/// values into the wrong slots.
 		/// </summary>
-		private const string ConstructorSignature = "(ZZLcom/garvovan/cropper/CropImageView$CropShape;Lcom/garvovan/cropper/CropImageView$CropCornerShape;FFFLcom/garvovan/cropper/CropImageView$Guidelines;Lcom/garvovan/cropper/CropImageView$ScaleType;ZZZIZZZIFZIIFIFFFIIFIIIIIIIILjava/lang/CharSequence;ILjava/lang/Integer;Landroid/net/Uri;Landroid/graphics/Bitmap$CompressFormat;IIILcom/garvovan/cropper/CropImageView$RequestSizeOptions;ZLandroid/graphics/Rect;IZZZIZZLjava/lang/CharSequence;IZZLjava/lang/String;Ljava/util/List;)V";
+		private const string FullConstructorSignature = "(ZZLcom/garvovan/cropper/CropImageView$CropShape;Lcom/garvovan/cropper/CropImageView$CropCornerShape;FFFLcom/garvovan/cropper/CropImageView$Guidelines;Lcom/garvovan/cropper/CropImageView$ScaleType;ZZZIZZZIFZIIFIFFFIIFIIIIIIIILjava/lang/CharSequence;ILjava/lang/Integer;Landroid/net/Uri;Landroid/graphics/Bitmap$CompressFormat;IIILcom/garvovan/cropper/CropImageView$RequestSizeOptions;ZLandroid/graphics/Rect;IZZZIZZLjava/lang/CharSequence;IZZLjava/lang/String;Ljava/util/List;)V";
 
 		/// <summary>
 		/// Same descriptor with a trailing F, so this constructor takes 62 arguments, the last
@@ -24,13 +24,15 @@ namespace Com.Garvovan.Cropper
 		/// A null wrapper becomes a null JNI reference, so optional object arguments such as the
 		/// menu text colour, output URI or initial rectangle reach Java as null.
 		/// </summary>
+#if false // repeats HandleOf of CropImageOptions.9.cs
 		private static IntPtr HandleOf(Java.Lang.Object value) => value == null ? IntPtr.Zero : value.Handle;
+#endif
 
 		/// <summary>
 		/// Maps this constructor to the matching Java constructor so the runtime can find it by
 		/// signature.
 		/// </summary>
-		[Register(".ctor", ConstructorSignature, "")]
+		[Register(".ctor", FullConstructorSignature, "")]
 		public unsafe CropImageOptions(bool imageSourceIncludeGallery, bool imageSourceIncludeCamera, CropImageView.CropShape cropShape, CropImageView.CropCornerShape cornerShape, float cropCornerRadius, float snapRadius, float touchRadius, CropImageView.Guidelines guidelines, CropImageView.ScaleType scaleType, bool showCropOverlay, bool showCropLabel, bool showProgressBar, int progressBarColor, bool autoZoomEnabled, bool multiTouchEnabled, bool centerMoveEnabled, int maxZoom, float initialCropWindowPaddingRatio, bool fixAspectRatio, int aspectRatioX, int aspectRatioY, float borderLineThickness, int borderLineColor, float borderCornerThickness, float borderCornerOffset, float borderCornerLength, int borderCornerColor, int circleCornerFillColorHexValue, float guidelinesThickness, int guidelinesColor, int backgroundColor, int minCropWindowWidth, int minCropWindowHeight, int minCropResultWidth, int minCropResultHeight, int maxCropResultWidth, int maxCropResultHeight, string activityTitle, int activityMenuIconColor, Java.Lang.Integer activityMenuTextColor, Android.Net.Uri customOutputUri, Android.Graphics.Bitmap.CompressFormat outputCompressFormat, int outputCompressQuality, int outputRequestWidth, int outputRequestHeight, CropImageView.RequestSizeOptions outputRequestSizeOptions, bool noOutputImage, Android.Graphics.Rect initialCropWindowRectangle, int initialRotation, bool allowRotation, bool allowFlipping, bool allowCounterRotation, int rotationDegrees, bool flipHorizontally, bool flipVertically, string cropMenuCropButtonTitle, int cropMenuCropButtonIcon, bool skipEditing, bool showIntentChooser, string intentChooserTitle, IList<string> intentChooserPriorityList)
 			: base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -123,12 +125,12 @@ namespace Com.Garvovan.Cropper
 
 				// StartCreateInstance and FinishCreateInstance are both keyed by this signature,
 				// so it must name the same Java constructor the Register attribute does.
-				JniObjectReference reference = _members.InstanceMethods.StartCreateInstance(ConstructorSignature, GetType(), args);
+				JniObjectReference reference = _members.InstanceMethods.StartCreateInstance(FullConstructorSignature, GetType(), args);
 				// TransferLocalRef hands the new local reference to this wrapper, which must
 				// happen before FinishCreateInstance runs the Java constructor against this
 				// instance.
 				SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance(ConstructorSignature, this, args);
+				_members.InstanceMethods.FinishCreateInstance(FullConstructorSignature, this, args);
 			}
 			finally
 			{

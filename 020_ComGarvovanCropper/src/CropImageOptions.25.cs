@@ -1,6 +1,8 @@
 namespace Com.Garvovan.Cropper
 {
+#if false // repeats the class Register of CropImageOptions.cs
     [global::Android.Runtime.Register("com/garvovan/cropper/CropImageOptions", DoNotGenerateAcw = true)]
+#endif
     public sealed partial class CropImageOptions : global::Java.Lang.Object, global::Android.OS.IParcelable
     {
         /// <summary>

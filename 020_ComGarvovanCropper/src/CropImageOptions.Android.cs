@@ -165,6 +165,7 @@ public sealed partial class CropImageOptions
     /// before FinishCreateInstance runs the constructor, so that any calls Java makes back into
     /// this object during construction find the managed instance.
     /// </summary>
+#if false // repeats CreateInstance of CropImageOptions.9.cs
     private unsafe void CreateInstance(string signature, JniArgumentValue* args)
     {
         // GetType() is passed so that a managed subclass can be created as its own Java type
@@ -175,6 +176,7 @@ public sealed partial class CropImageOptions
         SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
         _members.InstanceMethods.FinishCreateInstance(signature, this, args);
     }
+#endif
 
     /// <summary>
     /// Writes the 41 shared constructor arguments into slots 0 to 40, in the order given by
