@@ -90,36 +90,36 @@ namespace Com.Facebook {
 			get {
 				// The suffix after the dot is the JNI field type. Z marks a Java boolean, so the
 				// static field name and its type must both match the Java class.
-				const string field = "bypassAppSwitch.Z";
-				return _members.StaticFields.GetBooleanValue (field);
+				const string @field = "bypassAppSwitch.Z";
+				return _members.StaticFields.GetBooleanValue (@field);
 			}
 			set {
-				const string field = "bypassAppSwitch.Z";
-				_members.StaticFields.SetValue (field, value);
+				const string @field = "bypassAppSwitch.Z";
+				_members.StaticFields.SetValue (@field, value);
 			}
 		}
 
 		[Register ("hasCustomTabsPrefetching")]
 		public static bool HasCustomTabsPrefetching {
 			get {
-				const string field = "hasCustomTabsPrefetching.Z";
-				return _members.StaticFields.GetBooleanValue (field);
+				const string @field = "hasCustomTabsPrefetching.Z";
+				return _members.StaticFields.GetBooleanValue (@field);
 			}
 			set {
-				const string field = "hasCustomTabsPrefetching.Z";
-				_members.StaticFields.SetValue (field, value);
+				const string @field = "hasCustomTabsPrefetching.Z";
+				_members.StaticFields.SetValue (@field, value);
 			}
 		}
 
 		[Register ("ignoreAppSwitchToLoggedOut")]
 		public static bool IgnoreAppSwitchToLoggedOut {
 			get {
-				const string field = "ignoreAppSwitchToLoggedOut.Z";
-				return _members.StaticFields.GetBooleanValue (field);
+				const string @field = "ignoreAppSwitchToLoggedOut.Z";
+				return _members.StaticFields.GetBooleanValue (@field);
 			}
 			set {
-				const string field = "ignoreAppSwitchToLoggedOut.Z";
-				_members.StaticFields.SetValue (field, value);
+				const string @field = "ignoreAppSwitchToLoggedOut.Z";
+				_members.StaticFields.SetValue (@field, value);
 			}
 		}
 
@@ -128,8 +128,8 @@ namespace Com.Facebook {
 			get {
 				// INSTANCE is read as a static object field. The local reference it yields is
 				// released by GetObject through TransferLocalRef.
-				const string field = "INSTANCE.Lcom/facebook/FacebookSdk;";
-				var reference = _members.StaticFields.GetObjectValue (field);
+				const string @field = "INSTANCE.Lcom/facebook/FacebookSdk;";
+				var reference = _members.StaticFields.GetObjectValue (@field);
 				return GetObject<FacebookSdk> (reference.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -185,7 +185,7 @@ namespace Com.Facebook {
 		/// The returned local reference is handed to GetString with TransferLocalRef, which makes
 		/// GetString responsible for releasing it. Deleting it again here would free it twice.
 		/// </summary>
-		static string InvokeStaticString (string method)
+		static unsafe string InvokeStaticString (string method)
 		{
 			var reference = _members.StaticMethods.InvokeObjectMethod (method, null);
 			return JNIEnv.GetString (reference.Handle, JniHandleOwnership.TransferLocalRef);

@@ -780,7 +780,7 @@ namespace Com.Google.Android.Gms.Ads.Formats {
 			global::Com.Google.Android.Gms.Ads.Formats.INativeCustomTemplateAd __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Gms.Ads.Formats.INativeCustomTemplateAd> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			// The char sequence is converted back to a Java local reference for the Java caller.
-			return CharSequenceConverter.ToLocalJniHandle (__this.GetTextFormatted (p0));
+			return global::Android.Runtime.CharSequence.ToLocalJniHandle (__this.GetTextFormatted (p0));
 		}
 
 		IntPtr id_getText_Ljava_lang_String_;

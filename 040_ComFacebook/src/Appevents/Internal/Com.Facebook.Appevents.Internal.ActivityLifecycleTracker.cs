@@ -7,6 +7,7 @@ using Java.Lang;
 using Java.Util;
 using System.ComponentModel;
 using System.Diagnostics;
+using Activity = Android.App.Activity;
 
 namespace Com.Facebook.Appevents.Internal
 {

@@ -54,7 +54,7 @@ namespace Com.Facebook.Internal.Instrument.Crashshield
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.internal.instrument.crashshield']/class[@name='CrashShieldHandler']/method[@name='isDebug' and count(parameter)=0]"
-		public static bool IsDebug {
+		public static unsafe bool IsDebug {
 			[global::Android.Runtime.Register ("isDebug", "()Z", "")]
 			get {
 				// The id is the Java method name joined to its JNI signature; both must match the

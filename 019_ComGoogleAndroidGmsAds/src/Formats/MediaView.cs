@@ -1,0 +1,24 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Google.Android.Gms.Ads.Formats {
+
+	/// <summary>The video view of the old native API (INativeCustomTemplateAd.VideoMediaView).</summary>
+	[global::Android.Runtime.Register ("com/google/android/gms/ads/formats/MediaView", DoNotGenerateAcw=true)]
+	public class MediaView : global::Android.Widget.FrameLayout {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/android/gms/ads/formats/MediaView", typeof (MediaView));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers { get { return _members; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
+
+		protected MediaView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
