@@ -37,6 +37,7 @@ static class Program
 		("034_ComOnesignal", "Lorravel.Android.OneSignal.Core"),
 		("035_ComOnesignalNotificationsInterna", "035_ComOnesignalNotificationsInterna"),
 		("036_ComRazorpay", "Lorravel.Android.Razorpay"),
+		("037_Com", "BellaLia"),
 		("038_Com", "BrainTreeVenmo"),
 		("039_AndroidBillingClientApi", "Dorleza.BillingClient.Droid"),
 		("040_ComFacebook", "FacebookCore"),

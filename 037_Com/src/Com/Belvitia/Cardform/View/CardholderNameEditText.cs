@@ -1,0 +1,40 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Belvitia.Cardform.View
+{
+	/// <summary>
+	/// Managed peer of the Java field of the card form where the cardholder's name is typed.
+	/// CardForm hands it out through its getter; callers use no member of its own.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/belvitia/cardform/view/CardholderNameEditText", DoNotGenerateAcw=true)]
+	public partial class CardholderNameEditText : global::Android.Widget.EditText
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/belvitia/cardform/view/CardholderNameEditText", typeof (CardholderNameEditText));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected CardholderNameEditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
