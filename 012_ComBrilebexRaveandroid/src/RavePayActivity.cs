@@ -93,7 +93,7 @@ namespace Com.Brilebex.Raveandroid {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.brilebex.raveandroid']/class[@name='RavePayActivity']/constructor[@name='RavePayActivity' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public RavePayActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RavePayActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when Java has already built the activity and is only attaching this
 			// wrapper, as it does when the system launches it.

@@ -296,15 +296,15 @@ namespace Com.Brilebex.Raveandroid.Account {
 			global::Com.Brilebex.Raveandroid.Account.AccountFragment __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Account.AccountFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The map is wrapped without taking over its reference. Keys arrive typed as string
 			// and values as ViewObject.
-			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Account.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Account.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
 			__this.OnDataValidationSuccessful (dataHashMap!);
 		}
 #pragma warning restore CS0169
 
 		[global::Android.Runtime.Register ("onDataValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnDataValidationSuccessful_Ljava_util_HashMap_Handler")]
-		public virtual unsafe void OnDataValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Account.ViewObject>? dataHashMap)
+		public virtual unsafe void OnDataValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap)
 		{
-			var native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Account.ViewObject>.ToLocalJniHandle (dataHashMap);
+			var native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (dataHashMap);
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_dataHashMap);

@@ -107,10 +107,10 @@ namespace Com.Brilebex.Raveandroid.Account {
 			}
 		}
 
-		[Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 		{
-			const string __id = "InjectMembers.(Ljava/lang/Object;)V";
+			const string __id = "injectMembers.(Ljava/lang/Object;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((instance == null) ? IntPtr.Zero : instance.Handle);

@@ -72,7 +72,7 @@ namespace Com.Brilebex.Raveandroid.Account {
 			var __this = global::Java.Lang.Object.GetObject<Com.Brilebex.Raveandroid.Account.AccountUiPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Wraps the incoming Java map without owning its reference; the map stays under the
 			// caller's control.
-			var p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Account.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnDataCollected (p0);
 		}
 #pragma warning restore 0169
@@ -105,7 +105,7 @@ namespace Com.Brilebex.Raveandroid.Account {
 		static void n_ProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataHashMap, IntPtr native_ravePayInitializer)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Brilebex.Raveandroid.Account.AccountUiPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Account.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = global::Java.Lang.Object.GetObject<Com.Brilebex.Raveandroid.RavePayInitializer> (native_ravePayInitializer, JniHandleOwnership.DoNotTransfer)!;
 			// Forwards to the managed method, so a subclass override sees the call made from Java
 			// with both arguments already wrapped.
@@ -177,12 +177,12 @@ namespace Com.Brilebex.Raveandroid.Account {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.brilebex.raveandroid.account']/class[@name='AccountUiPresenter']/method[@name='onDataCollected' and count(parameter)=1 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, com.brilebex.raveandroid.account.ViewObject&gt;']]"
 		[Register ("onDataCollected", "(Ljava/util/HashMap;)V", "GetOnDataCollected_Ljava_util_HashMap_Handler")]
-		public virtual unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Account.ViewObject>? dataHashMap)
+		public virtual unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap)
 		{
 			const string __id = "onDataCollected.(Ljava/util/HashMap;)V";
 			// This local reference belongs to this method. It is deleted in the finally block even
 			// when the Java call throws, so repeated calls do not fill the local reference table.
-			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Account.ViewObject>.ToLocalJniHandle (dataHashMap);
+			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (dataHashMap);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_dataHashMap);
@@ -206,12 +206,12 @@ namespace Com.Brilebex.Raveandroid.Account {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.brilebex.raveandroid.account']/class[@name='AccountUiPresenter']/method[@name='processTransaction' and count(parameter)=2 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, com.brilebex.raveandroid.account.ViewObject&gt;'] and parameter[2][@type='com.brilebex.raveandroid.RavePayInitializer']]"
 		[Register ("processTransaction", "(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V", "GetProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_Handler")]
-		public virtual unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Account.ViewObject>? dataHashMap, global::Com.Brilebex.Raveandroid.RavePayInitializer? ravePayInitializer)
+		public virtual unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap, global::Com.Brilebex.Raveandroid.RavePayInitializer? ravePayInitializer)
 		{
 			const string __id = "processTransaction.(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V";
 			// The same ownership rule as in OnDataCollected applies: the local map reference is
 			// released after the call.
-			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Account.ViewObject>.ToLocalJniHandle (dataHashMap);
+			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (dataHashMap);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_dataHashMap);

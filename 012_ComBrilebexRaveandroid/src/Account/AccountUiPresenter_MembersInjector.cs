@@ -470,7 +470,7 @@ namespace Com.Brilebex.Raveandroid.Account {
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/brilebex/raveandroid/account/AccountUiPresenter_MembersInjector", typeof (AccountUiPresenter_MembersInjector));
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.account']/class[@name='AccountUiPresenter_MembersInjector']/method[@name='injectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 		{
 			// This is the instance entry point of the Dagger IMembersInjector interface. It
@@ -485,7 +485,7 @@ namespace Com.Brilebex.Raveandroid.Account {
 				// InvokeAbstractVoidMethod dispatches virtually on the Java object. The key used
 				// here is "InjectMembers.(Ljava/lang/Object;)V", the same name as in the Register
 				// attribute above.
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				// The target object stays alive until the injection call has returned.
 				GC.KeepAlive (instance);

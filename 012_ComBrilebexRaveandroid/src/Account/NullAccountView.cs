@@ -51,7 +51,7 @@ namespace Com.Brilebex.Raveandroid.Account {
 		protected NullAccountView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NullAccountView () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NullAccountView () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when a managed subclass is being created on behalf of an
 			// existing Java object. Creating a second Java instance at that point would orphan the
@@ -255,17 +255,17 @@ namespace Com.Brilebex.Raveandroid.Account {
 		static void n_OnDataValidationSuccessful_Ljava_util_HashMap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataHashMap)
 		{
 			var __this = global::Java.Lang.Object.GetObject<NullAccountView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::System.Collections.Generic.IDictionary<string?, global::Com.Brilebex.Raveandroid.Account.ViewObject?>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Account.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<string?, global::Com.Brilebex.Raveandroid.ViewObject?>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
 			__this.OnDataValidationSuccessful (dataHashMap!);
 		}
 
 		[global::Android.Runtime.Register ("onDataValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnDataValidationSuccessful_Ljava_util_HashMap_Handler")]
-		public virtual unsafe void OnDataValidationSuccessful (global::System.Collections.Generic.IDictionary<string?, global::Com.Brilebex.Raveandroid.Account.ViewObject?>? dataHashMap)
+		public virtual unsafe void OnDataValidationSuccessful (global::System.Collections.Generic.IDictionary<string?, global::Com.Brilebex.Raveandroid.ViewObject?>? dataHashMap)
 		{
 			// This creates a local Java map reference from the managed dictionary. A null
 			// dictionary becomes a null reference. The signature names HashMap, so the Java side
 			// expects that concrete map type.
-			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Account.ViewObject>.ToLocalJniHandle (dataHashMap);
+			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (dataHashMap);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_dataHashMap);

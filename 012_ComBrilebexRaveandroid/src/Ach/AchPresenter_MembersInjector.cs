@@ -280,7 +280,7 @@ namespace Com.Brilebex.Raveandroid.Ach {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.ach']/class[@name='AchPresenter_MembersInjector']/method[@name='InjectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 		{
 			// Injects all members into any Java object. The cast to the presenter type happens on
@@ -290,7 +290,7 @@ namespace Com.Brilebex.Raveandroid.Ach {
 				__args [0] = new JniArgumentValue ((instance == null) ? IntPtr.Zero : instance.Handle);
 				// Dispatched as an abstract interface call on this instance so that the Java
 				// implementation's override runs.
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				GC.KeepAlive (instance);
 			}

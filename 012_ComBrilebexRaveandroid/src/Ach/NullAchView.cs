@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Brilebex.Raveandroid.Ach {
 	// Disable "warning CS0419: Ambiguous reference in cref attribute"

@@ -106,10 +106,10 @@ namespace Com.Brilebex.Raveandroid.Banktransfer
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='dagger']/interface[@name='MembersInjector']/method[@name='injectMembers' and count(parameter)=1 and parameter[1][@type='T']]"
-		[Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 		{
-			const string __id = "InjectMembers.(Ljava/lang/Object;)V";
+			const string __id = "injectMembers.(Ljava/lang/Object;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (instance == null ? IntPtr.Zero : instance.Handle);

@@ -173,18 +173,18 @@ namespace Com.Brilebex.Raveandroid.Banktransfer {
 				global::Com.Brilebex.Raveandroid.Banktransfer.IBankTransferUiContract.IUserActionsListener __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Banktransfer.IBankTransferUiContract.IUserActionsListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// The java.util.HashMap handle is wrapped as an IDictionary<string, ViewObject>
 				// without taking ownership. A zero handle gives null.
-				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Banktransfer.ViewObject>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Banktransfer.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnDataCollected (p0);
 			}
 
 			IntPtr id_onDataCollected_Ljava_util_HashMap_;
-			public unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Banktransfer.ViewObject>? p0)
+			public unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? p0)
 			{
 				if (id_onDataCollected_Ljava_util_HashMap_ == IntPtr.Zero)
 					id_onDataCollected_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "onDataCollected", "(Ljava/util/HashMap;)V");
 				// Converts p0 into a Java map local ref, which this method owns and must delete
 				// after the call.
-				global::System.IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Banktransfer.ViewObject>.ToLocalJniHandle (p0);
+				global::System.IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				JNIEnv.CallVoidMethod (Handle, id_onDataCollected_Ljava_util_HashMap_, __args);
@@ -217,7 +217,7 @@ namespace Com.Brilebex.Raveandroid.Banktransfer {
 			unsafe static void n_ProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
 				global::Com.Brilebex.Raveandroid.Banktransfer.IBankTransferUiContract.IUserActionsListener __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Banktransfer.IBankTransferUiContract.IUserActionsListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Banktransfer.ViewObject>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Banktransfer.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 				global::Com.Brilebex.Raveandroid.RavePayInitializer p1 = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.RavePayInitializer> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 				__this.ProcessTransaction (p0, p1);
 			}
@@ -226,11 +226,11 @@ namespace Com.Brilebex.Raveandroid.Banktransfer {
 			/// <summary>
 			/// Argument order must follow the JNI signature: map first, then initializer.
 			/// </summary>
-			public unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Banktransfer.ViewObject>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1)
+			public unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1)
 			{
 				if (id_processTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ == IntPtr.Zero)
 					id_processTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ = JNIEnv.GetMethodID (class_ref, "processTransaction", "(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V");
-				global::System.IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Banktransfer.ViewObject>.ToLocalJniHandle (p0);
+				global::System.IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
@@ -599,7 +599,7 @@ namespace Com.Brilebex.Raveandroid.Banktransfer {
 			void OnAttachView (global::Com.Brilebex.Raveandroid.Banktransfer.IBankTransferUiContract.IView? p0);
 
 			[global::Android.Runtime.Register ("onDataCollected", "(Ljava/util/HashMap;)V", "GetOnDataCollected_Ljava_util_HashMap_Handler:Com.Brilebex.Raveandroid.Banktransfer.IBankTransferUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
-			void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Banktransfer.ViewObject>? p0);
+			void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? p0);
 
 			[global::Android.Runtime.Register ("onDetachView", "()V", "GetOnDetachViewHandler:Com.Brilebex.Raveandroid.Banktransfer.IBankTransferUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
 			void OnDetachView ();
@@ -609,7 +609,7 @@ namespace Com.Brilebex.Raveandroid.Banktransfer {
 			/// HashMap, then an initializer, returning void.
 			/// </summary>
 			[global::Android.Runtime.Register ("processTransaction", "(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V", "GetProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_Handler:Com.Brilebex.Raveandroid.Banktransfer.IBankTransferUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
-			void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Banktransfer.ViewObject>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1);
+			void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1);
 
 			[global::Android.Runtime.Register ("restoreState", "(Landroid/os/Bundle;)V", "GetRestoreState_Landroid_os_Bundle_Handler:Com.Brilebex.Raveandroid.Banktransfer.IBankTransferUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
 			void RestoreState (global::Android.OS.Bundle? p0);
@@ -635,7 +635,7 @@ namespace Com.Brilebex.Raveandroid.Banktransfer {
 			void OnAmountValidationSuccessful (string? p0);
 
 			[Register ("onValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnValidationSuccessful_Ljava_util_HashMap_Handler:Com.Brilebex.Raveandroid.Banktransfer.IBankTransferUiContract/IViewInvoker, Lorravel.Android.Brilebex")]
-			void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Banktransfer.ViewObject>? p0);
+			void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? p0);
 
 			/// <summary>
 			/// (ILjava/lang/String;Ljava/lang/Class;)V means an int, a String and a Class, in that

@@ -356,18 +356,18 @@ namespace Com.Brilebex.Raveandroid.Barter {
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Barter.BarterFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Exposes the incoming HashMap as a dictionary of string to ViewObject. Java keeps
 			// ownership of the map reference.
-			var dataHashMap = JavaDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
+			var dataHashMap = JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
 			__this.OnValidationSuccessful (dataHashMap);
 		}
 #pragma warning restore 0169
 
 		[Register ("onValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnValidationSuccessful_Ljava_util_HashMap_Handler")]
-		public virtual unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject>? dataHashMap)
+		public virtual unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap)
 		{
 			const string __id = "onValidationSuccessful.(Ljava/util/HashMap;)V";
 			// Produces a local reference for the dictionary, which this call must delete in the
 			// finally block below.
-			IntPtr native_dataHashMap = JavaDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject>.ToLocalJniHandle (dataHashMap);
+			IntPtr native_dataHashMap = JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (dataHashMap);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_dataHashMap);

@@ -8,8 +8,7 @@ namespace Com.Brilebex.Raveandroid.Barter;
 /// The third argument names the invoker used to wrap a Java BarterUiContract that has no managed
 /// peer.
 /// </summary>
-[Android.Runtime.Register ("com/brilebex/raveandroid/barter/BarterUiContract", "", "Com.Brilebex.Raveandroid.Barter.IBarterUiContractInvoker")]
-public interface IBarterUiContract : Android.Runtime.IJavaObject, System.IDisposable, Java.Interop.IJavaPeerable
+public partial interface IBarterUiContract : Android.Runtime.IJavaObject, System.IDisposable, Java.Interop.IJavaPeerable
 {
 
 	/// <summary>
@@ -107,20 +106,20 @@ public interface IBarterUiContract : Android.Runtime.IJavaObject, System.IDispos
 			global::Com.Brilebex.Raveandroid.Barter.IBarterUiContract.IUserActionsListener? __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Barter.IBarterUiContract.IUserActionsListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The Java HashMap reaches C# as an IDictionary wrapper. DoNotTransfer means the
 			// wrapper does not take over the caller's reference.
-			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnDataCollected (p0);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onDataCollected_Ljava_util_HashMap_;
-		public unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? p0)
+		public unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0)
 		{
 			if (id_onDataCollected_Ljava_util_HashMap_ == IntPtr.Zero)
 				id_onDataCollected_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "onDataCollected", "(Ljava/util/HashMap;)V");
 			// The dictionary becomes a local JNI reference that lives only for this call. It is
 			// deleted after CallVoidMethod returns; deleting it earlier would hand Java a dangling
 			// reference.
-			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>.ToLocalJniHandle (p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.ToLocalJniHandle (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			JNIEnv.CallVoidMethod (Handle, id_onDataCollected_Ljava_util_HashMap_, __args);
@@ -170,20 +169,20 @@ public interface IBarterUiContract : Android.Runtime.IJavaObject, System.IDispos
 			global::Com.Brilebex.Raveandroid.Barter.IBarterUiContract.IUserActionsListener? __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Barter.IBarterUiContract.IUserActionsListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The map is wrapped without taking over the caller's reference. Argument order here
 			// must match the processTransaction signature: map first, initializer second.
-			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Brilebex.Raveandroid.RavePayInitializer? p1 = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.RavePayInitializer> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.ProcessTransaction (p0, p1);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_processTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_;
-		public unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1)
+		public unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1)
 		{
 			if (id_processTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ == IntPtr.Zero)
 				id_processTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ = JNIEnv.GetMethodID (class_ref, "processTransaction", "(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V");
 			// Only the map gets a new local reference. p1 travels through its existing peer
 			// handle, so native_p0 is the only reference deleted after the call.
-			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>.ToLocalJniHandle (p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.ToLocalJniHandle (p0);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
@@ -313,13 +312,13 @@ public interface IBarterUiContract : Android.Runtime.IJavaObject, System.IDispos
 	/// </summary>
 	public class DataCollectedEventArgs : global::System.EventArgs {
 
-		public DataCollectedEventArgs (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? p0)
+		public DataCollectedEventArgs (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0)
 		{
 			this.p0 = p0;
 		}
 
-		global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? p0;
-		public global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? P0 {
+		global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0;
+		public global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? P0 {
 			get { return this.p0; }
 		}
 	}
@@ -330,14 +329,14 @@ public interface IBarterUiContract : Android.Runtime.IJavaObject, System.IDispos
 	/// </summary>
 	public class ProcessTransactionEventArgs : global::System.EventArgs {
 
-		public ProcessTransactionEventArgs (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1)
+		public ProcessTransactionEventArgs (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1)
 		{
 			this.p0 = p0;
 			this.p1 = p1;
 		}
 
-		global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? p0;
-		public global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? P0 {
+		global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0;
+		public global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? P0 {
 			get { return this.p0; }
 		}
 
@@ -369,7 +368,7 @@ public interface IBarterUiContract : Android.Runtime.IJavaObject, System.IDispos
 		public global::System.EventHandler? OnDetachViewHandler;
 		public global::System.EventHandler<global::Com.Brilebex.Raveandroid.Barter.IBarterUiContract.ProcessTransactionEventArgs>? ProcessTransactionHandler;
 
-		public IUserActionsListenerImplementor (object sender)
+		public unsafe IUserActionsListenerImplementor (object sender)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When Java constructs this type itself, the handle is already bound before this body
@@ -408,7 +407,7 @@ public interface IBarterUiContract : Android.Runtime.IJavaObject, System.IDispos
 				handler (sender, new global::Com.Brilebex.Raveandroid.Barter.IBarterUiContract.AttachViewEventArgs (p0));
 		}
 
-		public void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? p0)
+		public void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0)
 		{
 			global::System.EventHandler<global::Com.Brilebex.Raveandroid.Barter.IBarterUiContract.DataCollectedEventArgs>? handler = OnDataCollectedHandler;
 			if (handler != null)
@@ -429,7 +428,7 @@ public interface IBarterUiContract : Android.Runtime.IJavaObject, System.IDispos
 		/// <summary>
 		/// Both arguments are passed on unchanged in one event.
 		/// </summary>
-		public void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1)
+		public void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1)
 		{
 			global::System.EventHandler<global::Com.Brilebex.Raveandroid.Barter.IBarterUiContract.ProcessTransactionEventArgs>? handler = ProcessTransactionHandler;
 			if (handler != null)
@@ -500,17 +499,17 @@ public interface IBarterUiContract : Android.Runtime.IJavaObject, System.IDispos
 		static void n_OnValidationSuccessful_Ljava_util_HashMap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Brilebex.Raveandroid.Barter.IBarterUiContract.IView? __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Barter.IBarterUiContract.IView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnValidationSuccessful (p0);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onValidationSuccessful_Ljava_util_HashMap_;
-		public unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? p0)
+		public unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0)
 		{
 			if (id_onValidationSuccessful_Ljava_util_HashMap_ == IntPtr.Zero)
 				id_onValidationSuccessful_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "onValidationSuccessful", "(Ljava/util/HashMap;)V");
-			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>.ToLocalJniHandle (p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.ToLocalJniHandle (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			JNIEnv.CallVoidMethod (Handle, id_onValidationSuccessful_Ljava_util_HashMap_, __args);
@@ -935,13 +934,13 @@ public interface IBarterUiContract : Android.Runtime.IJavaObject, System.IDispos
 		void OnAttachView (global::Com.Brilebex.Raveandroid.Barter.IBarterUiContract.IView? p0);
 
 		[global::Android.Runtime.Register ("onDataCollected", "(Ljava/util/HashMap;)V", "GetOnDataCollected_Ljava_util_HashMap_Handler:Com.Brilebex.Raveandroid.Barter.IBarterUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
-		void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? p0);
+		void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0);
 
 		[global::Android.Runtime.Register ("onDetachView", "()V", "GetOnDetachViewHandler:Com.Brilebex.Raveandroid.Barter.IBarterUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
 		void OnDetachView ();
 
 		[global::Android.Runtime.Register ("processTransaction", "(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V", "GetProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_Handler:Com.Brilebex.Raveandroid.Barter.IBarterUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
-		void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1);
+		void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1);
 	}
 
 	/// <summary>
@@ -955,7 +954,7 @@ public interface IBarterUiContract : Android.Runtime.IJavaObject, System.IDispos
 		void OnAmountValidationSuccessful (string? p0);
 
 		[global::Android.Runtime.Register ("onValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnValidationSuccessful_Ljava_util_HashMap_Handler:Com.Brilebex.Raveandroid.Barter.IBarterUiContract/IViewInvoker, Lorravel.Android.Brilebex")]
-		void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Barter.ViewObject?>? p0);
+		void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0);
 
 		/// <summary>
 		/// p0 is an int and p2 a Java Class object. Both are passed to Java as given.

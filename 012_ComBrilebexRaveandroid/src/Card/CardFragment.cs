@@ -840,17 +840,17 @@ namespace Com.Brilebex.Raveandroid.Card
 			// The Java parameter is declared as HashMap, not Map. The dictionary wrapper is keyed
 			// by string with ViewObject values, and any other value type stored in the Java map
 			// will fail when read from this dictionary.
-			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Card.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Card.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
 			__this.OnValidationSuccessful (dataHashMap);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.card']/class[@name='CardFragment']/method[@name='onValidationSuccessful' and count(parameter)=1 and parameter[1][@type='java.util.HashMap']]"
 		[global::Android.Runtime.Register ("onValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnValidationSuccessful_Ljava_util_HashMap_Handler")]
-		public virtual unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Card.ViewObject>? dataHashMap)
+		public virtual unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap)
 		{
 			// The descriptor requires a java.util.HashMap. A handle of any other Map class would
 			// not match the declared parameter type of the Java method.
-			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Card.ViewObject>.ToLocalJniHandle (dataHashMap);
+			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (dataHashMap);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_dataHashMap);

@@ -446,10 +446,10 @@ namespace Com.Brilebex.Raveandroid.Card {
 		/// This is the IMembersInjector member. The parameter is a plain Java object, so whether it
 		/// must be a CardUiPresenter is left to the Java side.
 		/// </summary>
-		[global::Android.Runtime.Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[global::Android.Runtime.Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 		{
-			const string __id = "InjectMembers.(Ljava/lang/Object;)V";
+			const string __id = "injectMembers.(Ljava/lang/Object;)V";
 			try {
 				JniArgumentValue* __jArgs = stackalloc JniArgumentValue [1];
 				__jArgs [0] = new JniArgumentValue ((instance == null) ? IntPtr.Zero : ((global::Java.Lang.Object) instance).Handle);

@@ -138,7 +138,7 @@ namespace Com.Brilebex.Raveandroid.FrancMobileMoney
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
-				((global::Java.Lang.Object) this).SetHandle (
+				SetHandle (
 					_members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null).Handle,
 					JniHandleOwnership.TransferLocalRef);
 				// Creation is split into two steps: StartCreateInstance allocates the Java object

@@ -62,7 +62,7 @@ namespace Com.Brilebex.Raveandroid.FrancMobileMoney {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.brilebex.raveandroid.francMobileMoney']/class[@name='FrancMobileMoneyFragment']/constructor[@name='FrancMobileMoneyFragment' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public FrancMobileMoneyFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe FrancMobileMoneyFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when the runtime is attaching a managed peer to a Java
 			// object that exists. Creating a second Java instance here would leave two objects for
@@ -390,17 +390,17 @@ namespace Com.Brilebex.Raveandroid.FrancMobileMoney {
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.FrancMobileMoney.FrancMobileMoneyFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Wraps the Java HashMap as a dictionary without taking over the reference Java passed
 			// in.
-			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.FrancMobileMoney.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.FrancMobileMoney.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer)!;
+			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnValidationSuccessful (dataHashMap);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.francMobileMoney']/class[@name='FrancMobileMoneyFragment']/method[@name='onValidationSuccessful' and count(parameter)=1 and parameter[1][@type='java.util.HashMap<java.lang.String, com.brilebex.raveandroid.francMobileMoney.ViewObject>']]"
 		[Register ("onValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnValidationSuccessful_Ljava_util_HashMap_Handler")]
-		public unsafe virtual void OnValidationSuccessful ([global::Android.Runtime.GeneratedEnumerable] global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.FrancMobileMoney.ViewObject>? dataHashMap)
+		public unsafe virtual void OnValidationSuccessful ([global::Android.Runtime.GeneratedEnumerable] global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap)
 		{
 			// Produces a local reference for the dictionary, which must be deleted after the call
 			// like the strings.
-			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.FrancMobileMoney.ViewObject>.ToLocalJniHandle (dataHashMap);
+			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (dataHashMap);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_dataHashMap);

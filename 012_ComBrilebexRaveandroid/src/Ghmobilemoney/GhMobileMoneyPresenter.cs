@@ -160,18 +160,18 @@ namespace Com.Brilebex.Raveandroid.Ghmobilemoney {
 			global::Com.Brilebex.Raveandroid.Ghmobilemoney.GhMobileMoneyPresenter __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Ghmobilemoney.GhMobileMoneyPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// dataHashMap is null when Java passes null, so an override of OnDataCollected must
 			// allow for that.
-			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.Data.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.Data.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
 			__this.OnDataCollected (dataHashMap);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.ghmobilemoney']/class[@name='GhMobileMoneyPresenter']/method[@name='onDataCollected' and count(parameter)=1 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, com.brilebex.raveandroid.rave_presentation.data.ViewObject&gt;']]"
 		[Register ("onDataCollected", "(Ljava/util/HashMap;)V", "GetOnDataCollected_Ljava_util_HashMap_Handler")]
-		public virtual unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.Data.ViewObject> dataHashMap)
+		public virtual unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject> dataHashMap)
 		{
 			// ToLocalJniHandle gives a local reference that this method owns. It is released in
 			// the finally block, only after the Java call has returned.
-			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.Data.ViewObject>.ToLocalJniHandle (dataHashMap);
+			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (dataHashMap);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_dataHashMap);
@@ -223,7 +223,7 @@ namespace Com.Brilebex.Raveandroid.Ghmobilemoney {
 			global::Com.Brilebex.Raveandroid.Ghmobilemoney.GhMobileMoneyPresenter __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Ghmobilemoney.GhMobileMoneyPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Either argument may arrive as null. Both are wrapped without taking ownership,
 			// because the JNI frame owns these references.
-			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.Data.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.Data.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
 			global::Com.Brilebex.Raveandroid.RavePayInitializer ravePayInitializer = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.RavePayInitializer> (native_ravePayInitializer, JniHandleOwnership.DoNotTransfer);
 			__this.ProcessTransaction (dataHashMap, ravePayInitializer);
 		}
@@ -231,11 +231,11 @@ namespace Com.Brilebex.Raveandroid.Ghmobilemoney {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.ghmobilemoney']/class[@name='GhMobileMoneyPresenter']/method[@name='processTransaction' and count(parameter)=2 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, com.brilebex.raveandroid.rave_presentation.data.ViewObject&gt;'] and parameter[2][@type='com.brilebex.raveandroid.RavePayInitializer']]"
 		[Register ("processTransaction", "(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V", "GetProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_Handler")]
-		public virtual unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.Data.ViewObject> dataHashMap, global::Com.Brilebex.Raveandroid.RavePayInitializer ravePayInitializer)
+		public virtual unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject> dataHashMap, global::Com.Brilebex.Raveandroid.RavePayInitializer ravePayInitializer)
 		{
 			// This method owns the map's local reference and deletes it in the finally block after
 			// the call.
-			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.Data.ViewObject>.ToLocalJniHandle (dataHashMap);
+			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (dataHashMap);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_dataHashMap);

@@ -1,3 +1,4 @@
+using System;
 using Android.Runtime;
 using Dagger.Internal;
 using Java.Interop;

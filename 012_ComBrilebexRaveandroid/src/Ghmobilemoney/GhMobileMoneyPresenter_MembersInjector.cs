@@ -265,7 +265,7 @@ namespace Com.Brilebex.Raveandroid.Ghmobilemoney {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.ghmobilemoney']/class[@name='GhMobileMoneyPresenter_MembersInjector']/method[@name='InjectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[global::Android.Runtime.Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[global::Android.Runtime.Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object instance)
 		{
 			// Fills every injectable member of the given object in one call. The argument is typed
@@ -276,7 +276,7 @@ namespace Com.Brilebex.Raveandroid.Ghmobilemoney {
 				// Uses abstract dispatch, so the call resolves to the interface method implemented
 				// by this Java object's actual class. The name in the key keeps the capitalization
 				// it has here, and Java must expose a method by exactly that name.
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (instance);
 			}

@@ -216,7 +216,7 @@ namespace Com.Brilebex.Raveandroid.Ghmobilemoney
 			static void n_OnDataCollected_Ljava_util_HashMap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				IUserActionsListener __this = global::Java.Lang.Object.GetObject<IUserActionsListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnDataCollected (p0);
 			}
 
@@ -228,11 +228,11 @@ namespace Com.Brilebex.Raveandroid.Ghmobilemoney
 			/// owned by this method, so it is deleted after the call. Keys are strings and values
 			/// are ViewObject, the same shape the entry point above receives.
 			/// </summary>
-			public unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject?>? p0)
+			public unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0)
 			{
 				if (id_onDataCollected_Ljava_util_HashMap_ == IntPtr.Zero)
 					id_onDataCollected_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "onDataCollected", "(Ljava/util/HashMap;)V");
-				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				JNIEnv.CallVoidMethod (((IJavaObject) this).Handle, id_onDataCollected_Ljava_util_HashMap_, __args);
@@ -291,7 +291,7 @@ namespace Com.Brilebex.Raveandroid.Ghmobilemoney
 			static void n_ProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
                 IUserActionsListener __this = global::Java.Lang.Object.GetObject<IUserActionsListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
 				global::Com.Brilebex.Raveandroid.RavePayInitializer p1 = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.RavePayInitializer> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 				__this.ProcessTransaction (p0, p1);
 			}
@@ -305,11 +305,11 @@ namespace Com.Brilebex.Raveandroid.Ghmobilemoney
 			/// initializer passes its existing handle and is left alone. The order in __args
 			/// follows the JNI signature string exactly.
 			/// </summary>
-			public unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1)
+			public unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1)
 			{
 				if (id_processTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ == IntPtr.Zero)
 					id_processTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ = JNIEnv.GetMethodID (class_ref, "processTransaction", "(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V");
-				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
@@ -775,7 +775,7 @@ namespace Com.Brilebex.Raveandroid.Ghmobilemoney
 			static void n_OnValidationSuccessful_Ljava_util_HashMap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				IView __this = global::Java.Lang.Object.GetObject<IView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnValidationSuccessful (p0);
 			}
 
@@ -787,11 +787,11 @@ namespace Com.Brilebex.Raveandroid.Ghmobilemoney
 			/// The map is sent as a local reference created by ToLocalJniHandle and deleted after
 			/// the call.
 			/// </summary>
-			public unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject?>? p0)
+			public unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0)
 			{
 				if (id_onValidationSuccessful_Ljava_util_HashMap_ == IntPtr.Zero)
 					id_onValidationSuccessful_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "onValidationSuccessful", "(Ljava/util/HashMap;)V");
-				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				JNIEnv.CallVoidMethod (((IJavaObject) this).Handle, id_onValidationSuccessful_Ljava_util_HashMap_, __args);
@@ -1098,13 +1098,13 @@ namespace Com.Brilebex.Raveandroid.Ghmobilemoney
 			void OnAttachView (global::Com.Brilebex.Raveandroid.Ghmobilemoney.IGhMobileMoneyUiContract.IView? p0);
 
 			[Register("onDataCollected", "(Ljava/util/HashMap;)V", "GetOnDataCollected_Ljava_util_HashMap_Handler:Com.Brilebex.Raveandroid.Ghmobilemoney.IGhMobileMoneyUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
-			void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject?>? p0);
+			void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0);
 
 			[Register("onDetachView", "()V", "GetOnDetachViewHandler:Com.Brilebex.Raveandroid.Ghmobilemoney.IGhMobileMoneyUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
 			void OnDetachView ();
 
 			[Register("processTransaction", "(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V", "GetProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_Handler:Com.Brilebex.Raveandroid.Ghmobilemoney.IGhMobileMoneyUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
-			void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1);
+			void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1);
 		}
 
 		/// <summary>
@@ -1132,7 +1132,7 @@ namespace Com.Brilebex.Raveandroid.Ghmobilemoney
 			void OnPhoneValidated (string? p0, bool p1);
 
 			[Register("onValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnValidationSuccessful_Ljava_util_HashMap_Handler:Com.Brilebex.Raveandroid.Ghmobilemoney.IGhMobileMoneyUiContract/IViewInvoker, Lorravel.Android.Brilebex")]
-			void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject?>? p0);
+			void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0);
 
 			[Register("showFetchFeeFailed", "(Ljava/lang/String;)V", "GetShowFetchFeeFailed_Ljava_lang_String_Handler:Com.Brilebex.Raveandroid.Ghmobilemoney.IGhMobileMoneyUiContract/IViewInvoker, Lorravel.Android.Brilebex")]
 			void ShowFetchFeeFailed (string? p0);

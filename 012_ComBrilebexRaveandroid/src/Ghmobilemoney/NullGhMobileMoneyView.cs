@@ -385,18 +385,18 @@ namespace Com.Brilebex.Raveandroid.Ghmobilemoney
 			// The Java HashMap is exposed as a managed dictionary of strings to ViewObject. The
 			// generic arguments must match the Java map's actual content, or reading entries
 			// fails.
-			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject>.FromJniHandle (native_dataHashMap, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_dataHashMap, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.OnValidationSuccessful (dataHashMap);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.ghmobilemoney']/class[@name='NullGhMobileMoneyView']/method[@name='onValidationSuccessful' and count(parameter)=1 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, com.brilebex.raveandroid.rave_presentation.ghmobilemoney.ViewObject&gt;']]"
 		[global::Android.Runtime.RegisterAttribute ("onValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnValidationSuccessful_Ljava_util_HashMap_Handler")]
-		public virtual unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject>? dataHashMap)
+		public virtual unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap)
 		{
 			// This returns a local reference for the dictionary. It is deleted in finally like the
 			// string references.
-			var native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Ghmobilemoney.ViewObject>.ToLocalJniHandle (dataHashMap);
+			var native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (dataHashMap);
 			const string __id = "onValidationSuccessful.(Ljava/util/HashMap;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];

@@ -105,10 +105,10 @@ namespace Com.Brilebex.Raveandroid.Mpesa {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.mpesa']/class[@name='MpesaFragment_MembersInjector']/method[@name='InjectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object instance)
 		{
-			const string __id = "InjectMembers.(Ljava/lang/Object;)V";
+			const string __id = "injectMembers.(Ljava/lang/Object;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((instance == null) ? IntPtr.Zero : instance.Handle);

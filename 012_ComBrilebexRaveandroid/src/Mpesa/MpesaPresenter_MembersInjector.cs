@@ -250,7 +250,7 @@ namespace Com.Brilebex.Raveandroid.Mpesa {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/brilebex/raveandroid/mpesa/MpesaPresenter_MembersInjector", typeof (MpesaPresenter_MembersInjector));
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.mpesa']/class[@name='MpesaPresenter_MembersInjector']/method[@name='injectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[global::Android.Runtime.Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[global::Android.Runtime.Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 		{
 			try {
@@ -258,7 +258,7 @@ namespace Com.Brilebex.Raveandroid.Mpesa {
 				// The parameter is already a Java.Lang.Object, so its Handle is read directly
 				// without a cast. A null instance is sent as a Java null.
 				__jnienv [0] = new JniArgumentValue ((instance == null) ? IntPtr.Zero : instance.Handle);
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __jnienv);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __jnienv);
 			} finally {
 				// Keeps the instance alive until the instance call has returned or thrown.
 				global::System.GC.KeepAlive (instance);

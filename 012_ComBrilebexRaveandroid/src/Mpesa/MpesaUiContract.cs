@@ -212,20 +212,20 @@ namespace Com.Brilebex.Raveandroid.Mpesa {
 			static void n_OnDataCollected_Ljava_util_HashMap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Brilebex.Raveandroid.Mpesa.IMpesaUiContract.IUserActionsListener __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Mpesa.IMpesaUiContract.IUserActionsListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnDataCollected (p0!);
 			}
 #pragma warning restore CA1416
 
 			IntPtr id_onDataCollected_Ljava_util_HashMap_;
-			public unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>? p0)
+			public unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? p0)
 			{
 				if (id_onDataCollected_Ljava_util_HashMap_ == IntPtr.Zero)
 					id_onDataCollected_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "onDataCollected", "(Ljava/util/HashMap;)V");
 				// This creates a local reference to a Java map, because the signature below
 				// requires java.util.HashMap. It must be deleted after the call, since this
 				// wrapper owns it.
-				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				JNIEnv.CallVoidMethod (Handle, id_onDataCollected_Ljava_util_HashMap_, __args);
@@ -278,20 +278,20 @@ namespace Com.Brilebex.Raveandroid.Mpesa {
 			static void n_ProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
 				global::Com.Brilebex.Raveandroid.Mpesa.IMpesaUiContract.IUserActionsListener __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Mpesa.IMpesaUiContract.IUserActionsListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 				global::Com.Brilebex.Raveandroid.RavePayInitializer? p1 = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.RavePayInitializer> (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.ProcessTransaction (p0!, p1!);
 			}
 #pragma warning restore CA1416
 
 			IntPtr id_processTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_;
-			public unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1)
+			public unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1)
 			{
 				if (id_processTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ == IntPtr.Zero)
 					id_processTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ = JNIEnv.GetMethodID (class_ref, "processTransaction", "(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V");
 				// Only the map needs a fresh local reference. The initializer in p1 travels by its
 				// existing handle.
-				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1);
@@ -632,17 +632,17 @@ namespace Com.Brilebex.Raveandroid.Mpesa {
 			static void n_OnValidationSuccessful_Ljava_util_HashMap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Brilebex.Raveandroid.Mpesa.IMpesaUiContract.IView __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Mpesa.IMpesaUiContract.IView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnValidationSuccessful (p0!);
 			}
 #pragma warning restore CA1416
 
 			IntPtr id_onValidationSuccessful_Ljava_util_HashMap_;
-			public unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>? p0)
+			public unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? p0)
 			{
 				if (id_onValidationSuccessful_Ljava_util_HashMap_ == IntPtr.Zero)
 					id_onValidationSuccessful_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "onValidationSuccessful", "(Ljava/util/HashMap;)V");
-				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				JNIEnv.CallVoidMethod (Handle, id_onValidationSuccessful_Ljava_util_HashMap_, __args);
@@ -953,7 +953,7 @@ namespace Com.Brilebex.Raveandroid.Mpesa {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.mpesa']/interface[@name='MpesaUiContract.UserActionsListener']/method[@name='onDataCollected' and count(parameter)=1 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, com.brilebex.raveandroid.mpesa.ViewObject&gt;']]"
 			[global::Android.Runtime.Register ("onDataCollected", "(Ljava/util/HashMap;)V", "GetOnDataCollected_Ljava_util_HashMap_Handler:Com.Brilebex.Raveandroid.Mpesa.IMpesaUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
-			void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>? p0);
+			void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? p0);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.mpesa']/interface[@name='MpesaUiContract.UserActionsListener']/method[@name='onDetachView' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("onDetachView", "()V", "GetOnDetachViewHandler:Com.Brilebex.Raveandroid.Mpesa.IMpesaUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
@@ -961,7 +961,7 @@ namespace Com.Brilebex.Raveandroid.Mpesa {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.mpesa']/interface[@name='MpesaUiContract.UserActionsListener']/method[@name='processTransaction' and count(parameter)=2 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, com.brilebex.raveandroid.mpesa.ViewObject&gt;'] and parameter[2][@type='com.brilebex.raveandroid.RavePayInitializer']]"
 			[global::Android.Runtime.Register ("processTransaction", "(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V", "GetProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_Handler:Com.Brilebex.Raveandroid.Mpesa.IMpesaUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
-			void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1);
+			void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1);
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.brilebex.raveandroid.mpesa']/interface[@name='MpesaUiContract.View']"
@@ -978,7 +978,7 @@ namespace Com.Brilebex.Raveandroid.Mpesa {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.mpesa']/interface[@name='MpesaUiContract.View']/method[@name='onValidationSuccessful' and count(parameter)=1 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, com.brilebex.raveandroid.mpesa.ViewObject&gt;']]"
 			[global::Android.Runtime.Register ("onValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnValidationSuccessful_Ljava_util_HashMap_Handler:Com.Brilebex.Raveandroid.Mpesa.IMpesaUiContract/IViewInvoker, Lorravel.Android.Brilebex")]
-			void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>? p0);
+			void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? p0);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.mpesa']/interface[@name='MpesaUiContract.View']/method[@name='showFieldError' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Class&lt;?&gt;']]"
 			[global::Android.Runtime.Register ("showFieldError", "(ILjava/lang/String;Ljava/lang/Class;)V", "GetShowFieldError_ILjava_lang_String_Ljava_lang_Class_Handler:Com.Brilebex.Raveandroid.Mpesa.IMpesaUiContract/IViewInvoker, Lorravel.Android.Brilebex")]

@@ -338,11 +338,11 @@ namespace Com.Brilebex.Raveandroid.Mpesa
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.mpesa']/class[@name='NullMpesaView']/method[@name='onValidationSuccessful' and count(parameter)=1 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, ViewObject&gt;']]"
 		[Register ("onValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnValidationSuccessful_Ljava_util_HashMap_Handler")]
-		public virtual unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>? dataHashMap)
+		public virtual unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap)
 		{
 			// The managed dictionary is copied into a new Java map and returned as a local
 			// reference. A null dictionary gives a null handle, and the delete below still runs.
-			IntPtr native_dataHashMap = JavaDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>.ToLocalJniHandle (dataHashMap);
+			IntPtr native_dataHashMap = JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (dataHashMap);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_dataHashMap);
@@ -367,7 +367,7 @@ namespace Com.Brilebex.Raveandroid.Mpesa
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Mpesa.NullMpesaView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The incoming Java map is wrapped as a dictionary and its entries are not copied, so
 			// the Java map's contents remain the backing store.
-			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>? dataHashMap = JavaDictionary<string, global::Com.Brilebex.Raveandroid.Mpesa.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap = JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
 			__this.OnValidationSuccessful (dataHashMap);
 		}
 #pragma warning restore 0169

@@ -314,16 +314,16 @@ namespace Com.Brilebex.Raveandroid.Rwfmobilemoney {
 			var __this = global::Java.Lang.Object.GetObject<Com.Brilebex.Raveandroid.Rwfmobilemoney.NullRwfMobileMoneyView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The Java HashMap is wrapped, not copied, under DoNotTransfer, so the dictionary is
 			// only good for this call unless the override copies it.
-			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Rwfmobilemoney.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Rwfmobilemoney.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
 			__this.OnValidationSuccessful (dataHashMap!);
 		}
 
 		[Register ("onValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnValidationSuccessful_Ljava_util_HashMap_Handler")]
-		public virtual unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Rwfmobilemoney.ViewObject> dataHashMap)
+		public virtual unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject> dataHashMap)
 		{
 			// ToLocalJniHandle builds a Java map from the managed dictionary and returns a local
 			// reference owned by this method, which is why it is deleted below.
-			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Rwfmobilemoney.ViewObject>.ToLocalJniHandle (dataHashMap);
+			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (dataHashMap);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_dataHashMap);

@@ -100,7 +100,7 @@ namespace Com.Brilebex.Raveandroid.Rwfmobilemoney {
 			}
 		}
 
-		[global::Android.Runtime.Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[global::Android.Runtime.Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object instance)
 		{
 			try {
@@ -108,7 +108,7 @@ namespace Com.Brilebex.Raveandroid.Rwfmobilemoney {
 				__args [0] = new JniArgumentValue (instance == null ? IntPtr.Zero : ((global::Java.Lang.Object) instance).Handle);
 				// InjectMembers is an interface method, so it is always dispatched virtually on
 				// the Java object.
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				GC.KeepAlive (instance);
 			}

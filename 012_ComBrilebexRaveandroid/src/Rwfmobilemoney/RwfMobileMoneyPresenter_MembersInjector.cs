@@ -244,12 +244,12 @@ namespace Com.Brilebex.Raveandroid.Rwfmobilemoney {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.rwfmobilemoney']/class[@name='RwfMobileMoneyPresenter_MembersInjector']/method[@name='InjectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		unsafe public void InjectMembers (global::Java.Lang.Object? instance)
 		{
 			// The key follows the usual form of method name, a dot, then the JNI signature. It is
 			// resolved against the Java class exactly as written.
-			const string __id = "InjectMembers.(Ljava/lang/Object;)V";
+			const string __id = "injectMembers.(Ljava/lang/Object;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// instance is already a Java.Lang.Object, so its Handle is read directly with no

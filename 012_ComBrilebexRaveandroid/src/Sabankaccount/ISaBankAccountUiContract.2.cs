@@ -17,7 +17,7 @@ namespace Com.Brilebex.Raveandroid.Sabankaccount {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.sabankaccount']/interface[@name='SaBankAccountUiContract.View']/method[@name='onValidationSuccessful' and count(parameter)=1 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, com.brilebex.raveandroid.rave_presentation.ViewObject&gt;']]"
 			[Register ("onValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnValidationSuccessful_Ljava_util_HashMap_Handler:Com.Brilebex.Raveandroid.Sabankaccount.ISaBankAccountUiContract/IViewInvoker, Lorravel.Android.Brilebex")]
-			void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.ViewObject?>? p0);
+			void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.sabankaccount']/interface[@name='SaBankAccountUiContract.View']/method[@name='showFieldError' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Class']]"
 			[Register ("showFieldError", "(ILjava/lang/String;Ljava/lang/Class;)V", "GetShowFieldError_ILjava_lang_String_Ljava_lang_Class_Handler:Com.Brilebex.Raveandroid.Sabankaccount.ISaBankAccountUiContract/IViewInvoker, Lorravel.Android.Brilebex")]
@@ -189,19 +189,19 @@ namespace Com.Brilebex.Raveandroid.Sabankaccount {
 				ISaBankAccountUiContract.IView __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Sabankaccount.ISaBankAccountUiContract.IView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// The map's reference stays owned by the calling JNI frame; the dictionary only
 				// wraps it for this call.
-				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnValidationSuccessful (p0);
 			}
 #pragma warning restore 0169
 
 			IntPtr id_onValidationSuccessful_Ljava_util_HashMap_;
-			public unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.ViewObject?>? p0)
+			public unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0)
 			{
 				if (id_onValidationSuccessful_Ljava_util_HashMap_ == IntPtr.Zero)
 					id_onValidationSuccessful_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "onValidationSuccessful", "(Ljava/util/HashMap;)V");
 				// A local reference to a Java HashMap for the dictionary. It is kept alive across
 				// the call and deleted right after.
-				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.ViewObject>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				JNIEnv.CallVoidMethod (Handle, id_onValidationSuccessful_Ljava_util_HashMap_, __args);

@@ -22,7 +22,7 @@ namespace Com.Brilebex.Raveandroid.Sabankaccount {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.sabankaccount']/interface[@name='SaBankAccountUiContract.UserActionsListener']/method[@name='onDataCollected' and count(parameter)=1 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, com.brilebex.raveandroid.rave_presentation.ViewObject&gt;']]"
 			[Register ("onDataCollected", "(Ljava/util/HashMap;)V", "GetOnDataCollected_Ljava_util_HashMap_Handler:Com.Brilebex.Raveandroid.Sabankaccount.ISaBankAccountUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
-			void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.ViewObject?>? p0);
+			void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.sabankaccount']/interface[@name='SaBankAccountUiContract.UserActionsListener']/method[@name='onDetachView' and count(parameter)=0]"
 			[Register ("onDetachView", "()V", "GetOnDetachViewHandler:Com.Brilebex.Raveandroid.Sabankaccount.ISaBankAccountUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
@@ -217,19 +217,19 @@ namespace Com.Brilebex.Raveandroid.Sabankaccount {
 				ISaBankAccountUiContract.IUserActionsListener __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Sabankaccount.ISaBankAccountUiContract.IUserActionsListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// The map's reference stays owned by the calling JNI frame; the dictionary here
 				// only wraps it for the call.
-				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnDataCollected (p0);
 			}
 #pragma warning restore 0169
 
 			IntPtr id_onDataCollected_Ljava_util_HashMap_;
-			public unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.ViewObject?>? p0)
+			public unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0)
 			{
 				if (id_onDataCollected_Ljava_util_HashMap_ == IntPtr.Zero)
 					id_onDataCollected_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "onDataCollected", "(Ljava/util/HashMap;)V");
 				// Yields a local reference to a Java HashMap for the dictionary. It has to stay
 				// alive across the call and is deleted right after.
-				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Rave_presentation.ViewObject>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				JNIEnv.CallVoidMethod (Handle, id_onDataCollected_Ljava_util_HashMap_, __args);

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Versioning;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Brilebex.Raveandroid.Sabankaccount {
 	/// <summary>

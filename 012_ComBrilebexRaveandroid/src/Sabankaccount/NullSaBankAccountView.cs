@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.Versioning;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Brilebex.Raveandroid.Sabankaccount {
 	/// <summary>

@@ -327,17 +327,17 @@ namespace Com.Brilebex.Raveandroid.Sabankaccount
             var __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Sabankaccount.SaBankAccountFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // The Java HashMap is wrapped as a managed dictionary without taking ownership of the
             // incoming reference. A null map gives null.
-            global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Sabankaccount.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Sabankaccount.ViewObject>.FromJniHandle(native_dataHashMap, JniHandleOwnership.DoNotTransfer);
+            global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle(native_dataHashMap, JniHandleOwnership.DoNotTransfer);
             __this.OnValidationSuccessful(dataHashMap);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("onValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnValidationSuccessful_Ljava_util_HashMap_Handler")]
-        public virtual unsafe void OnValidationSuccessful(global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Sabankaccount.ViewObject>? dataHashMap)
+        public virtual unsafe void OnValidationSuccessful(global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap)
         {
             // The managed dictionary is converted into a Java HashMap local reference. That
             // reference is new and must be deleted in finally, unlike the borrowed handles.
-            IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Sabankaccount.ViewObject>.ToLocalJniHandle(dataHashMap);
+            IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle(dataHashMap);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];

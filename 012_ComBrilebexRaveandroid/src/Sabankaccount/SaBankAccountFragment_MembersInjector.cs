@@ -108,13 +108,13 @@ public sealed class SaBankAccountFragment_MembersInjector : global::Java.Lang.Ob
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.sabankaccount']/class[@name='SaBankAccountFragment_MembersInjector']/method[@name='injectMembers' and count(parameter)=1 and parameter[1][@type='T']]"
-	[Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+	[Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 	public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((instance == null) ? IntPtr.Zero : ((global::Java.Lang.Object) instance).Handle);
-			_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+			_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 		} finally {
 			GC.KeepAlive (instance);
 		}

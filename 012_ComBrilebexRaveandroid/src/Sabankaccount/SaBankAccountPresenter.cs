@@ -168,7 +168,7 @@ public class SaBankAccountPresenter : global::Com.Brilebex.Raveandroid.Rave_pres
 		var __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Sabankaccount.SaBankAccountPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		// Wraps the Java map for the managed override. The caller keeps ownership of the
 		// reference.
-		var dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Sabankaccount.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer)!;
+		var dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer)!;
 		__this.OnDataCollected (dataHashMap);
 	}
 #pragma warning restore 0169
@@ -176,11 +176,11 @@ public class SaBankAccountPresenter : global::Com.Brilebex.Raveandroid.Rave_pres
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.sabankaccount']/class[@name='SaBankAccountPresenter']/method[@name='onDataCollected' and count(parameter)=1 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, com.brilebex.raveandroid.sabankaccount.ViewObject&gt;']]"
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2046:'UnconditionalSuppressMessageAttribute' is required when overriding members with 'RequiresUnreferencedCodeAttribute'. Add that attribute to this method.", Justification = "Thimk Builds are stupid.")]
 	[Register ("onDataCollected", "(Ljava/util/HashMap;)V", "GetOnDataCollected_Ljava_util_HashMap_Handler")]
-	public virtual unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Sabankaccount.ViewObject>? dataHashMap)
+	public virtual unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap)
 	{
 		// The local reference made here belongs to this method and is deleted in finally. Skipping
 		// the delete would leak one JNI local reference per call.
-		IntPtr dataHashMapRef = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Sabankaccount.ViewObject>.ToLocalJniHandle (dataHashMap);
+		IntPtr dataHashMapRef = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (dataHashMap);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (dataHashMapRef);

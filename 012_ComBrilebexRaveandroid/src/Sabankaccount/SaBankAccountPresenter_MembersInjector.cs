@@ -269,7 +269,7 @@ public sealed class SaBankAccountPresenter_MembersInjector : global::Java.Lang.O
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.sabankaccount']/class[@name='SaBankAccountPresenter_MembersInjector']/method[@name='injectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-	[global::Android.Runtime.RegisterAttribute ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+	[global::Android.Runtime.RegisterAttribute ("injectMembers", "(Ljava/lang/Object;)V", "")]
 	public unsafe void InjectMembers (global::Java.Lang.Object instance)
 	{
 		// Fills all dependencies of the given object using the providers this injector was built
@@ -280,7 +280,7 @@ public sealed class SaBankAccountPresenter_MembersInjector : global::Java.Lang.O
 			// The key uses the registered name "InjectMembers", and the call goes through the
 			// abstract, virtual dispatch path. Lookup depends on that registered name matching a
 			// method on the Java object.
-			_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+			_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 		} finally {
 			global::System.GC.KeepAlive (instance);
 		}

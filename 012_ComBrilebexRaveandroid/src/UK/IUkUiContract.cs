@@ -183,18 +183,18 @@ namespace Com.Brilebex.Raveandroid.UK {
 				global::Com.Brilebex.Raveandroid.UK.IUkUiContract.IUserActionsListener __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.UK.IUkUiContract.IUserActionsListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// The incoming HashMap reference also stays owned by the Java caller
 				// (DoNotTransfer), so the dictionary must not be used to release it.
-				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.UK.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.UK.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnDataCollected (p0!);
 			}
 
 			IntPtr id_onDataCollected_Ljava_util_HashMap_;
-			public unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.UK.ViewObject?>? p0)
+			public unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0)
 			{
 				if (id_onDataCollected_Ljava_util_HashMap_ == IntPtr.Zero)
 					id_onDataCollected_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "onDataCollected", "(Ljava/util/HashMap;)V");
 				// The map handle is created before the argument array is filled, because the array
 				// stores the raw handle value.
-				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.UK.ViewObject>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onDataCollected_Ljava_util_HashMap_, __args);
@@ -240,19 +240,19 @@ namespace Com.Brilebex.Raveandroid.UK {
 			static void n_ProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
 				global::Com.Brilebex.Raveandroid.UK.IUkUiContract.IUserActionsListener __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.UK.IUkUiContract.IUserActionsListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.UK.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.UK.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 				global::Com.Brilebex.Raveandroid.RavePayInitializer? p1 = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.RavePayInitializer> (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.ProcessTransaction (p0!, p1!);
 			}
 
 			IntPtr id_processTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_;
-			public unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.UK.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer p1)
+			public unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer p1)
 			{
 				if (id_processTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ == IntPtr.Zero)
 					id_processTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ = JNIEnv.GetMethodID (class_ref, "processTransaction", "(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V");
 				// This follows the same ownership rule as OnDataCollected. The map handle created
 				// here is deleted after the call, and the initializer is not.
-				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.UK.ViewObject>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
@@ -527,18 +527,18 @@ namespace Com.Brilebex.Raveandroid.UK {
 			static void n_OnValidationSuccessful_Ljava_util_HashMap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Brilebex.Raveandroid.UK.IUkUiContract.IView __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.UK.IUkUiContract.IView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.UK.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.UK.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnValidationSuccessful (p0!);
 			}
 
 			IntPtr id_onValidationSuccessful_Ljava_util_HashMap_;
-			public unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.UK.ViewObject?>? p0)
+			public unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0)
 			{
 				if (id_onValidationSuccessful_Ljava_util_HashMap_ == IntPtr.Zero)
 					id_onValidationSuccessful_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "onValidationSuccessful", "(Ljava/util/HashMap;)V");
 				// The handle is created and later deleted in the same way as in the listener's
 				// OnDataCollected.
-				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.UK.ViewObject>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onValidationSuccessful_Ljava_util_HashMap_, __args);
@@ -881,7 +881,7 @@ namespace Com.Brilebex.Raveandroid.UK {
 			/// as a HashMap handle.
 			/// </summary>
 			[global::Android.Runtime.Register ("onDataCollected", "(Ljava/util/HashMap;)V", "GetOnDataCollected_Ljava_util_HashMap_Handler:Com.Brilebex.Raveandroid.UK.IUkUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
-			void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.UK.ViewObject?>? p0);
+			void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0);
 
 			[global::Android.Runtime.Register ("onDetachView", "()V", "GetOnDetachViewHandler:Com.Brilebex.Raveandroid.UK.IUkUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
 			void OnDetachView ();
@@ -891,7 +891,7 @@ namespace Com.Brilebex.Raveandroid.UK {
 			/// invoker.
 			/// </summary>
 			[global::Android.Runtime.Register ("processTransaction", "(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V", "GetProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_Handler:Com.Brilebex.Raveandroid.UK.IUkUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
-			void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.UK.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer p1);
+			void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer p1);
 		}
 
 		/// <summary>
@@ -905,7 +905,7 @@ namespace Com.Brilebex.Raveandroid.UK {
 			void OnAmountValidationSuccessful (string? p0);
 
 			[global::Android.Runtime.Register ("onValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnValidationSuccessful_Ljava_util_HashMap_Handler:Com.Brilebex.Raveandroid.UK.IUkUiContract/IViewInvoker, Lorravel.Android.Brilebex")]
-			void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.UK.ViewObject?>? p0);
+			void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0);
 
 			/// <summary>
 			/// Parameter order is int, String, Class, which must stay aligned with the

@@ -13,7 +13,7 @@ namespace Com.Brilebex.Raveandroid.UK {
 	/// calls back into.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/brilebex/raveandroid/uk/UkFragment", DoNotGenerateAcw=true)]
-	public class UkFragment : global::AndroidX.Fragment.App.Fragment, global::Android.Views.View.IOnClickListener, global::Android.Views.View.IOnFocusChangeListener, global::Com.Brilebex.Raveandroid.Rave_presentation.UK.IUkContract.IInteractor, global::IUkUiContract.IView {
+	public class UkFragment : global::AndroidX.Fragment.App.Fragment, global::Android.Views.View.IOnClickListener, global::Android.Views.View.IOnFocusChangeListener, global::Com.Brilebex.Raveandroid.Rave_presentation.UK.IUkContract.IInteractor, global::Com.Brilebex.Raveandroid.UK.IUkUiContract.IView {
 	/// <summary>
 	/// One shared lookup table for this Java class's method IDs. The class string must exactly
 	/// match the Java class name, or no method can be resolved.
@@ -336,11 +336,11 @@ namespace Com.Brilebex.Raveandroid.UK {
 	static Delegate cb_onValidationSuccessful_Ljava_util_HashMap_;
 #pragma warning disable 0169
 	[Register ("onValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnValidationSuccessful_Ljava_util_HashMap_Handler")]
-	public virtual unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::ViewObject>? dataHashMap)
+	public virtual unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap)
 	{
 		// Converts the dictionary into a Java map reference that this call owns. A null dictionary
 		// becomes a Java null.
-		IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::ViewObject>.ToLocalJniHandle (dataHashMap);
+		IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.ToLocalJniHandle (dataHashMap);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_dataHashMap);
@@ -366,7 +366,7 @@ namespace Com.Brilebex.Raveandroid.UK {
 		global::Com.Brilebex.Raveandroid.UK.UkFragment __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.UK.UkFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		// Wraps the Java HashMap for managed use without taking ownership of the caller's
 		// reference.
-		global::System.Collections.Generic.IDictionary<string, global::ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
+		global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
 		__this.OnValidationSuccessful (dataHashMap);
 	}
 	static Delegate cb_showFetchFeeFailed_Ljava_lang_String_;

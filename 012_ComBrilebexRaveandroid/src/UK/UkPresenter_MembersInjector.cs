@@ -231,7 +231,7 @@ namespace Com.Brilebex.Raveandroid.UK {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.uk']/class[@name='UkPresenter_MembersInjector']/method[@name='injectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object instance)
 		{
 			// Injects every dependency the injector was built with into the given object; the Java
@@ -241,7 +241,7 @@ namespace Com.Brilebex.Raveandroid.UK {
 				__args [0] = new JniArgumentValue ((instance == null) ? IntPtr.Zero : ((global::Java.Lang.Object) instance).Handle);
 				// Dispatched as an abstract interface method on this instance, so a Java subclass
 				// override is the one that runs.
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (instance);
 			}

@@ -7,8 +7,7 @@ namespace Com.Brilebex.Raveandroid.Ugmobilemoney {
 	/// The third Register argument names the invoker type that wraps a Java object implementing
 	/// this interface when that object reaches managed code with no managed peer.
 	/// </summary>
-	[Register ("com/brilebex/raveandroid/ugmobilemoney/UgMobileMoneyUiContract", "", "Com.Brilebex.Raveandroid.Ugmobilemoney.IUgMobileMoneyUiContractInvoker")]
-	public interface IUgMobileMoneyUiContract : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+	public partial interface IUgMobileMoneyUiContract : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		/// <summary>
 		/// On the Java side the nested interface is named with '$', and in the managed invoker type

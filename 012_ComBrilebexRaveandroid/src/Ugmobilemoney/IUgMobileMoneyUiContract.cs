@@ -6,7 +6,7 @@ namespace Com.Brilebex.Raveandroid.Ugmobilemoney {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brilebex.raveandroid.ugmobilemoney']/interface[@name='UgMobileMoneyUiContract']"
 	[Register ("com/brilebex/raveandroid/ugmobilemoney/UgMobileMoneyUiContract", "", "Com.Brilebex.Raveandroid.Ugmobilemoney.IUgMobileMoneyUiContractInvoker")]
-	public partial interface IUgMobileMoneyUiContract : global::Com.Brilebex.Raveandroid.Rave_presentation.Ugmobilemoney.IIUgMobileMoneyUiContract, global::Com.Brilebex.Raveandroid.UgMobileMoneyPresenter.IView {
+	public partial interface IUgMobileMoneyUiContract {
 
 	}
 

@@ -413,11 +413,11 @@ namespace Com.Brilebex.Raveandroid.Ugmobilemoney {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.ugmobilemoney']/class[@name='UgMobileMoneyFragment']/method[@name='onValidationSuccessful' and count(parameter)=1 and parameter[1][@type='java.util.HashMap']]"
 		[Register ("onValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnValidationSuccessful_Ljava_util_HashMap_Handler")]
-		public virtual unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Ugmobilemoney.ViewObject?>? dataHashMap)
+		public virtual unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? dataHashMap)
 		{
 			// The dictionary is converted to a Java map local reference, typed as a HashMap in the
 			// Java signature. The values are ViewObject instances, which may be null.
-			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Ugmobilemoney.ViewObject?>.ToLocalJniHandle (dataHashMap);
+			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.ToLocalJniHandle (dataHashMap);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_dataHashMap);
@@ -442,7 +442,7 @@ namespace Com.Brilebex.Raveandroid.Ugmobilemoney {
 			global::Com.Brilebex.Raveandroid.Ugmobilemoney.UgMobileMoneyFragment __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Ugmobilemoney.UgMobileMoneyFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// This wraps the incoming Java map without taking ownership of the JNI frame's
 			// reference. The values are not copied here, so reads go through to the Java map.
-			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Ugmobilemoney.ViewObject?>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Ugmobilemoney.ViewObject?>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer);
 			__this.OnValidationSuccessful (dataHashMap);
 		}
 

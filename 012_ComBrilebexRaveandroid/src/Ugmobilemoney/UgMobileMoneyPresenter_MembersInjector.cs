@@ -242,12 +242,12 @@ public sealed class UgMobileMoneyPresenter_MembersInjector : global::Java.Lang.O
     }
 
     // Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.ugmobilemoney']/class[@name='UgMobileMoneyPresenter_MembersInjector']/method[@name='InjectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-    [Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+    [Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
     public unsafe void InjectMembers (global::Java.Lang.Object instance)
     {
         // The lookup uses this name exactly as registered, and matching is case-sensitive. It must
         // stay the same as the Register attribute.
-        const string __id = "InjectMembers.(Ljava/lang/Object;)V";
+        const string __id = "injectMembers.(Ljava/lang/Object;)V";
         try {
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             // The parameter is typed as Object, so any Java object can be passed. Which types Java

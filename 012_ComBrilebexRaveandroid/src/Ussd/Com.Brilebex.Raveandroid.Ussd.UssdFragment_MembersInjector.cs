@@ -86,13 +86,13 @@ namespace Com.Brilebex.Raveandroid.Ussd {
 			}
 		}
 
-		[Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (instance is null ? IntPtr.Zero : instance.Handle);
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (instance);
 			}

@@ -154,18 +154,18 @@ namespace Com.Brilebex.Raveandroid.Ussd {
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Ussd.UssdPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Wraps the caller's HashMap without taking over its reference, because the reference
 			// belongs to the calling JNI frame.
-			var dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Ussd.ViewObject?>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer)!;
+			var dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnDataCollected (dataHashMap);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.ussd']/class[@name='UssdPresenter']/method[@name='onDataCollected' and count(parameter)=1 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, com.brilebex.raveandroid.ussd.ViewObject&gt;']]"
 		[Register ("onDataCollected", "(Ljava/util/HashMap;)V", "GetOnDataCollected_Ljava_util_HashMap_Handler")]
-		public virtual unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Ussd.ViewObject?>? dataHashMap)
+		public virtual unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? dataHashMap)
 		{
 			// Produces a local reference owned by this method and freed in the finally block; a
 			// null dictionary becomes a zero handle, which Java receives as null.
-			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Ussd.ViewObject?>.ToLocalJniHandle (dataHashMap);
+			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.ToLocalJniHandle (dataHashMap);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_dataHashMap);
@@ -214,7 +214,7 @@ namespace Com.Brilebex.Raveandroid.Ussd {
 		static void n_ProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataHashMap, IntPtr native_ravePayInitializer)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Ussd.UssdPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Ussd.ViewObject?>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer)!;
+			var dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer)!;
 			var ravePayInitializer = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.RavePayInitializer> (native_ravePayInitializer, JniHandleOwnership.DoNotTransfer)!;
 			__this.ProcessTransaction (dataHashMap, ravePayInitializer);
 		}
@@ -222,9 +222,9 @@ namespace Com.Brilebex.Raveandroid.Ussd {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.ussd']/class[@name='UssdPresenter']/method[@name='processTransaction' and count(parameter)=2 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, com.brilebex.raveandroid.ussd.ViewObject&gt;'] and parameter[2][@type='com.brilebex.raveandroid.RavePayInitializer']]"
 		[Register ("processTransaction", "(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V", "GetProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_Handler")]
-		public virtual unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Ussd.ViewObject?>? dataHashMap, global::Com.Brilebex.Raveandroid.RavePayInitializer? ravePayInitializer)
+		public virtual unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? dataHashMap, global::Com.Brilebex.Raveandroid.RavePayInitializer? ravePayInitializer)
 		{
-			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Ussd.ViewObject?>.ToLocalJniHandle (dataHashMap);
+			IntPtr native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.ToLocalJniHandle (dataHashMap);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_dataHashMap);

@@ -194,20 +194,20 @@ namespace Com.Brilebex.Raveandroid.Zmmobilemoney {
 				// The HashMap from Java is wrapped as an IDictionary without taking ownership of
 				// the caller's reference. Reads go through to the Java map rather than a managed
 				// snapshot.
-				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Zmmobilemoney.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Zmmobilemoney.ViewObject?>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnDataCollected (p0);
 			}
 #pragma warning restore 0169
 
 			IntPtr id_onDataCollected_Ljava_util_HashMap_;
-			public unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Zmmobilemoney.ViewObject?>? p0)
+			public unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0)
 			{
 				if (id_onDataCollected_Ljava_util_HashMap_ == IntPtr.Zero)
 					id_onDataCollected_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "onDataCollected", "(Ljava/util/HashMap;)V");
 				// The Java signature requires java.util.HashMap, so the managed dictionary is
 				// turned into a new local reference of that type. That reference is owned here and
 				// deleted once the call returns.
-				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Zmmobilemoney.ViewObject?>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onDataCollected_Ljava_util_HashMap_, __args);
@@ -263,20 +263,20 @@ namespace Com.Brilebex.Raveandroid.Zmmobilemoney {
 				global::Com.Brilebex.Raveandroid.Zmmobilemoney.IZmMobileMoneyUiContract.IUserActionsListener __this = global::Java.Lang.Object.GetObject<Com.Brilebex.Raveandroid.Zmmobilemoney.IZmMobileMoneyUiContract.IUserActionsListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// Both arguments come from the caller's frame: the map is wrapped, not copied, and
 				// the initializer may arrive as null.
-				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Zmmobilemoney.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Zmmobilemoney.ViewObject?>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 				global::Com.Brilebex.Raveandroid.RavePayInitializer? p1 = global::Java.Lang.Object.GetObject<Com.Brilebex.Raveandroid.RavePayInitializer> (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.ProcessTransaction (p0, p1);
 			}
 #pragma warning restore 0169
 
 			IntPtr id_processTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_;
-			public unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Zmmobilemoney.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1)
+			public unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1)
 			{
 				if (id_processTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ == IntPtr.Zero)
 					id_processTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ = JNIEnv.GetMethodID (class_ref, "processTransaction", "(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V");
 				// Only the map becomes a new local reference and is deleted afterwards. The
 				// initializer's handle is borrowed from its managed wrapper and left alone.
-				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Zmmobilemoney.ViewObject?>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
@@ -519,7 +519,7 @@ namespace Com.Brilebex.Raveandroid.Zmmobilemoney {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.zmmobilemoney']/interface[@name='ZmMobileMoneyUiContract.UserActionsListener']/method[@name='onDataCollected' and count(parameter)=1 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, ZmMobileMoneyUiContract.ViewObject&gt;']]"
 			[global::Android.Runtime.Register ("onDataCollected", "(Ljava/util/HashMap;)V", "GetOnDataCollected_Ljava_util_HashMap_Handler:Com.Brilebex.Raveandroid.Zmmobilemoney.IZmMobileMoneyUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
-			void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Zmmobilemoney.ViewObject?>? p0);
+			void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.zmmobilemoney']/interface[@name='ZmMobileMoneyUiContract.UserActionsListener']/method[@name='onDetachView' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("onDetachView", "()V", "GetOnDetachViewHandler:Com.Brilebex.Raveandroid.Zmmobilemoney.IZmMobileMoneyUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
@@ -527,7 +527,7 @@ namespace Com.Brilebex.Raveandroid.Zmmobilemoney {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.zmmobilemoney']/interface[@name='ZmMobileMoneyUiContract.UserActionsListener']/method[@name='processTransaction' and count(parameter)=2 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, ZmMobileMoneyUiContract.ViewObject&gt;'] and parameter[2][@type='com.brilebex.raveandroid.RavePayInitializer']]"
 			[global::Android.Runtime.Register ("processTransaction", "(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V", "GetProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_Handler:Com.Brilebex.Raveandroid.Zmmobilemoney.IZmMobileMoneyUiContract/IUserActionsListenerInvoker, Lorravel.Android.Brilebex")]
-			void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Zmmobilemoney.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1);
+			void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0, global::Com.Brilebex.Raveandroid.RavePayInitializer? p1);
 		}
 
 		/// <summary>
@@ -698,19 +698,19 @@ namespace Com.Brilebex.Raveandroid.Zmmobilemoney {
 			{
 				global::Com.Brilebex.Raveandroid.Zmmobilemoney.IZmMobileMoneyUiContract.IView __this = global::Java.Lang.Object.GetObject<Com.Brilebex.Raveandroid.Zmmobilemoney.IZmMobileMoneyUiContract.IView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// The Java map is wrapped without taking ownership of the caller's reference.
-				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Zmmobilemoney.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Zmmobilemoney.ViewObject?>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnValidationSuccessful (p0);
 			}
 #pragma warning restore 0169
 
 			IntPtr id_onValidationSuccessful_Ljava_util_HashMap_;
-			public unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Zmmobilemoney.ViewObject?>? p0)
+			public unsafe void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0)
 			{
 				if (id_onValidationSuccessful_Ljava_util_HashMap_ == IntPtr.Zero)
 					id_onValidationSuccessful_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "onValidationSuccessful", "(Ljava/util/HashMap;)V");
 				// The dictionary becomes a new HashMap local reference owned here and deleted
 				// after the call.
-				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Zmmobilemoney.ViewObject?>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onValidationSuccessful_Ljava_util_HashMap_, __args);
@@ -1083,7 +1083,7 @@ namespace Com.Brilebex.Raveandroid.Zmmobilemoney {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.zmmobilemoney']/interface[@name='ZmMobileMoneyUiContract.View']/method[@name='onValidationSuccessful' and count(parameter)=1 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, ZmMobileMoneyUiContract.ViewObject&gt;']]"
 			[global::Android.Runtime.Register ("onValidationSuccessful", "(Ljava/util/HashMap;)V", "GetOnValidationSuccessful_Ljava_util_HashMap_Handler:Com.Brilebex.Raveandroid.Zmmobilemoney.IZmMobileMoneyUiContract/IViewInvoker, Lorravel.Android.Brilebex")]
-			void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Zmmobilemoney.ViewObject?>? p0);
+			void OnValidationSuccessful (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? p0);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.zmmobilemoney']/interface[@name='ZmMobileMoneyUiContract.View']/method[@name='showFieldError' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Class']]"
 			[global::Android.Runtime.Register ("showFieldError", "(ILjava/lang/String;Ljava/lang/Class;)V", "GetShowFieldError_ILjava_lang_String_Ljava_lang_Class_Handler:Com.Brilebex.Raveandroid.Zmmobilemoney.IZmMobileMoneyUiContract/IViewInvoker, Lorravel.Android.Brilebex")]

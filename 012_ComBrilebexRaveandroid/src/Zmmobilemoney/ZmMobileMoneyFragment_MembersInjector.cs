@@ -102,7 +102,7 @@ public sealed class ZmMobileMoneyFragment_MembersInjector : global::Java.Lang.Ob
 		}
 	}
 
-	[global::Android.Runtime.Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+	[global::Android.Runtime.Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 	public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 	{
 		try {
@@ -110,7 +110,7 @@ public sealed class ZmMobileMoneyFragment_MembersInjector : global::Java.Lang.Ob
 			__args [0] = new JniArgumentValue (instance);
 			// This is an interface method, so it is always dispatched virtually on the Java
 			// object.
-			_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+			_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 		} finally {
 			global::System.GC.KeepAlive (instance);
 		}

@@ -163,12 +163,12 @@ public class ZmMobileMoneyPresenter : global::Com.Brilebex.Raveandroid.Rave_pres
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.zmmobilemoney']/class[@name='ZmMobileMoneyPresenter']/method[@name='onDataCollected' and count(parameter)=1 and parameter[1][@type='java.util.HashMap<java.lang.String, com.brilebex.raveandroid.di.viewObjects.ViewObject>']]"
 	[Register ("onDataCollected", "(Ljava/util/HashMap;)V", "GetOnDataCollected_Ljava_util_HashMap_Handler")]
-	public virtual unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Di.ViewObjects.ViewObject?>? dataHashMap)
+	public virtual unsafe void OnDataCollected (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? dataHashMap)
 	{
 		const string __id = "onDataCollected.(Ljava/util/HashMap;)V";
 		// The dictionary is passed as a new local JNI reference, which the finally block deletes.
 		// Leaving it would fill the local reference table over repeated calls.
-		var native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Di.ViewObjects.ViewObject?>.ToLocalJniHandle (dataHashMap);
+		var native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.ToLocalJniHandle (dataHashMap);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_dataHashMap);
@@ -192,7 +192,7 @@ public class ZmMobileMoneyPresenter : global::Com.Brilebex.Raveandroid.Rave_pres
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Zmmobilemoney.ZmMobileMoneyPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		// The map is wrapped without taking over the caller's reference, which Java still owns.
-		var dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Di.ViewObjects.ViewObject?>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer)!;
+		var dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer)!;
 		__this.OnDataCollected (dataHashMap);
 	}
 #pragma warning restore 0169
@@ -237,12 +237,12 @@ public class ZmMobileMoneyPresenter : global::Com.Brilebex.Raveandroid.Rave_pres
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.zmmobilemoney']/class[@name='ZmMobileMoneyPresenter']/method[@name='processTransaction' and count(parameter)=2 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, com.brilebex.raveandroid.di.viewObjects.ViewObject>'] and parameter[2][@type='com.brilebex.raveandroid.RavePayInitializer']]"
 	[Register ("processTransaction", "(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V", "GetProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_Handler")]
-	public virtual unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.Di.ViewObjects.ViewObject?>? dataHashMap, global::Com.Brilebex.Raveandroid.RavePayInitializer? ravePayInitializer)
+	public virtual unsafe void ProcessTransaction (global::System.Collections.Generic.IDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>? dataHashMap, global::Com.Brilebex.Raveandroid.RavePayInitializer? ravePayInitializer)
 	{
 		const string __id = "processTransaction.(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V";
 		// This follows the same reference handling as OnDataCollected: the local reference is
 		// deleted in finally, and both managed arguments stay reachable until Java returns.
-		var native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Di.ViewObjects.ViewObject?>.ToLocalJniHandle (dataHashMap);
+		var native_dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.ToLocalJniHandle (dataHashMap);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (native_dataHashMap);
@@ -268,7 +268,7 @@ public class ZmMobileMoneyPresenter : global::Com.Brilebex.Raveandroid.Rave_pres
 	static void n_ProcessTransaction_Ljava_util_HashMap_Lcom_brilebex_raveandroid_RavePayInitializer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataHashMap, IntPtr native_ravePayInitializer)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Zmmobilemoney.ZmMobileMoneyPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.Di.ViewObjects.ViewObject?>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer)!;
+		var dataHashMap = global::Android.Runtime.JavaDictionary<string, global::Com.Brilebex.Raveandroid.ViewObject?>.FromJniHandle (native_dataHashMap, JniHandleOwnership.DoNotTransfer)!;
 		// Both Java references are wrapped without taking ownership, and the caller's frame
 		// releases them.
 		var ravePayInitializer = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.RavePayInitializer> (native_ravePayInitializer, JniHandleOwnership.DoNotTransfer)!;

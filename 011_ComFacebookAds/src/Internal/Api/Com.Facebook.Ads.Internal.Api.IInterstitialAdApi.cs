@@ -5,7 +5,7 @@ namespace Com.Facebook.Ads.Internal.Api
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='InterstitialAdApi']"
 	[global::Android.Runtime.Register ("com/facebook/ads/internal/api/InterstitialAdApi", "", "Com.Facebook.Ads.Internal.Api.IInterstitialAdApiInvoker")]
-	public partial interface IInterstitialAdApi : global::Com.Facebook.Ads.Internal.Api.IFullScreenAd, global::Com.Facebook.Ads.Internal.Api.IAd, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+	public partial interface IInterstitialAdApi : global::Com.Facebook.Ads.IFullScreenAd, global::Com.Facebook.Ads.IAd, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='InterstitialAdApi']/method[@name='isAdLoaded' and count(parameter)=0]"
 		bool IsAdLoaded {

@@ -93,7 +93,7 @@ namespace Com.Brilebex.Raveandroid.DI.Modules
         /// provided type; a plain C# cast can fail on the wrapper.
         /// </summary>
         [Register("get", "()Ljava/lang/Object;", "")]
-        public Java.Lang.Object Get()
+        public unsafe Java.Lang.Object Get()
         => GetObject<Java.Lang.Object>(_members.InstanceMethods.InvokeAbstractObjectMethod("get.()Ljava/lang/Object;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 
         /// <summary>
@@ -202,7 +202,7 @@ namespace Com.Brilebex.Raveandroid.DI.Modules
         }
 
         [Register("get", "()Ljava/lang/Object;", "")]
-        public Java.Lang.Object Get()
+        public unsafe Java.Lang.Object Get()
         => GetObject<Java.Lang.Object>(_members.InstanceMethods.InvokeAbstractObjectMethod("get.()Ljava/lang/Object;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 
         static readonly JniPeerMembers _members = new XAPeerMembers("com/brilebex/raveandroid/di/modules/CardUiModule_Factory", typeof(CardUiModule_Factory));
@@ -260,7 +260,7 @@ namespace Com.Brilebex.Raveandroid.DI.Modules
         }
 
         [Register("get", "()Ljava/lang/Object;", "")]
-        public Java.Lang.Object Get()
+        public unsafe Java.Lang.Object Get()
         => GetObject<Java.Lang.Object>(_members.InstanceMethods.InvokeAbstractObjectMethod("get.()Ljava/lang/Object;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 
         static readonly JniPeerMembers _members = new XAPeerMembers("com/brilebex/raveandroid/di/modules/CardUiModule_ProvidesContractFactory", typeof(CardUiModule_ProvidesContractFactory));
@@ -345,7 +345,7 @@ namespace Com.Brilebex.Raveandroid.DI.Modules
         /// providesContract reach a managed override through n_ProvidesContract.
         /// </summary>
         [Register("providesContract", "()Lcom/brilebex/raveandroid/francMobileMoney/FrancMobileMoneyUiContract$View;", "GetProvidesContractHandler")]
-        public virtual Com.Brilebex.Raveandroid.FrancMobileMoney.IFrancMobileMoneyUiContract.IView ProvidesContract()
+        public virtual unsafe Com.Brilebex.Raveandroid.FrancMobileMoney.IFrancMobileMoneyUiContract.IView ProvidesContract()
         => GetObject<Com.Brilebex.Raveandroid.FrancMobileMoney.IFrancMobileMoneyUiContract.IView>(_members.InstanceMethods.InvokeVirtualObjectMethod("providesContract.()Lcom/brilebex/raveandroid/francMobileMoney/FrancMobileMoneyUiContract$View;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 
         static readonly JniPeerMembers _members = new XAPeerMembers("com/brilebex/raveandroid/di/modules/FrancModule", typeof(FrancModule));
@@ -403,7 +403,7 @@ namespace Com.Brilebex.Raveandroid.DI.Modules
         }
 
         [Register("get", "()Ljava/lang/Object;", "")]
-        public Java.Lang.Object Get()
+        public unsafe Java.Lang.Object Get()
         => GetObject<Java.Lang.Object>(_members.InstanceMethods.InvokeAbstractObjectMethod("get.()Ljava/lang/Object;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 
         /// <summary>
@@ -478,7 +478,7 @@ namespace Com.Brilebex.Raveandroid.DI.Modules
         }
 
         [Register("get", "()Ljava/lang/Object;", "")]
-        public Java.Lang.Object Get()
+        public unsafe Java.Lang.Object Get()
         => GetObject<Java.Lang.Object>(_members.InstanceMethods.InvokeAbstractObjectMethod("get.()Ljava/lang/Object;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 
         [Register("providesContract", "(Lcom/brilebex/raveandroid/di/modules/FrancModule;)Lcom/brilebex/raveandroid/francMobileMoney/FrancMobileMoneyUiContract$View;", "")]

@@ -1,0 +1,51 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Brilebex.Raveandroid.DI.Components
+{
+	// Wraps a Java MpesaComponent (the Dagger subcomponent that fills its screen) that has no managed peer.
+	[global::Android.Runtime.Register ("com/brilebex/raveandroid/di/components/MpesaComponent", DoNotGenerateAcw=true)]
+	internal partial class IMpesaComponentInvoker : global::Java.Lang.Object, IMpesaComponent {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/brilebex/raveandroid/di/components/MpesaComponent", typeof (IMpesaComponentInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers { get { return _members; } }
+		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
+
+		public static IMpesaComponent? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IMpesaComponent> (handle, transfer);
+		}
+
+		public IMpesaComponentInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static Delegate? cb_inject_Lcom_brilebex_raveandroid_mpesa_MpesaFragment_;
+		static Delegate GetInject_Lcom_brilebex_raveandroid_mpesa_MpesaFragment_Handler ()
+		{
+			if (cb_inject_Lcom_brilebex_raveandroid_mpesa_MpesaFragment_ == null)
+				cb_inject_Lcom_brilebex_raveandroid_mpesa_MpesaFragment_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Inject_Lcom_brilebex_raveandroid_mpesa_MpesaFragment_);
+			return cb_inject_Lcom_brilebex_raveandroid_mpesa_MpesaFragment_;
+		}
+
+		static void n_Inject_Lcom_brilebex_raveandroid_mpesa_MpesaFragment_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IMpesaComponent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Brilebex.Raveandroid.Mpesa.MpesaFragment> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.Inject (p0);
+		}
+
+		public unsafe void Inject (global::Com.Brilebex.Raveandroid.Mpesa.MpesaFragment p0)
+		{
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("inject.(Lcom/brilebex/raveandroid/mpesa/MpesaFragment;)V", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+	}
+}
