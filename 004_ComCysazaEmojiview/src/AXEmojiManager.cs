@@ -99,13 +99,13 @@ namespace Com.Cysaza.Emojiview
 			}
 		}
 
-		public unsafe global::Com.Cysaza.Emojiview.Listener.IEditTextInputListener? EditTextInputListener {
+		public static unsafe global::Com.Cysaza.Emojiview.Listener.IEditTextInputListener? EditTextInputListener {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cysaza.emojiview']/class[@name='AXEmojiManager']/method[@name='getEditTextInputListener' and count(parameter)=0]"
-			[Register ("getEditTextInputListener", "()Lcom/cysaza/emojiview/listener/EditTextInputListener;", "GetGetEditTextInputListenerHandler")]
+			[Register ("getEditTextInputListener", "()Lcom/cysaza/emojiview/listener/EditTextInputListener;", "")]
 			get {
 				const string __id = "getEditTextInputListener.()Lcom/cysaza/emojiview/listener/EditTextInputListener;";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 					// TransferLocalRef gives the returned local reference to the wrapper, which
 					// releases it. A null Java result comes back as null.
 					return global::Java.Lang.Object.GetObject<global::Com.Cysaza.Emojiview.Listener.IEditTextInputListener?> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -310,8 +310,9 @@ namespace Com.Cysaza.Emojiview
 				if (impl == null) {
 					impl = new global::Com.Cysaza.Emojiview.Listener.IEmojiVariantCreatorListenerImplementor ();
 					ImplEmojiVariantCreator = impl;
-				} else
-					impl.Handler  = value;
+					EmojiVariantCreatorListener = impl;
+				}
+				impl.Handler  = value;
 			}
 		}
 
@@ -545,8 +546,9 @@ namespace Com.Cysaza.Emojiview
 				if (impl == null) {
 					impl = new global::Com.Cysaza.Emojiview.Listener.IStickerViewCreatorListenerImplementor ();
 					ImplCreateCategoryView = impl;
-				} else
-					impl.OnCreateCategoryViewHandler  = value;
+					StickerViewCreatorListener = impl;
+				}
+				impl.OnCreateCategoryViewHandler  = value;
 			}
 		}
 
@@ -573,8 +575,9 @@ namespace Com.Cysaza.Emojiview
 				if (impl == null) {
 					impl = new global::Com.Cysaza.Emojiview.Listener.IStickerViewCreatorListenerImplementor ();
 					ImplCreateStickerView = impl;
-				} else
-					impl.OnCreateStickerViewHandler  = value;
+					StickerViewCreatorListener = impl;
+				}
+				impl.OnCreateStickerViewHandler  = value;
 			}
 		}
 
@@ -586,13 +589,13 @@ namespace Com.Cysaza.Emojiview
 			return new global::Com.Cysaza.Emojiview.Listener.IStickerViewCreatorListenerImplementor ();
 		}
 
-		public unsafe global::Com.Cysaza.Emojiview.Listener.IStickerViewCreatorListener? StickerViewCreatorListener {
+		public static unsafe global::Com.Cysaza.Emojiview.Listener.IStickerViewCreatorListener? StickerViewCreatorListener {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cysaza.emojiview']/class[@name='AXEmojiManager']/method[@name='getStickerViewCreatorListener' and count(parameter)=0]"
-			[Register ("getStickerViewCreatorListener", "()Lcom/cysaza/emojiview/listener/StickerViewCreatorListener;", "GetGetStickerViewCreatorListenerHandler")]
+			[Register ("getStickerViewCreatorListener", "()Lcom/cysaza/emojiview/listener/StickerViewCreatorListener;", "")]
 			get {
 				const string __id = "getStickerViewCreatorListener.()Lcom/cysaza/emojiview/listener/StickerViewCreatorListener;";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 					return global::Java.Lang.Object.GetObject<global::Com.Cysaza.Emojiview.Listener.IStickerViewCreatorListener?> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}

@@ -3,6 +3,7 @@ using System;
 
 namespace Com.Cysaza.Emojiview.Listener
 {
+#if false // repeats IPopupListener of Com.Cysaza.Emojiview.Listener.IPopupListener.cs, whose handler strings name its Invoker
 	[Register("com/cysaza/emojiview/listener/PopupListener", DoNotGenerateAcw = true)]
 	public partial interface IPopupListener : IJavaObject{
 		/// <summary>
@@ -24,6 +25,7 @@ namespace Com.Cysaza.Emojiview.Listener
 		[global::Android.Runtime.Register("onViewHeightChanged", "(I)V", "GetOnViewHeightChanged_IHandler")]
 		void OnViewHeightChanged (int height);
 	}
+#endif
 
 	/// <summary>
 	/// Holds the height exactly as Java passed it. There is no range check, so zero or negative

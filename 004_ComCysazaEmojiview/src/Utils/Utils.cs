@@ -7,7 +7,7 @@ namespace Com.Cysaza.Emojiview.Utils
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.cysaza.emojiview.utils']/class[@name='Utils']"
     [global::Android.Runtime.Register("com/cysaza/emojiview/utils/Utils", DoNotGenerateAcw=true)]
-    public class Utils : global::Java.Lang.Object
+    public unsafe class Utils : global::Java.Lang.Object
     {
         /// <summary>
         /// Lookup table for the Java class com/cysaza/emojiview/utils/Utils. Every call below is

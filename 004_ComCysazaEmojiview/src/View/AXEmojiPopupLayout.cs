@@ -16,7 +16,7 @@ namespace Com.Cysaza.Emojiview.View
     /// produced for this type itself; a managed subclass still gets its own.
     /// </summary>
     [Register("com/cysaza/emojiview/view/AXEmojiPopupLayout", DoNotGenerateAcw = true)]
-    public class AXEmojiPopupLayout : global::Android.Widget.FrameLayout, global::Com.Cysaza.Emojiview.View.IAXPopupInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+    public unsafe class AXEmojiPopupLayout : global::Android.Widget.FrameLayout, global::Com.Cysaza.Emojiview.View.IAXPopupInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
 
         /// <summary>

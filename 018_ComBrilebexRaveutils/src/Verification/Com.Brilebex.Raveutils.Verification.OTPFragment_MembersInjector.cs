@@ -99,7 +99,7 @@ namespace Com.Brilebex.Raveutils.Verification {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveutils.verification']/class[@name='OTPFragment_MembersInjector']/method[@name='injectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[Register ("InjectMembers", "(Ljava/lang/Object;)V", "")]
+		[Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 		{
 			try {
@@ -107,7 +107,7 @@ namespace Com.Brilebex.Raveutils.Verification {
 				// Any Java object is accepted here, since the parameter type is java.lang.Object
 				// rather than OTPFragment.
 				__args [0] = new JniArgumentValue (((object) instance) is null ? IntPtr.Zero : ((global::Java.Lang.Object) instance).Handle);
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("InjectMembers.(Ljava/lang/Object;)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (instance);
 			}

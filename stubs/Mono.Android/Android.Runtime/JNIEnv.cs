@@ -43,6 +43,14 @@ namespace Android.Runtime
 		public static IntPtr FindClass (string classname) => Jvm.ClassObject (classname.Replace ('.', '/')).Handle;
 		public static IntPtr FindClass (Type type) => Jvm.ClassObject (Jvm.Map (type)).Handle;
 
+		/// <summary>Looks the class up once and keeps its handle in the cache the caller gives.</summary>
+		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle)
+		{
+			if (cachedJniClassHandle == IntPtr.Zero)
+				cachedJniClassHandle = FindClass (classname);
+			return cachedJniClassHandle;
+		}
+
 		public static IntPtr GetObjectClass (IntPtr jobject) => Jvm.ClassObject (Jvm.Require (jobject).ClassName).Handle;
 
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) =>

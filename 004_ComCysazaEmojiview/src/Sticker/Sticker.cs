@@ -1,5 +1,5 @@
-// Stand-in for the class com.cysaza.emojiview.sticker.Sticker (outside code that can't be had here:
-// no part binds its package): a plain binding with only what the parts use, not the real one.
+// com.cysaza.emojiview.sticker.Sticker, of the library this part binds (moved here from the
+// stand-ins): only what its callers use.
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,6 +1,5 @@
-// Stand-in for the interface com.cysaza.emojiview.sticker.StickerProvider (outside code that can't
-// be had here: no part binds its package): a plain binding with its Invoker and only what the parts
-// use, not the real one.
+// com.cysaza.emojiview.sticker.StickerProvider, of the library this part binds (moved here from the
+// stand-ins): only what its callers use.
 using System;
 using Android.Runtime;
 using Java.Interop;
