@@ -54,8 +54,10 @@ static class Program
 		("047_ComBelvitiaApi", "MelriTix"),
 		("048_ComStripeAndroidLink", "048_ComStripeAndroidLink"),
 		("049_NorlarixImageZoom", "ImageViewZoom"),
+		("050_ComStripeAndroidStripe3ds2", "Stripe3DS2"),
 		("051_ComStripeAndroidCore", "ZenvaVia"),
 		("052_Com", "052_Com"),
+		("053_ComStripeAndroidPaymentsheet", "BellaVel"),
 		("054_ComStripeAndroidUicore", "BrinoRex"),
 	};
 

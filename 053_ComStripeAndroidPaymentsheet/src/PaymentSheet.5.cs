@@ -6,16 +6,13 @@ using IJavaObject = Android.Runtime.IJavaObject;
 namespace Com.Stripe.Android.Paymentsheet {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet']"
-	[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/PaymentSheet", DoNotGenerateAcw=true)]
 	public sealed partial class PaymentSheet : global::Java.Lang.Object {
 
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet']/interface[@name='FlowController']"
-		[Register ("com/stripe/android/paymentsheet/PaymentSheet$FlowController", "", "Com.Stripe.Android.Paymentsheet.PaymentSheet/IFlowControllerInvoker")]
 		public partial interface IFlowController : IJavaObject, IDisposable, IJavaPeerable {
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet']/interface[@name='FlowController']/class[@name='Result']"
-			[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/PaymentSheet$FlowController$Result", DoNotGenerateAcw=true)]
 			public abstract partial class Result : global::Java.Lang.Object {
 				/// <summary>
 				/// Peer metadata for the abstract Result class. Each nested subclass declares its

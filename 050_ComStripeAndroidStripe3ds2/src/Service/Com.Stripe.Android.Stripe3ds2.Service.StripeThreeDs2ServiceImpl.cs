@@ -7,7 +7,7 @@ namespace Com.Stripe.Android.Stripe3ds2.Service {
 
 	/// <java-name>com/stripe/android/stripe3ds2/service/StripeThreeDs2ServiceImpl</java-name>
 	[global::Android.Runtime.Register ("com/stripe/android/stripe3ds2/service/StripeThreeDs2ServiceImpl", DoNotGenerateAcw=true)]
-	public sealed class StripeThreeDs2ServiceImpl : global::Java.Lang.Object, global::Com.Stripe.Android.Stripe3ds2.Service.IStripeThreeDs2Service {
+	public sealed unsafe class StripeThreeDs2ServiceImpl : global::Java.Lang.Object, global::Com.Stripe.Android.Stripe3ds2.Service.IStripeThreeDs2Service {
 
 		internal static IntPtr class_ref {
 			get {

@@ -11,7 +11,7 @@ namespace Com.Stripe.Android.Paymentsheet.Forms
     /// providers or, through NewInstance, from concrete values.
     /// </summary>
     [Register("com/stripe/android/paymentsheet/forms/FormViewModel_Factory", DoNotGenerateAcw = true)]
-    public sealed class FormViewModel_Factory : Java.Lang.Object, Dagger.Internal.IFactory, JavaX.Inject.IProvider
+    public sealed unsafe class FormViewModel_Factory : Java.Lang.Object, Dagger.Internal.IFactory, JavaX.Inject.IProvider
     {
         /// <summary>
         /// This is the shared parameter list of five providers. The constructor appends "V", and

@@ -11,7 +11,7 @@ namespace Com.Stripe.Android.Paymentsheet.Injection
     /// match that class exactly.
     /// </summary>
     [Register("com/stripe/android/paymentsheet/injection/StripeCustomerAdapterModule_Companion_ProvideTimeProviderFactory", DoNotGenerateAcw = true)]
-    public sealed class StripeCustomerAdapterModule_Companion_ProvideTimeProviderFactory : Java.Lang.Object, Dagger.Internal.IFactory, JavaX.Inject.IProvider
+    public sealed unsafe class StripeCustomerAdapterModule_Companion_ProvideTimeProviderFactory : Java.Lang.Object, Dagger.Internal.IFactory, JavaX.Inject.IProvider
     {
         /// <summary>
         /// Caches JNI lookups for this class and maps its Java instances to this managed type.

@@ -12,7 +12,7 @@ namespace Com.Stripe.Android.Paymentsheet.Injection
     /// being generated. The string must match the Java class name exactly or lookups fail.
     /// </summary>
     [Register("com/stripe/android/paymentsheet/injection/StripeCustomerAdapterModule_Companion_ProvidesProductUsageFactory", DoNotGenerateAcw = true)]
-    public sealed class StripeCustomerAdapterModule_Companion_ProvidesProductUsageFactory : Java.Lang.Object, Dagger.Internal.IFactory, JavaX.Inject.IProvider
+    public sealed unsafe class StripeCustomerAdapterModule_Companion_ProvidesProductUsageFactory : Java.Lang.Object, Dagger.Internal.IFactory, JavaX.Inject.IProvider
     {
         /// <summary>
         /// Caches JNI method and field lookups for this Java class. The managed type is registered

@@ -1,6 +1,5 @@
-// Stand-in for the Stripe Android SDK class com.stripe.android.paymentsheet.model.PaymentOption
-// (outside code that can't be had here): a plain binding with only what the parts use, not the real
-// one.
+// com.stripe.android.paymentsheet.model.PaymentOption, a class of the library this part binds
+// (moved here from the stand-ins): only what its callers use.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -16,6 +15,6 @@ namespace Com.Stripe.Android.Paymentsheet.Model
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		protected PaymentOption (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		internal PaymentOption (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
