@@ -35,6 +35,8 @@ static class Program
 		("023_AndroidxMedia3Database", "Lorravel.Android.Media3.Database"),
 		("024_AndroidxMedia3Datasource", "Lorravel.Android.Media3.DataSource"),
 		("025_AndroidxMedia3Decoder", "Lorravel.Android.Media3.Decoder"),
+		("027_AndroidxMedia3ExoplayerDash", "027_AndroidxMedia3ExoplayerDash"),
+		("029_Reader", "Lorravel.Android.Media3.ExoPlayer.Rtsp"),
 		("031_AndroidxMedia3Extractor", "Lorravel.Android.Media3.Extractor"),
 		("032_AndroidxMedia3Session", "Lorravel.Android.Media3.Session"),
 		("033_AndroidxMedia3UI", "Lorravel.Android.Media3.Ui"),
