@@ -50,8 +50,6 @@ namespace Java.Lang
 		public virtual long LongValue () => Convert.ToInt64 (Value);
 		public virtual float FloatValue () => Convert.ToSingle (Value);
 		public virtual double DoubleValue () => Convert.ToDouble (Value);
-		public virtual short ShortValue () => Convert.ToInt16 (Value);
-		public virtual sbyte ByteValue () => Convert.ToSByte (Value);
 		public override bool Equals (Object? obj) => obj is Number n && GetType () == n.GetType () && Equals (Value, n.Value);
 		public override int GetHashCode () => Value?.GetHashCode () ?? 0;
 	}
@@ -71,20 +69,6 @@ namespace Java.Lang
 		public Long (long value) : base ("java/lang/Long", value) { }
 		internal Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public static Long ValueOf (long value) => new Long (value);
-	}
-
-	[Register ("java/lang/Short", DoNotGenerateAcw = true)]
-	public sealed partial class Short : Number
-	{
-		public Short (short value) : base ("java/lang/Short", value) { }
-		internal Short (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
-
-	[Register ("java/lang/Byte", DoNotGenerateAcw = true)]
-	public sealed partial class Byte : Number
-	{
-		public Byte (sbyte value) : base ("java/lang/Byte", value) { }
-		internal Byte (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
