@@ -662,7 +662,7 @@ namespace Androidx.Media3.Exoplayer {
 		/// the static n_ methods carry Java's calls into managed code.
 		/// </summary>
 		[Register ("androidx/media3/exoplayer/ExoPlayer$AudioOffloadListener", "", "Androidx.Media3.Exoplayer.IExoPlayer/IAudioOffloadListenerInvoker")]
-		public interface IAudioOffloadListener : IJavaObject {
+		public interface IAudioOffloadListener : IJavaObject, IJavaPeerable {
 			private static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/media3/exoplayer/ExoPlayer$AudioOffloadListener", typeof (IAudioOffloadListener), true);
 
 			/// <summary>

@@ -193,23 +193,23 @@ namespace Androidx.Media3.Exoplayer
     {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='androidx.media3.exoplayer']/interface[@name='LivePlaybackSpeedControl']/method[@name='getTargetLiveOffsetUs' and count(parameter)=0]"
-        [global::Android.Runtime.Register("getTargetLiveOffsetUs", "()J", "GetGetTargetLiveOffsetUsHandler")]
+        [global::Android.Runtime.Register("getTargetLiveOffsetUs", "()J", "GetGetTargetLiveOffsetUsHandler:Androidx.Media3.Exoplayer.ILivePlaybackSpeedControlInvoker, Lorravel.Android.Media3.ExoPlayer")]
         long TargetLiveOffsetUs { get; }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='androidx.media3.exoplayer']/interface[@name='LivePlaybackSpeedControl']/method[@name='getAdjustedPlaybackSpeed' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='long']]"
-        [global::Android.Runtime.Register("getAdjustedPlaybackSpeed", "(JJ)F", "GetGetAdjustedPlaybackSpeed_JJHandler")]
+        [global::Android.Runtime.Register("getAdjustedPlaybackSpeed", "(JJ)F", "GetGetAdjustedPlaybackSpeed_JJHandler:Androidx.Media3.Exoplayer.ILivePlaybackSpeedControlInvoker, Lorravel.Android.Media3.ExoPlayer")]
         float GetAdjustedPlaybackSpeed(long p0, long p1);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='androidx.media3.exoplayer']/interface[@name='LivePlaybackSpeedControl']/method[@name='notifyRebuffer' and count(parameter)=0]"
-        [global::Android.Runtime.Register("notifyRebuffer", "()V", "GetNotifyRebufferHandler")]
+        [global::Android.Runtime.Register("notifyRebuffer", "()V", "GetNotifyRebufferHandler:Androidx.Media3.Exoplayer.ILivePlaybackSpeedControlInvoker, Lorravel.Android.Media3.ExoPlayer")]
         void NotifyRebuffer();
 
         // Metadata.xml XPath method reference: path="/api/package[@name='androidx.media3.exoplayer']/interface[@name='LivePlaybackSpeedControl']/method[@name='setLiveConfiguration' and count(parameter)=1 and parameter[1][@type='androidx.media3.common.MediaItem.LiveConfiguration']]"
-        [global::Android.Runtime.Register("setLiveConfiguration", "(Landroidx/media3/common/MediaItem$LiveConfiguration;)V", "GetSetLiveConfiguration_Landroidx_media3_common_MediaItem_LiveConfiguration_Handler")]
+        [global::Android.Runtime.Register("setLiveConfiguration", "(Landroidx/media3/common/MediaItem$LiveConfiguration;)V", "GetSetLiveConfiguration_Landroidx_media3_common_MediaItem_LiveConfiguration_Handler:Androidx.Media3.Exoplayer.ILivePlaybackSpeedControlInvoker, Lorravel.Android.Media3.ExoPlayer")]
         void SetLiveConfiguration(global::Androidx.Media3.Common.MediaItem.LiveConfiguration? p0);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='androidx.media3.exoplayer']/interface[@name='LivePlaybackSpeedControl']/method[@name='setTargetLiveOffsetOverrideUs' and count(parameter)=1 and parameter[1][@type='long']]"
-        [global::Android.Runtime.Register("setTargetLiveOffsetOverrideUs", "(J)V", "GetSetTargetLiveOffsetOverrideUs_JHandler")]
+        [global::Android.Runtime.Register("setTargetLiveOffsetOverrideUs", "(J)V", "GetSetTargetLiveOffsetOverrideUs_JHandler:Androidx.Media3.Exoplayer.ILivePlaybackSpeedControlInvoker, Lorravel.Android.Media3.ExoPlayer")]
         void SetTargetLiveOffsetOverrideUs(long p0);
 
     }

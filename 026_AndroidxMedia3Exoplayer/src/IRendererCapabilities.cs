@@ -1295,7 +1295,7 @@ namespace Androidx.Media3.Exoplayer {
 		internal sealed class IListenerImplementor : global::Java.Lang.Object, global::Androidx.Media3.Exoplayer.IRendererCapabilities.IListener {
 			object sender;
 
-			public IListenerImplementor (object sender)
+			public unsafe IListenerImplementor (object sender)
 				: base (
 					global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{

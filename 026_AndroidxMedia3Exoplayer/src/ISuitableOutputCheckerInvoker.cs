@@ -7,7 +7,7 @@ namespace Androidx.Media3.Exoplayer;
 
 /// <java-name>androidx/media3/exoplayer/SuitableOutputChecker</java-name>
 [global::Android.Runtime.Register("androidx/media3/exoplayer/SuitableOutputChecker", DoNotGenerateAcw=true)]
-internal class ISuitableOutputCheckerInvoker : global::Java.Lang.Object, global::Androidx.Media3.Exoplayer.ISuitableOutputChecker {
+internal unsafe class ISuitableOutputCheckerInvoker : global::Java.Lang.Object, global::Androidx.Media3.Exoplayer.ISuitableOutputChecker {
 	/// <summary>
 	/// Static cache of JNI method IDs for the Java SuitableOutputChecker type, shared by all
 	/// instances.

@@ -454,7 +454,7 @@ namespace Androidx.Media3.Exoplayer.Audio {
 
 			object sender;
 
-			public IListenerImplementor (object sender) : base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe IListenerImplementor (object sender) : base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
 					return;

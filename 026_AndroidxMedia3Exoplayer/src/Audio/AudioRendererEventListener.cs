@@ -312,7 +312,7 @@ sealed class IAudioRendererEventListenerImplementor : Java.Lang.Object, IAudioRe
     /// <summary>
     /// Starts with a null handle and builds the Java object only when none exists yet.
     /// </summary>
-    public IAudioRendererEventListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    public unsafe IAudioRendererEventListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
         // A non-zero handle means the Java side already created this peer, so creating a second
         // instance is skipped; in that case sender stays unassigned.

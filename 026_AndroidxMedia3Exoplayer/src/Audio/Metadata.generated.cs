@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Androidx.Media3.Exoplayer.Audio {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='androidx.media3.exoplayer.audio']/interface[@name='AudioRendererEventListener']"
 	[Register ("androidx/media3/exoplayer/audio/AudioRendererEventListener", "", "Androidx.Media3.Exoplayer.Audio.IAudioRendererEventListenerInvoker")]
-	public interface IAudioRendererEventListener : IJavaObject {
+	public interface IAudioRendererEventListener : IJavaObject, IJavaPeerable {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='androidx.media3.exoplayer.audio']/interface[@name='AudioRendererEventListener']/class[@name='EventDispatcher']"
 		[Register ("androidx/media3/exoplayer/audio/AudioRendererEventListener$EventDispatcher", DoNotGenerateAcw=true)]

@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace Androidx.Media3.Exoplayer.Drm;
 
+#if false // repeats IDrmSessionManager of IDrmSessionManager.Internals.cs, which declares it with its default members
 /// <summary>
 /// Manages a DRM session.
 /// 
@@ -46,6 +47,7 @@ public partial interface IDrmSessionManager : global::Android.Runtime.IJavaObjec
 	[global::Android.Runtime.Register ("setPlayer", "(Landroid/os/Looper;Landroidx/media3/exoplayer/analytics/PlayerId;)V", "GetSetPlayer_Landroid_os_Looper_Landroidx_media3_exoplayer_analytics_PlayerId_Handler")]
 	void SetPlayer (global::Android.OS.Looper? p0, Androidx.Media3.Exoplayer.Analytics.PlayerId p1);
 }
+#endif
 
 /// <summary>
 /// Wraps a Java object that implements DrmSessionManager but has no managed class behind it, so

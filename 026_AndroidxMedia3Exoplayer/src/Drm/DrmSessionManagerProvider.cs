@@ -19,7 +19,7 @@ public partial interface IDrmSessionManagerProvider : global::Android.Runtime.IJ
 	/// <param name="p0">The <see cref="T:Androidx.Media3.Common.MediaItem" /> for which to return a DrmSessionManager.</param>
 	/// <returns>A <see cref="T:Androidx.Media3.Exoplayer.Drm.IDrmSessionManager" /> instance to use for obtaining DrmSessions for <paramref name="p0" />.</returns>
 	/// <since version="1.0.0" />
-	[global::Android.Runtime.Register ("get", "(Landroidx/media3/common/MediaItem;)Landroidx/media3/exoplayer/drm/DrmSessionManager;", "GetGet_Landroidx_media3_common_MediaItem_Handler")]
+	[global::Android.Runtime.Register ("get", "(Landroidx/media3/common/MediaItem;)Landroidx/media3/exoplayer/drm/DrmSessionManager;", "GetGet_Landroidx_media3_common_MediaItem_Handler:Androidx.Media3.Exoplayer.Drm.IDrmSessionManagerProviderInvoker, Lorravel.Android.Media3.ExoPlayer")]
 	global::Androidx.Media3.Exoplayer.Drm.IDrmSessionManager Get (global::Androidx.Media3.Common.MediaItem p0);
 }
 

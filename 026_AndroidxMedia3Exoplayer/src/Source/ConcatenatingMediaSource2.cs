@@ -9,7 +9,7 @@ namespace Androidx.Media3.Exoplayer.Source;
 /// object held in Handle, so behaviour lives on the Java side.
 /// </summary>
 [global::Android.Runtime.Register ("androidx/media3/exoplayer/source/ConcatenatingMediaSource2", DoNotGenerateAcw=true)]
-public sealed class ConcatenatingMediaSource2 : global::Androidx.Media3.Exoplayer.Source.CompositeMediaSource {
+public sealed unsafe class ConcatenatingMediaSource2 : global::Androidx.Media3.Exoplayer.Source.CompositeMediaSource {
 	/// <summary>
 	/// Handle of the cached Java class reference, shared by all instances through the static
 	/// _members table.
@@ -216,10 +216,10 @@ public sealed class ConcatenatingMediaSource2 : global::Androidx.Media3.Exoplaye
 	/// Registered under a capitalized Java name, so it is a separate JNI binding from the private
 	/// Integer overload above even though both share one C# name.
 	/// </summary>
-	[Register ("OnChildSourceInfoRefreshed", "(Ljava/lang/Object;Landroidx/media3/exoplayer/source/MediaSource;Landroidx/media3/common/Timeline;)V", "")]
+	[Register ("onChildSourceInfoRefreshed", "(Ljava/lang/Object;Landroidx/media3/exoplayer/source/MediaSource;Landroidx/media3/common/Timeline;)V", "")]
 	protected override unsafe void OnChildSourceInfoRefreshed (Java.Lang.Object? mediaSourceHolder, Androidx.Media3.Exoplayer.Source.IMediaSource? mediaSource, Androidx.Media3.Common.Timeline? timeline)
 	{
-		const string __id = "OnChildSourceInfoRefreshed.(Ljava/lang/Object;Landroidx/media3/exoplayer/source/MediaSource;Landroidx/media3/common/Timeline;)V";
+		const string __id = "onChildSourceInfoRefreshed.(Ljava/lang/Object;Landroidx/media3/exoplayer/source/MediaSource;Landroidx/media3/common/Timeline;)V";
 		try {
 			var __args = stackalloc JniArgumentValue [3];
 			__args [0] = new JniArgumentValue (mediaSourceHolder == null ? IntPtr.Zero : ((global::Java.Lang.Object) mediaSourceHolder).Handle);

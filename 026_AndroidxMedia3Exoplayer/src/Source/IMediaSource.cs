@@ -10,7 +10,7 @@ namespace Androidx.Media3.Exoplayer.Source {
 	/// through the named handlers.
 	/// </summary>
 	[global::Android.Runtime.Register ("androidx/media3/exoplayer/source/MediaSource", "", "Androidx.Media3.Exoplayer.Source.IMediaSourceInvoker")]
-	public interface IMediaSource : global::Android.Runtime.IJavaObject {
+	public interface IMediaSource : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 		/// <summary>
 		/// The final true marks the peer as a Java interface. One member table is shared by every
 		/// member below, so each Java method is resolved by its id string through this one table.
@@ -293,7 +293,7 @@ namespace Androidx.Media3.Exoplayer.Source {
 		/// chained.
 		/// </summary>
 		[global::Android.Runtime.Register ("androidx/media3/exoplayer/source/MediaSource$Factory", "", "Androidx.Media3.Exoplayer.Source.IMediaSource/IFactoryInvoker")]
-		public interface IFactory : global::Android.Runtime.IJavaObject {
+		public interface IFactory : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 			/// <summary>
 			/// This table is separate from the outer interface's because it resolves methods on
 			/// MediaSource$Factory, not on MediaSource.

@@ -4,7 +4,7 @@ using Java.Interop;
 namespace Androidx.Media3.Exoplayer.Text {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='androidx.media3.exoplayer.text']/interface[@name='TextOutput']"
 	[Register ("androidx/media3/exoplayer/text/TextOutput", "", "Androidx.Media3.Exoplayer.Text.ITextOutputInvoker")]
-	public partial interface ITextOutput : IJavaObject {
+	public partial interface ITextOutput : IJavaObject, IJavaPeerable {
 
 		private static readonly JniPeerMembers _members;
 

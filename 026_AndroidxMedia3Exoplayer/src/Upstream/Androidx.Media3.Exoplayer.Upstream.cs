@@ -6,7 +6,7 @@ namespace Androidx.Media3.Exoplayer.Upstream {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='androidx.media3.exoplayer.upstream']/interface[@name='BandwidthMeter']"
 	[global::Android.Runtime.Register ("androidx/media3/exoplayer/upstream/BandwidthMeter", "", "Androidx.Media3.Exoplayer.Upstream.IBandwidthMeterInvoker")]
-	public interface IBandwidthMeter : global::Android.Runtime.IJavaObject {
+	public interface IBandwidthMeter : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 		/// <summary>
 		/// Shared by the interface's bodied members to reach Java methods on the BandwidthMeter
 		/// class.
@@ -196,7 +196,7 @@ namespace Androidx.Media3.Exoplayer.Upstream {
 			/// </summary>
 			public global::System.EventHandler<IBandwidthMeter.EventEventArgs> Handler;
 
-			public IEventListenerImplementor (object sender)
+			public unsafe IEventListenerImplementor (object sender)
 				: base (
 					global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{

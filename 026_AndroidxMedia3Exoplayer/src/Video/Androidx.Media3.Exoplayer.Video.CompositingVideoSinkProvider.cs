@@ -7,7 +7,7 @@ namespace Androidx.Media3.Exoplayer.Video {
 	// Metadata.xml XPath class reference: path="/api/package[@name='androidx.media3.exoplayer.video']/class[@name='CompositingVideoSinkProvider']"
 	[global::Android.Runtime.Register ("androidx/media3/exoplayer/video/CompositingVideoSinkProvider", DoNotGenerateAcw=true)]
 	[global::System.Obsolete ("While this type is 'public', Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId = "XAOBS001")]
-	public sealed class CompositingVideoSinkProvider : global::Java.Lang.Object, global::Androidx.Media3.Common.IVideoGraph.IListener, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Androidx.Media3.Exoplayer.Video.IVideoSinkProvider {
+	public sealed unsafe class CompositingVideoSinkProvider : global::Java.Lang.Object, global::Androidx.Media3.Common.IVideoGraph.IListener, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Androidx.Media3.Exoplayer.Video.IVideoSinkProvider {
 		/// <summary>
 		/// The new modifier hides the base class member. The handle comes from the peer members, so
 		/// it names exactly the class in _members.

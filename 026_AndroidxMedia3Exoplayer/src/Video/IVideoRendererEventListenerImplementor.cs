@@ -15,7 +15,7 @@ internal sealed class IVideoRendererEventListenerImplementor : global::Java.Lang
 	/// Starts with no Java peer; if the base constructor already bound a handle, this constructor
 	/// returns early and sender is never stored.
 	/// </summary>
-	public IVideoRendererEventListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe IVideoRendererEventListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		if (Handle != IntPtr.Zero)
 			return;

@@ -5,7 +5,7 @@ using System;
 namespace Android.Runtime
 {
 	/// <summary>Binds a type or member to its Java name, JNI signature and connector.</summary>
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Enum | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false, Inherited = false)]
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Enum | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Parameter | AttributeTargets.Property, AllowMultiple = false, Inherited = false)]
 	public sealed class RegisterAttribute : Attribute
 	{
 		public RegisterAttribute (string name) { Name = name; }
@@ -59,7 +59,7 @@ namespace Android.Runtime
 		public Type AnnotationType { get; }
 	}
 
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Enum | AttributeTargets.Interface, AllowMultiple = false)]
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Enum | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.ReturnValue, AllowMultiple = false)]
 	public sealed class AnnotationAttribute : Attribute
 	{
 		public AnnotationAttribute (string javaName) { JavaName = javaName; }

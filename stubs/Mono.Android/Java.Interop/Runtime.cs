@@ -55,7 +55,7 @@ namespace Java.Interop
 				return;
 			remove (impl);
 			if (empty (impl)) {
-				unsetListener (default);
+				unsetListener (impl);
 				implementor = null;
 				impl.Dispose ();
 			}

@@ -92,10 +92,10 @@ namespace Androidx.Media3.Exoplayer.Source.Preload {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.media3.exoplayer.source.preload']/class[@name='PreloadMediaSource']/method[@name='OnChildSourceInfoRefreshed' and count(parameter)=3 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='androidx.media3.exoplayer.source.MediaSource'] and parameter[3][@type='androidx.media3.common.Timeline']"
-		[global::Android.Runtime.Register ("OnChildSourceInfoRefreshed", "(Ljava/lang/Object;Landroidx/media3/exoplayer/source/MediaSource;Landroidx/media3/common/Timeline;)V", "")]
+		[global::Android.Runtime.Register ("onChildSourceInfoRefreshed", "(Ljava/lang/Object;Landroidx/media3/exoplayer/source/MediaSource;Landroidx/media3/common/Timeline;)V", "")]
 		protected override unsafe void OnChildSourceInfoRefreshed (global::Java.Lang.Object? mediaSourceHolder, global::Androidx.Media3.Exoplayer.Source.IMediaSource? mediaSource, global::Androidx.Media3.Common.Timeline? timeline)
 		{
-			const string __id = "OnChildSourceInfoRefreshed.(Ljava/lang/Object;Landroidx/media3/exoplayer/source/MediaSource;Landroidx/media3/common/Timeline;)V";
+			const string __id = "onChildSourceInfoRefreshed.(Ljava/lang/Object;Landroidx/media3/exoplayer/source/MediaSource;Landroidx/media3/common/Timeline;)V";
 			// The finally block runs even when the Java call throws, so the arguments stay
 			// reachable for the whole call.
 			try {

@@ -8,7 +8,7 @@ namespace Androidx.Media3.Exoplayer.Upstream.Experimental;
 /// for it, and the class is sealed, so every call reaches the Java implementation directly.
 /// </summary>
 [Register("androidx/media3/exoplayer/upstream/experimental/ExponentialWeightedAverageTimeToFirstByteEstimator", DoNotGenerateAcw=true)]
-public sealed class ExponentialWeightedAverageTimeToFirstByteEstimator : global::Java.Lang.Object, global::Androidx.Media3.Exoplayer.Upstream.Experimental.ITimeToFirstByteEstimator {
+public sealed class ExponentialWeightedAverageTimeToFirstByteEstimator : global::Java.Lang.Object, global::Androidx.Media3.Exoplayer.Upstream.ITimeToFirstByteEstimator {
 
 	/// <summary>
 	/// Shared by all instances. It looks up the Java class and method IDs once and reuses them for

@@ -18,7 +18,6 @@ internal unsafe partial class IHlsDataSourceFactoryInvoker : global::Java.Lang.O
 		return cb_createDataSource_I;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 	static IntPtr n_CreateDataSource_I (IntPtr jnienv, IntPtr native__this, int p0)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Androidx.Media3.Exoplayer.Hls.IHlsDataSourceFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -43,7 +42,6 @@ internal unsafe partial class IHlsMediaChunkExtractorInvoker : global::Java.Lang
 		return cb_isPackedAudioExtractor;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 	static bool n_IsPackedAudioExtractor (IntPtr jnienv, IntPtr native__this)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Androidx.Media3.Exoplayer.Hls.IHlsMediaChunkExtractor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -62,7 +60,6 @@ internal unsafe partial class IHlsMediaChunkExtractorInvoker : global::Java.Lang
 		return cb_isReusable;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 	static bool n_IsReusable (IntPtr jnienv, IntPtr native__this)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Androidx.Media3.Exoplayer.Hls.IHlsMediaChunkExtractor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -81,7 +78,6 @@ internal unsafe partial class IHlsMediaChunkExtractorInvoker : global::Java.Lang
 		return cb_init_Landroidx_media3_extractor_ExtractorOutput_;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 	static void n_Init_Landroidx_media3_extractor_ExtractorOutput_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Androidx.Media3.Exoplayer.Hls.IHlsMediaChunkExtractor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -101,7 +97,6 @@ internal unsafe partial class IHlsMediaChunkExtractorInvoker : global::Java.Lang
 		return cb_onTruncatedSegmentParsed;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 	static void n_OnTruncatedSegmentParsed (IntPtr jnienv, IntPtr native__this)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Androidx.Media3.Exoplayer.Hls.IHlsMediaChunkExtractor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -120,7 +115,6 @@ internal unsafe partial class IHlsMediaChunkExtractorInvoker : global::Java.Lang
 		return cb_read_Landroidx_media3_extractor_ExtractorInput_;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 	static bool n_Read_Landroidx_media3_extractor_ExtractorInput_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Androidx.Media3.Exoplayer.Hls.IHlsMediaChunkExtractor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -141,7 +135,6 @@ internal unsafe partial class IHlsMediaChunkExtractorInvoker : global::Java.Lang
 		return cb_recreate;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 	static IntPtr n_Recreate (IntPtr jnienv, IntPtr native__this)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Androidx.Media3.Exoplayer.Hls.IHlsMediaChunkExtractor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Androidx.Media3.Exoplayer.Offline {
+
+	// The request a downloader factory creates a downloader for. Passed between Java and C# only; no member of it is called.
+	[global::Android.Runtime.Register ("androidx/media3/exoplayer/offline/DownloadRequest", DoNotGenerateAcw=true)]
+	public sealed partial class DownloadRequest : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/media3/exoplayer/offline/DownloadRequest", typeof (DownloadRequest));
+
+		internal static IntPtr class_ref { get { return _members.JniPeerType.PeerReference.Handle; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers { get { return _members; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass { get { return class_ref; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
+
+		internal DownloadRequest (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Androidx.Media3.Exoplayer.Trackselection {
+
+	// The default track selector. Passed between Java and C# only; no member of it is called.
+	[global::Android.Runtime.Register ("androidx/media3/exoplayer/trackselection/DefaultTrackSelector", DoNotGenerateAcw=true)]
+	public partial class DefaultTrackSelector : global::Androidx.Media3.Exoplayer.Trackselection.MappingTrackSelector {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/media3/exoplayer/trackselection/DefaultTrackSelector", typeof (DefaultTrackSelector));
+
+		internal static new IntPtr class_ref { get { return _members.JniPeerType.PeerReference.Handle; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers { get { return _members; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass { get { return class_ref; } }
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
+
+		protected DefaultTrackSelector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
