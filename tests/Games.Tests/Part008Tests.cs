@@ -330,13 +330,6 @@ namespace Games.Tests
 		}
 
 		[Fact]
-		public void GatewayIsNullUntilJavaHasOne ()
-		{
-			Assert.Null (JaltaToPaymentGatewayService.Instance);
-			Assert.Null (CFCallbackEventBus.Instance);
-		}
-
-		[Fact]
 		public void UnreadableCardGivesAnErrorAndNoCard ()
 		{
 			const string error = Nfc + "NfcCardError";

@@ -29,7 +29,7 @@ namespace Games.Tests
 	public class Part010Tests : HostTest
 	{
 		public Part010Tests () : base (typeof (CFUPIIntentCheckout), typeof (CFSession), typeof (Com.Telsalin.PG.Network.INetworkChecks),
-			typeof (Com.Telsalin.PG.Base.CFEventBus), typeof (CFDropCheckoutPayment), typeof (Android.App.Activity)) { }
+			typeof (Com.Telsalin.PG.Base.CFEventBus), typeof (Android.App.Activity)) { }
 
 		const string Ui = "com/telsalin/pg/ui/";
 		const string Core = "com/telsalin/pg/core/";

@@ -1,33 +1,34 @@
-// Stand-in for the interface com.telsalin.pg.image_caching.ImageResponse (outside code that can't
-// be had here: no part binds its package): a plain binding with its Invoker and only what the parts
-// use, not the real one.
 using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Telsalin.PG.Image_caching
-{
+namespace Com.Telsalin.PG.Image_caching {
+
+	// The answer of an image fetch; CFNetworkImageView implements it.
 	[Register ("com/telsalin/pg/image_caching/ImageResponse", "", "Com.Telsalin.PG.Image_caching.IImageResponseInvoker")]
-	public partial interface IImageResponse : IJavaObject, IJavaPeerable
-	{
-		[Register ("onImageFetchFailure", "()V", "GetOnImageFetchFailureHandler:Com.Telsalin.PG.Image_caching.IImageResponseInvoker, Libraries")]
+	public interface IImageResponse : IJavaObject, IJavaPeerable {
+
+		[Register ("onImageFetchFailure", "()V", "GetOnImageFetchFailureHandler:Com.Telsalin.PG.Image_caching.IImageResponseInvoker, Lorravel.Android.Telsalin.Core")]
 		void OnImageFetchFailure ();
 
-		[Register ("onImageFetchSuccess", "([B)V", "GetOnImageFetchSuccess_arrayBHandler:Com.Telsalin.PG.Image_caching.IImageResponseInvoker, Libraries")]
+		[Register ("onImageFetchSuccess", "([B)V", "GetOnImageFetchSuccess_arrayBHandler:Com.Telsalin.PG.Image_caching.IImageResponseInvoker, Lorravel.Android.Telsalin.Core")]
 		void OnImageFetchSuccess (byte[] p0);
+
 	}
 
-	[Register ("com/telsalin/pg/image_caching/ImageResponse", DoNotGenerateAcw = true)]
-	internal partial class IImageResponseInvoker : Java.Lang.Object, IImageResponse
-	{
+	// Wraps a Java ImageResponse that has no managed peer; Java reaches an implementation through the connectors.
+	[global::Android.Runtime.Register ("com/telsalin/pg/image_caching/ImageResponse", DoNotGenerateAcw=true)]
+	internal partial class IImageResponseInvoker : global::Java.Lang.Object, IImageResponse {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/telsalin/pg/image_caching/ImageResponse", typeof (IImageResponseInvoker));
 
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override Type ThresholdType => _members.ManagedPeerType;
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers { get { return _members; } }
+		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 
-		public IImageResponseInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public IImageResponseInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
 
-		static Delegate cb_onImageFetchFailure;
+		static Delegate? cb_onImageFetchFailure;
 		static Delegate GetOnImageFetchFailureHandler ()
 		{
 			if (cb_onImageFetchFailure == null)
@@ -37,7 +38,7 @@ namespace Com.Telsalin.PG.Image_caching
 
 		static void n_OnImageFetchFailure (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = Java.Lang.Object.GetObject<IImageResponse> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IImageResponse> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnImageFetchFailure ();
 		}
 
@@ -46,7 +47,7 @@ namespace Com.Telsalin.PG.Image_caching
 			_members.InstanceMethods.InvokeAbstractVoidMethod ("onImageFetchFailure.()V", this, null);
 		}
 
-		static Delegate cb_onImageFetchSuccess_arrayB;
+		static Delegate? cb_onImageFetchSuccess_arrayB;
 		static Delegate GetOnImageFetchSuccess_arrayBHandler ()
 		{
 			if (cb_onImageFetchSuccess_arrayB == null)
@@ -56,7 +57,7 @@ namespace Com.Telsalin.PG.Image_caching
 
 		static void n_OnImageFetchSuccess_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = Java.Lang.Object.GetObject<IImageResponse> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IImageResponse> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			__this.OnImageFetchSuccess (p0);
 			if (p0 != null)
