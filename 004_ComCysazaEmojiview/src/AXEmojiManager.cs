@@ -520,22 +520,20 @@ namespace Com.Cysaza.Emojiview
 		}
 
 		/// <summary>
-		/// Holds the implementor behind CreateCategoryView. It is separate from the
-		/// CreateStickerView one, so setting one property never creates or reaches the other's
-		/// implementor.
+		/// Holds the implementor behind CreateCategoryView. It is the CreateStickerView one too:
+		/// Java has one StickerViewCreatorListener, so both properties set their handler on it.
 		/// </summary>
 		global::Com.Cysaza.Emojiview.Listener.IStickerViewCreatorListenerImplementor? ImplCreateCategoryView {
 			get {
-				return weak_implementor_CreateCategoryView == null ?
+				return weak_implementor___SetStickerViewCreatorListener == null ?
 				null :
-				weak_implementor_CreateCategoryView.Target as global::Com.Cysaza.Emojiview.Listener.IStickerViewCreatorListenerImplementor;
+				weak_implementor___SetStickerViewCreatorListener.Target as global::Com.Cysaza.Emojiview.Listener.IStickerViewCreatorListenerImplementor;
 			}
 			set {
-				weak_implementor_CreateCategoryView = new WeakReference (value, true);
+				weak_implementor___SetStickerViewCreatorListener = new WeakReference (value, true);
 			}
 		}
 
-		WeakReference? weak_implementor_CreateCategoryView;
 		public global::Com.Cysaza.Emojiview.Listener.StickerViewCreatorOnCreateCategoryViewHandler? CreateCategoryView {
 			get {
 				// Null when no implementor exists yet or its weak target has been collected.
@@ -544,7 +542,7 @@ namespace Com.Cysaza.Emojiview
 			set {
 				var impl = ImplCreateCategoryView;
 				if (impl == null) {
-					impl = new global::Com.Cysaza.Emojiview.Listener.IStickerViewCreatorListenerImplementor ();
+					impl = __CreateIStickerViewCreatorListenerImplementor ();
 					ImplCreateCategoryView = impl;
 					StickerViewCreatorListener = impl;
 				}
@@ -554,26 +552,25 @@ namespace Com.Cysaza.Emojiview
 
 		global::Com.Cysaza.Emojiview.Listener.IStickerViewCreatorListenerImplementor? ImplCreateStickerView {
 			get {
-				return weak_implementor_CreateStickerView == null ?
+				return weak_implementor___SetStickerViewCreatorListener == null ?
 				null :
-				weak_implementor_CreateStickerView.Target as global::Com.Cysaza.Emojiview.Listener.IStickerViewCreatorListenerImplementor;
+				weak_implementor___SetStickerViewCreatorListener.Target as global::Com.Cysaza.Emojiview.Listener.IStickerViewCreatorListenerImplementor;
 			}
 			set {
-				weak_implementor_CreateStickerView = new WeakReference (value, true);
+				weak_implementor___SetStickerViewCreatorListener = new WeakReference (value, true);
 			}
 		}
 
-		WeakReference? weak_implementor_CreateStickerView;
 		public global::Com.Cysaza.Emojiview.Listener.StickerViewCreatorOnCreateStickerViewHandler? CreateStickerView {
 			get {
-				// Null under the same conditions as CreateCategoryView, but checked against a
-				// different weak reference.
+				// Null under the same conditions as CreateCategoryView, through the same weak
+				// reference.
 				return ImplCreateStickerView?.OnCreateStickerViewHandler;
 			}
 			set {
 				var impl = ImplCreateStickerView;
 				if (impl == null) {
-					impl = new global::Com.Cysaza.Emojiview.Listener.IStickerViewCreatorListenerImplementor ();
+					impl = __CreateIStickerViewCreatorListenerImplementor ();
 					ImplCreateStickerView = impl;
 					StickerViewCreatorListener = impl;
 				}

@@ -185,6 +185,16 @@ namespace Games.Tests
 			var set = JavaSide.Last ("setStickerViewCreatorListener.(Lcom/cysaza/emojiview/listener/StickerViewCreatorListener;)V");
 			Assert.True (set.IsStatic);
 			Assert.Equal (creator.Handle, JavaSide.Record (set.Args [0])!.Handle);
+
+			// The app's two view delegates: Java keeps one listener and gets both views from it.
+			var manager = Wrap<AXEmojiManager> (Manager);
+			var categoryView = JavaSide.New ("android/view/View");
+			var stickerView = JavaSide.New ("android/view/View");
+			manager.CreateCategoryView = ctx => Java.Lang.Object.GetObject<Android.Views.View> (categoryView.Handle, JniHandleOwnership.DoNotTransfer);
+			manager.CreateStickerView = (ctx, category, recent) => recent ? Java.Lang.Object.GetObject<Android.Views.View> (stickerView.Handle, JniHandleOwnership.DoNotTransfer)! : null!;
+			var javaCreator = JavaSide.Record (JavaSide.Last ("setStickerViewCreatorListener.(Lcom/cysaza/emojiview/listener/StickerViewCreatorListener;)V").Args [0])!.Peer!;
+			Assert.Same (categoryView, JavaSide.CallIn (javaCreator, "onCreateCategoryView", "(Landroid/content/Context;)Landroid/view/View;", NewJava ("android/content/Context")));
+			Assert.Same (stickerView, JavaSide.CallIn (javaCreator, "onCreateStickerView", "(Landroid/content/Context;Lcom/cysaza/emojiview/sticker/StickerCategory;Z)Landroid/view/View;", NewJava ("android/content/Context"), JavaSide.New ("com/cysaza/emojiview/sticker/StickerCategory"), true));
 		}
 
 		sealed class Recents : Java.Lang.Object, IRecentEmoji
@@ -246,12 +256,6 @@ namespace Games.Tests
 			var emoji = JavaSide.New ("com/cysaza/emojiview/emoji/Emoji");
 			JavaSide.CallIn (JavaSide.Record (set.Args [0])!.Peer!, "input", "(Landroid/widget/EditText;Lcom/cysaza/emojiview/emoji/Emoji;)V", edit, emoji);
 			Assert.Equal ((edit.Handle, emoji.Handle), (typed!.EditText!.Handle, typed.Emoji!.Handle));
-
-			var made = JavaSide.New ("android/view/View");
-			instance.CreateStickerView = (ctx, category, recent) => recent ? Java.Lang.Object.GetObject<Android.Views.View> (made.Handle, JniHandleOwnership.DoNotTransfer)! : null!;
-			var creator = JavaSide.Record (JavaSide.Last ("setStickerViewCreatorListener.(Lcom/cysaza/emojiview/listener/StickerViewCreatorListener;)V").Args [0])!;
-			var category = JavaSide.New ("com/cysaza/emojiview/sticker/StickerCategory");
-			Assert.Same (made, JavaSide.CallIn (creator.Peer!, "onCreateStickerView", "(Landroid/content/Context;Lcom/cysaza/emojiview/sticker/StickerCategory;Z)Landroid/view/View;", NewJava ("android/content/Context"), category, true));
 
 			var popup = JavaSide.New ("com/cysaza/emojiview/variant/AXSimpleEmojiVariantPopup");
 			instance.EmojiVariantCreator = (root, actions) => Java.Lang.Object.GetObject<AXEmojiVariantPopup> (popup.Handle, JniHandleOwnership.DoNotTransfer);

@@ -79,7 +79,7 @@ namespace Games.Tests
 			var s = exec.SerialTaskExecutor;
 			Assert.Equal (javaSerial.Handle, s.Handle);
 			var task = new Runnable ();
-			s.Execute (task);
+			((Java.Util.Concurrent.IExecutor) s).Execute (task);
 			Assert.Equal (task.Handle, JavaSide.Record (JavaSide.Last ("execute.(Ljava/lang/Runnable;)V").Args [0])!.Handle);
 			Assert.True (s.HasPendingTasks);
 

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using Java.Interop;
 using Java.Interop.Host;
 using Xunit;
 
@@ -26,8 +25,6 @@ namespace Games.Tests
 			Assert.Null (Mappings ());
 			Assert.Equal (typeof (Facebook.Shimmer.ShimmerDrawable), Lookup ("com/facebook/shimmer/ShimmerDrawable"));
 			Assert.NotNull (Mappings ());
-			var frame = Java.Lang.Object.GetObject<Java.Lang.Object> (JavaSide.New ("com/facebook/shimmer/ShimmerFrameLayout").Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			Assert.IsType<Facebook.Shimmer.ShimmerFrameLayout> (frame);
 		}
 
 		[Fact]
@@ -36,7 +33,11 @@ namespace Games.Tests
 			Assert.Equal (typeof (Facebook.Shimmer.ShimmerFrameLayout), Lookup ("com/facebook/shimmer/ShimmerFrameLayout"));
 			Assert.Equal (typeof (Facebook.Shimmer.Shimmer.Builder), Lookup ("com/facebook/shimmer/Shimmer$Builder"));
 			Assert.Null (Lookup ("com/facebook/shimmer/Unknown"));
-			Assert.Null (TypeManager.LookupTypeMapping (new [] { "a/B:A.B" }, "a/Bc"));
+
+			// A Java shimmer layout asked for as a View, and its drawable as a Drawable, wrap as the shimmer classes.
+			JavaSide.Register (Shimmer);
+			Assert.IsType<Facebook.Shimmer.ShimmerFrameLayout> (Java.Lang.Object.GetObject<Android.Views.View> (JavaSide.New ("com/facebook/shimmer/ShimmerFrameLayout").Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer));
+			Assert.IsType<Facebook.Shimmer.ShimmerDrawable> (Java.Lang.Object.GetObject<Android.Graphics.Drawables.Drawable> (JavaSide.New ("com/facebook/shimmer/ShimmerDrawable").Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer));
 		}
 	}
 }

@@ -1,4 +1,5 @@
 namespace IO.Agora.Rtc2 {
+#if false // repeats IH265TranscoderObserver of IH265TranscoderObserver.cs, whose handler strings name its Invoker; its nested enum is built
 	/// <summary>
 	///<para>This interface is used to receive H.265 transcoding result.Source: io.agora.rtc2.IH265TranscoderObserver.java</para></summary>
 	[global::Android.Runtime.Register ("io/agora/rtc2/IH265TranscoderObserver", "", "IO.Agora.Rtc2.IH265TranscoderObserverInvoker")]
@@ -20,6 +21,9 @@ namespace IO.Agora.Rtc2 {
 		/// </java-name>
 		[global::Android.Runtime.Register ("onTriggerTranscode", "(I)V", "GetOnTriggerTranscode_IHandler:IO.Agora.Rtc2.IH265TranscoderObserverInvoker, Lorravel.Android.AgoraFull")]
 		void OnTriggerTranscode (int result);
+#else
+	public partial interface IH265TranscoderObserver {
+#endif
 
 		/// <summary>
 		///<para>This enum identifies the H.265 transcoding result.Source: io.agora.rtc2.IH265TranscoderObserver.java</para></summary>

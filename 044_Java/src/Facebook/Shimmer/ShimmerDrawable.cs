@@ -6,7 +6,7 @@ namespace Facebook.Shimmer {
 
 	/// <summary>Bound to com/facebook/shimmer/ShimmerDrawable, the drawable that paints the shimmer.</summary>
 	[global::Android.Runtime.Register ("com/facebook/shimmer/ShimmerDrawable", DoNotGenerateAcw=true)]
-	public partial class ShimmerDrawable : global::Java.Lang.Object {
+	public partial class ShimmerDrawable : global::Android.Graphics.Drawables.Drawable {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/shimmer/ShimmerDrawable", typeof (ShimmerDrawable));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {

@@ -6,7 +6,7 @@ namespace Facebook.Shimmer {
 
 	/// <summary>Bound to com/facebook/shimmer/ShimmerFrameLayout, the layout that shows the shimmer over its children.</summary>
 	[global::Android.Runtime.Register ("com/facebook/shimmer/ShimmerFrameLayout", DoNotGenerateAcw=true)]
-	public partial class ShimmerFrameLayout : global::Java.Lang.Object {
+	public partial class ShimmerFrameLayout : global::Android.Widget.FrameLayout {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/shimmer/ShimmerFrameLayout", typeof (ShimmerFrameLayout));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {

@@ -7,7 +7,7 @@ namespace AndroidX.Work.Impl.Utils.TaskExecutor {
 	// The interface that ISerialExecutorInvoker implements (its file holds only the Invoker): an
 	// executor that runs tasks one at a time and tells whether any are waiting.
 	[Register ("androidx/work/impl/utils/taskexecutor/SerialExecutor", "", "AndroidX.Work.Impl.Utils.TaskExecutor.ISerialExecutorInvoker")]
-	public partial interface ISerialExecutor : IJavaObject, IJavaPeerable {
+	public partial interface ISerialExecutor : IJavaObject, IJavaPeerable, global::Java.Util.Concurrent.IExecutor {
 
 		bool HasPendingTasks {
 			[Register ("hasPendingTasks", "()Z", "GetHasPendingTasksHandler:AndroidX.Work.Impl.Utils.TaskExecutor.ISerialExecutorInvoker, Xamarin.AndroidX.Work.Runtime")] get;
