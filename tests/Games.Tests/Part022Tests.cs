@@ -44,6 +44,12 @@ namespace Games.Tests
 			JavaSide.CallIn (app, "setMediaItem", "(Landroidx/media3/common/MediaItem;J)V", JavaSide.Record (item.Handle), 5000L);
 			Assert.Equal (item.Handle, app.Item!.Handle);
 			Assert.Equal (5000L, app.StartMs);
+			// Java finds each Player member of an app's player on BasePlayer itself, with IPlayerInvoker's handler.
+			var notOnBasePlayer = from m in typeof (IPlayer).GetMethods ()
+				let r = m.GetCustomAttributes (typeof (RegisterAttribute), false).Cast<RegisterAttribute> ().FirstOrDefault ()
+				where r != null && Jvm.FindRegistered (typeof (AppPlayer), r.Name, r.Signature!) != (typeof (BasePlayer), r.Connector)
+				select r.Name + r.Signature;
+			Assert.Empty (notOnBasePlayer);
 		}
 
 		[Fact]
