@@ -8,14 +8,17 @@ using Com.Brilebex.Raveandroid.Barter;
 using Com.Brilebex.Raveandroid.Card;
 using Com.Brilebex.Raveandroid.Data.Events;
 using Com.Brilebex.Raveandroid.DI.Components;
+using Com.Brilebex.Raveandroid.DI.Modules;
 using Com.Brilebex.Raveandroid.Ghmobilemoney;
 using Com.Brilebex.Raveandroid.Rave_core.Models;
 using Com.Brilebex.Raveandroid.Rave_java_commons;
 using Com.Brilebex.Raveandroid.Rave_logger;
 using Com.Brilebex.Raveandroid.Rave_presentation.DI;
+using Com.Brilebex.Raveandroid.Rwfmobilemoney;
 using Com.Brilebex.Raveandroid.Sabankaccount;
 using Com.Brilebex.Raveandroid.Ussd;
 using Com.Brilebex.Raveandroid.Validators;
+using Com.Brilebex.Raveandroid.Zmmobilemoney;
 using Java.Interop.Host;
 using JavaX.Inject;
 using Xunit;
@@ -198,8 +201,10 @@ namespace Games.Tests
 		{
 			const string F = R + "barter/BarterPresenter_Factory";
 			const string NewInstance = "newInstance.(Landroid/content/Context;Lcom/brilebex/raveandroid/barter/BarterUiContract$View;)Lcom/brilebex/raveandroid/barter/BarterPresenter;";
+			const string Process = "processTransaction.(Ljava/util/HashMap;Lcom/brilebex/raveandroid/RavePayInitializer;)V";
 			var presenter = JavaSide.New (R + "barter/BarterPresenter");
 			JavaSide.Body (F, NewInstance, (s, a) => { presenter.Fields ["view"] = a [1]; return presenter; });
+			CallView (R + "barter/BarterPresenter", Process, "loadBarterCheckout", Str2, JavaSide.String ("https://barter.example/co"), JavaSide.String ("REF-BTR-1"));
 			var view = new BarterView ();
 			Assert.Equal ("()V", JavaSide.Last ("<init>.()V").Signature);
 			var ctx = Wrap<Android.Content.Context> ("android/content/Context");
@@ -210,7 +215,10 @@ namespace Games.Tests
 			Assert.IsType<BarterPresenter> (p);
 			Assert.Equal (presenter.Handle, p.Handle);
 
-			JavaSide.CallIn (presenter.Fields ["view"]!, "loadBarterCheckout", Str2, JavaSide.String ("https://barter.example/co"), JavaSide.String ("REF-BTR-1"));
+			IBarterUiContract.IUserActionsListener actions = p;
+			var init = Wrap<RavePayInitializer> (R + "RavePayInitializer");
+			actions.ProcessTransaction (new Dictionary<string, ViewObject?> (), init);
+			Assert.Equal ((p.Handle, init.Handle), (JavaSide.Last (Process).Target, H (JavaSide.Last (Process).Args [1])));
 			Assert.Equal (new [] { "https://barter.example/co", "REF-BTR-1" }, view.Checkout);
 		}
 
@@ -253,6 +261,11 @@ namespace Games.Tests
 			var got = Assert.Single (view.Got);
 			Assert.Equal (new object? [] { "fieldError", 42, "Enter a valid amount" }, got.Take (3));
 			Assert.Equal (cls.Handle, ((Java.Lang.Class) got [3]!).Handle);
+
+			var rwf = new RwfMobileMoneyFragment ();
+			Assert.Equal (R + "rwfmobilemoney/RwfMobileMoneyFragment", JavaSide.Last ("<init>.()V").Class);
+			RwfMobileMoneyPresenter_Factory.NewInstance (rwf);
+			Assert.Equal (rwf.Handle, H (JavaSide.Last ("newInstance.(Lcom/brilebex/raveandroid/rwfmobilemoney/RwfMobileMoneyUiContract$View;)Lcom/brilebex/raveandroid/rwfmobilemoney/RwfMobileMoneyPresenter;").Args [0]));
 		}
 
 		[Fact]
@@ -277,6 +290,12 @@ namespace Games.Tests
 			var c = b.Build ();
 			Assert.Equal ("IRaveUiComponentInvoker", c.GetType ().Name);
 			Assert.Equal (component.Handle, c.Handle);
+
+			var zmView = Wrap<IZmMobileMoneyUiContract.IView> (R + "zmmobilemoney/ZmMobileMoneyUiContract$View");
+			var zm = new ZambiaModule (zmView);
+			Assert.Equal (zmView.Handle, H (JavaSide.Last ("<init>.(Lcom/brilebex/raveandroid/zmmobilemoney/ZmMobileMoneyUiContract$View;)V").Args [0]));
+			c.Plus (zm);
+			Assert.Equal (zm.Handle, H (JavaSide.Last ("plus.(Lcom/brilebex/raveandroid/di/modules/ZambiaModule;)Lcom/brilebex/raveandroid/di/components/ZambiaComponent;").Args [0]));
 
 			var v = c.CvvValidator ()!;
 			Assert.Equal ("cvvValidator", JavaSide.Calls [^1].Name);

@@ -33,5 +33,23 @@ namespace Com.Brilebex.Raveandroid.DI.Modules {
 		}
 
 		protected GhanaModule (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "The native constructor is marked by the Mono.Android ExportAttribute.")]
+		[global::Android.Runtime.Register (".ctor", "(Lcom/brilebex/raveandroid/ghmobilemoney/GhMobileMoneyUiContract$View;)V", "")]
+		public unsafe GhanaModule (global::Com.Brilebex.Raveandroid.Ghmobilemoney.IGhMobileMoneyUiContract.IView? view) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != global::System.IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((view == null) ? IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/brilebex/raveandroid/ghmobilemoney/GhMobileMoneyUiContract$View;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/brilebex/raveandroid/ghmobilemoney/GhMobileMoneyUiContract$View;)V", this, __args);
+			} finally {
+				global::System.GC.KeepAlive (view);
+			}
+		}
 	}
 }
