@@ -483,7 +483,7 @@ namespace Com.Brilebex.Raveandroid.Account {
 				// to the Java implementation.
 				__args [0] = new JniArgumentValue ((instance == null) ? IntPtr.Zero : instance.Handle);
 				// InvokeAbstractVoidMethod dispatches virtually on the Java object. The key used
-				// here is "InjectMembers.(Ljava/lang/Object;)V", the same name as in the Register
+				// here is "injectMembers.(Ljava/lang/Object;)V", the same name as in the Register
 				// attribute above.
 				_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);
 			} finally {

@@ -201,7 +201,7 @@ namespace Com.Brilebex.Raveandroid.Barter
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.barter']/class[@name='BarterPresenter_MembersInjector']/method[@name='InjectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.barter']/class[@name='BarterPresenter_MembersInjector']/method[@name='injectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
 		[Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object? instance)
 		{

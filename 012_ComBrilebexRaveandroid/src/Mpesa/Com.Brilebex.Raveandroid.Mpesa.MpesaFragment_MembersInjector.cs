@@ -104,7 +104,7 @@ namespace Com.Brilebex.Raveandroid.Mpesa {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.mpesa']/class[@name='MpesaFragment_MembersInjector']/method[@name='InjectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.mpesa']/class[@name='MpesaFragment_MembersInjector']/method[@name='injectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
 		[Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		public unsafe void InjectMembers (global::Java.Lang.Object instance)
 		{

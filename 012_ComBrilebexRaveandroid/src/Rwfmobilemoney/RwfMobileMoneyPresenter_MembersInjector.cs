@@ -243,7 +243,7 @@ namespace Com.Brilebex.Raveandroid.Rwfmobilemoney {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.rwfmobilemoney']/class[@name='RwfMobileMoneyPresenter_MembersInjector']/method[@name='InjectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.rwfmobilemoney']/class[@name='RwfMobileMoneyPresenter_MembersInjector']/method[@name='injectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
 		[Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
 		unsafe public void InjectMembers (global::Java.Lang.Object? instance)
 		{

@@ -277,7 +277,7 @@ public sealed class SaBankAccountPresenter_MembersInjector : global::Java.Lang.O
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((instance == null) ? IntPtr.Zero : ((global::Java.Lang.Object) instance).Handle);
-			// The key uses the registered name "InjectMembers", and the call goes through the
+			// The key uses the registered name "injectMembers", and the call goes through the
 			// abstract, virtual dispatch path. Lookup depends on that registered name matching a
 			// method on the Java object.
 			_members.InstanceMethods.InvokeAbstractVoidMethod ("injectMembers.(Ljava/lang/Object;)V", this, __args);

@@ -241,7 +241,7 @@ public sealed class UgMobileMoneyPresenter_MembersInjector : global::Java.Lang.O
         }
     }
 
-    // Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.ugmobilemoney']/class[@name='UgMobileMoneyPresenter_MembersInjector']/method[@name='InjectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
+    // Metadata.xml XPath method reference: path="/api/package[@name='com.brilebex.raveandroid.ugmobilemoney']/class[@name='UgMobileMoneyPresenter_MembersInjector']/method[@name='injectMembers' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
     [Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
     public unsafe void InjectMembers (global::Java.Lang.Object instance)
     {

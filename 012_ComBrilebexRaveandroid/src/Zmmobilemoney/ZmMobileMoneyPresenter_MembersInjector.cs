@@ -260,7 +260,7 @@ namespace Com.Brilebex.Raveandroid.Zmmobilemoney
 		}
 
 		/// <summary>
-		/// The Java name is registered with a capital I, so the key below must keep that casing to
+		/// The Java name is registered with a lower-case i, so the key below must keep that casing to
 		/// resolve.
 		/// </summary>
 		[global::Android.Runtime.Register ("injectMembers", "(Ljava/lang/Object;)V", "")]
