@@ -10,7 +10,7 @@ namespace Com.Stripe.Android.Paymentsheet {
 
 			// The class part of BillingDetails.Builder, whose other piece (PaymentSheet.2.cs) holds its
 			// email, name and phone calls: its Register, the constructor that wraps what those calls
-			// return, and the no-argument constructor an app builds it with.
+			// return, the no-argument constructor an app builds it with, and build.
 			[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/PaymentSheet$BillingDetails$Builder", DoNotGenerateAcw=true)]
 			public sealed partial class Builder {
 				internal static new IntPtr class_ref {
@@ -41,6 +41,12 @@ namespace Com.Stripe.Android.Paymentsheet {
 					var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+				}
+
+				[global::Android.Runtime.Register ("build", "()Lcom/stripe/android/paymentsheet/PaymentSheet$BillingDetails;", "")]
+				public unsafe global::Com.Stripe.Android.Paymentsheet.PaymentSheet.BillingDetails Build ()
+				{
+					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Paymentsheet.PaymentSheet.BillingDetails> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("build.()Lcom/stripe/android/paymentsheet/PaymentSheet$BillingDetails;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 		}

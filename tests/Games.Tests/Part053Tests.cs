@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Android.Content;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
@@ -50,10 +51,16 @@ namespace Games.Tests
 			Assert.Equal (Pkg + "PaymentSheet", made.Class);
 			Assert.Equal (new [] { activity.Handle, result.Handle }, made.Args.Select (H));
 
-			var cfg = new PaymentSheet.Configuration ("Shop");
-			var cfgMade = JavaSide.Last ("<init>.(Ljava/lang/String;)V");
+			var details = JavaSide.New (Pkg + "PaymentSheet$BillingDetails");
+			JavaSide.Body (Pkg + "PaymentSheet$BillingDetails$Builder", "build.()Lcom/stripe/android/paymentsheet/PaymentSheet$BillingDetails;", (s, a) => details);
+			var billing = new PaymentSheet.BillingDetails.Builder ().Build ();
+			Assert.Equal (details.Handle, billing.Handle);
+
+			var cfg = new PaymentSheet.Configuration ("Shop", null, null, null, billing);
+			var cfgMade = JavaSide.Last ("<init>.(Ljava/lang/String;Lcom/stripe/android/paymentsheet/PaymentSheet$CustomerConfiguration;Lcom/stripe/android/paymentsheet/PaymentSheet$GooglePayConfiguration;Landroid/content/res/ColorStateList;Lcom/stripe/android/paymentsheet/PaymentSheet$BillingDetails;)V");
 			Assert.Equal (Pkg + "PaymentSheet$Configuration", cfgMade.Class);
 			Assert.Equal ("Shop", JavaSide.Text (cfgMade.Args [0]));
+			Assert.Equal (billing.Handle, H (cfgMade.Args [4]));
 
 			sheet.PresentWithPaymentIntent ("pi_1_secret_x", cfg);
 			var present = JavaSide.Last ("presentWithPaymentIntent.(Ljava/lang/String;Lcom/stripe/android/paymentsheet/PaymentSheet$Configuration;)V");
@@ -147,6 +154,17 @@ namespace Games.Tests
 			var back = JavaSide.CallIn (provider, "provide-IoAF18A", "(Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", cont);
 			Assert.Equal (cont.Handle, provider.Continuation!.Handle);
 			Assert.Equal (key!.Handle, H (back));
+
+			const string adapter = "create.(Landroid/content/Context;Lcom/stripe/android/paymentsheet/repositories/CustomerEphemeralKeyProvider;Lcom/stripe/android/paymentsheet/repositories/SetupIntentClientSecretProvider;)Lcom/stripe/android/paymentsheet/repositories/CustomerAdapter;";
+			var companion = JavaSide.New (Pkg + "repositories/CustomerAdapter$Companion");
+			JavaSide.SetStatic (Pkg + "repositories/CustomerAdapter", "Companion", companion);
+			var made = JavaSide.New (Pkg + "repositories/CustomerAdapter");
+			JavaSide.Body (Pkg + "repositories/CustomerAdapter$Companion", adapter, (s, a) => made);
+			var context = Java<Context> ("android/content/Context");
+			var customerAdapter = ICustomerAdapter.CompanionInstance!.Create (context, provider, provider);
+			Assert.Equal (companion.Handle, JavaSide.Last (adapter).Target);
+			Assert.Equal (new [] { context.Handle, provider.Handle, provider.Handle }, JavaSide.Last (adapter).Args.Select (H));
+			Assert.Equal (made.Handle, customerAdapter!.Handle);
 		}
 
 		[Fact]

@@ -59,6 +59,16 @@ public interface ICustomerAdapter : global::Android.Runtime.IJavaObject, global:
 		_members = new global::Android.Runtime.XAPeerMembers ("com/stripe/android/paymentsheet/repositories/CustomerAdapter", typeof (ICustomerAdapter), isInterface: true);
 	}
 
+	// The Java static field Companion; the nested class Companion holds that name in C#.
+	[global::Android.Runtime.Register ("Companion")]
+	public static global::Com.Stripe.Android.Paymentsheet.Repositories.ICustomerAdapter.Companion? CompanionInstance {
+		get {
+			const string __id = "Companion.Lcom/stripe/android/paymentsheet/repositories/CustomerAdapter$Companion;";
+			var __v = _members.StaticFields.GetObjectValue (__id);
+			return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Paymentsheet.Repositories.ICustomerAdapter.Companion> (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
 	[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/repositories/CustomerAdapter$Companion", DoNotGenerateAcw=true)]
 	public sealed class Companion : global::Java.Lang.Object {
 
