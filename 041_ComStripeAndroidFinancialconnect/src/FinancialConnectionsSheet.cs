@@ -1,32 +1,76 @@
-// com.stripe.android.financialconnections.FinancialConnectionsSheet, a class of the library this
-// part binds (moved here from the stand-ins): only what its callers use.
 using System;
 using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Stripe.Android.Financialconnections
 {
-	[Register ("com/stripe/android/financialconnections/FinancialConnectionsSheet", DoNotGenerateAcw = true)]
-	public partial class FinancialConnectionsSheet : Java.Lang.Object
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.financialconnections']/class[@name='FinancialConnectionsSheet']"
+	[global::Android.Runtime.Register ("com/stripe/android/financialconnections/FinancialConnectionsSheet", DoNotGenerateAcw=true)]
+	public partial class FinancialConnectionsSheet : global::Java.Lang.Object
 	{
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/financialconnections/FinancialConnectionsSheet", typeof (FinancialConnectionsSheet));
 
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
-		protected FinancialConnectionsSheet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		[Register ("com/stripe/android/financialconnections/FinancialConnectionsSheet$Configuration", DoNotGenerateAcw = true)]
-		public sealed partial class Configuration : Java.Lang.Object
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.financialconnections']/class[@name='FinancialConnectionsSheet.Configuration']"
+		[global::Android.Runtime.Register ("com/stripe/android/financialconnections/FinancialConnectionsSheet$Configuration", DoNotGenerateAcw=true)]
+		public sealed partial class Configuration : global::Java.Lang.Object
 		{
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/financialconnections/FinancialConnectionsSheet$Configuration", typeof (Configuration));
 
-			public override JniPeerMembers JniPeerMembers => _members;
-			protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-			protected override Type ThresholdType => _members.ManagedPeerType;
+			internal static new IntPtr class_ref {
+				get {
+					return _members.JniPeerType.PeerReference.Handle;
+				}
+			}
 
-			internal Configuration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			static readonly global::Java.Interop.JniPeerMembers _members =
+				new global::Android.Runtime.XAPeerMembers ("com/stripe/android/financialconnections/FinancialConnectionsSheet$Configuration", typeof (Configuration));
+
+			internal Configuration (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		}
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		static readonly global::Java.Interop.JniPeerMembers _members =
+			new global::Android.Runtime.XAPeerMembers ("com/stripe/android/financialconnections/FinancialConnectionsSheet", typeof (FinancialConnectionsSheet));
+
+		protected FinancialConnectionsSheet (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 }

@@ -1,20 +1,32 @@
-// com.stripe.android.core.AppInfo, a class of the library this part binds (moved here from the
-// stand-ins): only what the callers use.
 using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Stripe.Android.Core
-{
-	[Register ("com/stripe/android/core/AppInfo", DoNotGenerateAcw = true)]
-	public partial class AppInfo : Java.Lang.Object
-	{
+namespace Com.Stripe.Android.Core {
+
+	// The Java AppInfo, which callers only pass to Java: only the wrapping constructor is bound.
+	[global::Android.Runtime.Register ("com/stripe/android/core/AppInfo", DoNotGenerateAcw=true)]
+	public partial class AppInfo : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/core/AppInfo", typeof (AppInfo));
 
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => _members.ManagedPeerType;
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
 
-		protected AppInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AppInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
 	}
 }
