@@ -4,6 +4,7 @@ using Android.Runtime;
 using Androidx.Media3.Common;
 using Androidx.Media3.Datasource;
 using Androidx.Media3.Exoplayer.Hls;
+using Androidx.Media3.Exoplayer.Offline;
 using Androidx.Media3.Exoplayer.Smoothstreaming;
 using Java.Interop.Host;
 using Xunit;
@@ -61,15 +62,26 @@ namespace Games.Tests
 			Assert.False (chunk.Read (null));
 		}
 
+		sealed class Progress : global::Java.Lang.Object, IDownloader.IProgressListener
+		{
+			public void OnProgress (long p0, long p1, float p2) { }
+		}
+
 		[Fact]
-		public void AnHlsDownloaderIsMadeForAnItemAndACache ()
+		public void AnHlsDownloaderIsMadeForAnItemAndACacheAndDownloads ()
 		{
 			var item = Java<MediaItem> ("androidx/media3/common/MediaItem");
 			var cache = Java<Androidx.Media3.Datasource.Cache.CacheDataSource.Factory> ("androidx/media3/datasource/cache/CacheDataSource$Factory");
-			var d = new Androidx.Media3.Exoplayer.Hls.Offline.HlsDownloader (item, cache);
+			IDownloader d = new Androidx.Media3.Exoplayer.Hls.Offline.HlsDownloader (item, cache);
 			var ctor = JavaSide.Last ("<init>.(Landroidx/media3/common/MediaItem;Landroidx/media3/datasource/cache/CacheDataSource$Factory;)V");
 			Assert.Equal (d.Handle, ctor.Target);
 			Assert.Equal (new [] { item.Handle, cache.Handle }, new [] { JavaSide.Record (ctor.Args [0])!.Handle, JavaSide.Record (ctor.Args [1])!.Handle });
+
+			var progress = new Progress ();
+			d.Download (progress);
+			var download = JavaSide.Last ("download.(Landroidx/media3/exoplayer/offline/Downloader$ProgressListener;)V");
+			Assert.Equal (d.Handle, download.Target);
+			Assert.Equal (progress.Handle, JavaSide.Record (download.Args [0])!.Handle);
 		}
 
 		const string SsFactory = "androidx/media3/exoplayer/smoothstreaming/SsMediaSource$Factory";

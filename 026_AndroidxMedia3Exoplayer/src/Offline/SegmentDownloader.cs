@@ -7,7 +7,7 @@ namespace Androidx.Media3.Exoplayer.Offline {
 	// The base of the segmented-media downloaders (028's HlsDownloader): subclasses list the segments of a manifest,
 	// and Java reaches them through the connector.
 	[global::Android.Runtime.Register ("androidx/media3/exoplayer/offline/SegmentDownloader", DoNotGenerateAcw=true)]
-	public abstract partial class SegmentDownloader : global::Java.Lang.Object {
+	public abstract partial class SegmentDownloader : global::Java.Lang.Object, global::Androidx.Media3.Exoplayer.Offline.IDownloader {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/media3/exoplayer/offline/SegmentDownloader", typeof (SegmentDownloader));
 
 		internal static IntPtr class_ref { get { return _members.JniPeerType.PeerReference.Handle; } }
@@ -23,6 +23,79 @@ namespace Androidx.Media3.Exoplayer.Offline {
 
 		protected SegmentDownloader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		static Delegate? cb_cancel_Cancel_V;
+		#pragma warning disable 0169
+		static Delegate GetCancelHandler ()
+		{
+			if (cb_cancel_Cancel_V == null)
+				cb_cancel_Cancel_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Cancel);
+			return cb_cancel_Cancel_V;
+		}
+		#pragma warning restore 0169
+
+		static void n_Cancel (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<SegmentDownloader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.Cancel ();
+		}
+
+		[Register ("cancel", "()V", "GetCancelHandler")]
+		public virtual unsafe void Cancel ()
+		{
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("cancel.()V", this, null);
+		}
+
+		static Delegate? cb_download_Download_Landroidx_media3_exoplayer_offline_Downloader_ProgressListener__V;
+		#pragma warning disable 0169
+		static Delegate GetDownload_Landroidx_media3_exoplayer_offline_Downloader_ProgressListener_Handler ()
+		{
+			if (cb_download_Download_Landroidx_media3_exoplayer_offline_Downloader_ProgressListener__V == null)
+				cb_download_Download_Landroidx_media3_exoplayer_offline_Downloader_ProgressListener__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Download_Landroidx_media3_exoplayer_offline_Downloader_ProgressListener_);
+			return cb_download_Download_Landroidx_media3_exoplayer_offline_Downloader_ProgressListener__V;
+		}
+		#pragma warning restore 0169
+
+		static void n_Download_Landroidx_media3_exoplayer_offline_Downloader_ProgressListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<SegmentDownloader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Androidx.Media3.Exoplayer.Offline.IDownloader.IProgressListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.Download (p0!);
+		}
+
+		[Register ("download", "(Landroidx/media3/exoplayer/offline/Downloader$ProgressListener;)V", "GetDownload_Landroidx_media3_exoplayer_offline_Downloader_ProgressListener_Handler")]
+		public virtual unsafe void Download (global::Androidx.Media3.Exoplayer.Offline.IDownloader.IProgressListener? p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("download.(Landroidx/media3/exoplayer/offline/Downloader$ProgressListener;)V", this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		static Delegate? cb_remove_Remove_V;
+		#pragma warning disable 0169
+		static Delegate GetRemoveHandler ()
+		{
+			if (cb_remove_Remove_V == null)
+				cb_remove_Remove_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Remove);
+			return cb_remove_Remove_V;
+		}
+		#pragma warning restore 0169
+
+		static void n_Remove (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<SegmentDownloader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.Remove ();
+		}
+
+		[Register ("remove", "()V", "GetRemoveHandler")]
+		public virtual unsafe void Remove ()
+		{
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("remove.()V", this, null);
 		}
 
 		static Delegate? cb_getSegments_GetSegments_Landroidx_media3_datasource_DataSource_Ljava_lang_Object_Z_Ljava_util_List_;
