@@ -3,6 +3,7 @@ using System.Linq;
 using Android.Runtime;
 using Com.Onesignal;
 using Com.Onesignal.Common;
+using Com.Onesignal.Core.Internal.Operations;
 using Com.Onesignal.Debug;
 using Com.Onesignal.InAppMessages;
 using Com.Onesignal.Location;
@@ -232,6 +233,13 @@ namespace Games.Tests
 			Assert.Equal (notification.Handle, JavaSide.Last ("display.()V").Target);
 		}
 
+		sealed class AppExecutor : global::Java.Lang.Object, IOperationExecutor
+		{
+			public string? RecordId;
+			public System.Collections.Generic.IList<string>? Operations => null;
+			public global::Java.Lang.Object? Execute (System.Collections.Generic.IList<Operation> operations, IContinuation p1) { RecordId = operations [0].ApplyToRecordId; return null; }
+		}
+
 		[Fact]
 		public void UtilitiesAnswerFromTheirJavaInstances ()
 		{
@@ -243,6 +251,11 @@ namespace Games.Tests
 			Assert.Equal ("a@b.c", JavaSide.Text (Arg ("isValidEmail.(Ljava/lang/String;)Z")));
 			Assert.False (OneSignalUtils.Instance.IsValidEmail ("nope"));
 			Assert.Equal ("Europe/Berlin", TimeUtils.Instance.TimeZoneId);
+			JavaSide.Body ("com/onesignal/core/internal/operations/Operation", "getApplyToRecordId.()Ljava/lang/String;", (s, a) => JavaSide.String ("sub-1"));
+			var exec = new AppExecutor ();
+			var ops = JavaSide.New ("java/util/ArrayList", new System.Collections.Generic.List<object?> { JavaSide.New ("com/onesignal/core/internal/operations/Operation") });
+			JavaSide.CallIn (exec, "execute", "(Ljava/util/List;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", ops, JavaSide.New ("kotlin/coroutines/Continuation"));
+			Assert.Equal ("sub-1", exec.RecordId);
 		}
 
 		// The rules the jobs rest on.
