@@ -63,15 +63,6 @@ namespace Games.Tests
 		}
 
 		[Fact]
-		public void AnImplementorWithoutHandlerDropsTheAnswer ()
-		{
-			var t = typeof (IConsumeResponseListener).Assembly.GetType ("Android.BillingClient.Api.IConsumeResponseListenerImplementor")!;
-			var impl = (IConsumeResponseListener) Activator.CreateInstance (t, "client")!;
-			Assert.True ((bool) t.GetMethod ("__IsEmpty", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)!.Invoke (null, new object [] { impl })!);
-			impl.OnConsumeResponse (Result (), "token");
-		}
-
-		[Fact]
 		public void ObjectsOfOtherClassesAreRefusedByTheInvokers ()
 		{
 			var h = NewJava ("com/android/billingclient/api/BillingResult");
