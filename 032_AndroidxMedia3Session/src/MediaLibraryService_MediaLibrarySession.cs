@@ -277,6 +277,14 @@ public abstract partial class MediaLibraryService
                 }
             }
 
+            [global::Android.Runtime.Register("build", "()Landroidx/media3/session/MediaLibraryService$MediaLibrarySession;", "")]
+            public unsafe global::Androidx.Media3.Session.MediaLibraryService.MediaLibrarySession? Build()
+            {
+                const string __id = "build.()Landroidx/media3/session/MediaLibraryService$MediaLibrarySession;";
+                var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, null);
+                return global::Java.Lang.Object.GetObject<global::Androidx.Media3.Session.MediaLibraryService.MediaLibrarySession>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             protected override global::System.IntPtr ThresholdClass

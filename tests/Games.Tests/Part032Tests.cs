@@ -109,11 +109,11 @@ namespace Games.Tests
 			var service = new LibraryService ();
 			var player = Wrap<IPlayer> ("androidx/media3/common/Player");
 			var callback = new LibraryCallback ();
-			new MediaLibrarySession.Builder (service, player, callback);
+			JavaSide.Body ("androidx/media3/session/MediaLibraryService$MediaLibrarySession$Builder", "build.()Landroidx/media3/session/MediaLibraryService$MediaLibrarySession;", (s, a) => JavaSide.New ("androidx/media3/session/MediaLibraryService$MediaLibrarySession"));
+			var session = new MediaLibrarySession.Builder (service, player, callback).Build ()!;
 			var init = JavaSide.Last ("<init>.(Landroidx/media3/session/MediaLibraryService;Landroidx/media3/common/Player;Landroidx/media3/session/MediaLibraryService$MediaLibrarySession$Callback;)V");
 			Assert.Equal (new [] { service.Handle, player.Handle, callback.Handle }, init.Args.Select (v => JavaSide.Record (v)!.Handle));
 
-			var session = Wrap<MediaLibrarySession> ("androidx/media3/session/MediaLibraryService$MediaLibrarySession");
 			var p = Wrap<LibraryParams> (ParamsClass);
 			session.NotifyChildrenChanged ("root", 10, p);
 			var notify = JavaSide.Last ("notifyChildrenChanged.(Ljava/lang/String;ILandroidx/media3/session/MediaLibraryService$LibraryParams;)V");
