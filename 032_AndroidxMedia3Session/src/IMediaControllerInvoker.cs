@@ -21,6 +21,12 @@ namespace Androidx.Media3.Session
 		{
 		}
 
+		public unsafe global::Android.OS.IBinder? AsBinder ()
+		{
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("asBinder.()Landroid/os/IBinder;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
 		static Delegate? cb_onAvailableCommandsChangedFromPlayer_ILandroid_os_Bundle_;
 		static Delegate GetOnAvailableCommandsChangedFromPlayer_ILandroid_os_Bundle_Handler ()
 		{

@@ -17,6 +17,7 @@ namespace Androidx.Media3.Session {
 			static Delegate? cb_addMediaItemWithIndex_Landroidx_media3_session_IMediaController_IILandroid_os_Bundle_;
 			static Delegate? cb_addMediaItems_Landroidx_media3_session_IMediaController_ILandroid_os_IBinder_;
 			static Delegate? cb_addMediaItemsWithIndex_Landroidx_media3_session_IMediaController_IILandroid_os_IBinder_;
+			static Delegate? cb_asBinder;
 			static Delegate? cb_clearMediaItems_Landroidx_media3_session_IMediaController_I;
 			static Delegate? cb_connect_Landroidx_media3_session_IMediaController_ILandroid_os_Bundle_;
 			static Delegate? cb_decreaseDeviceVolume_Landroidx_media3_session_IMediaController_I;
@@ -104,6 +105,26 @@ namespace Androidx.Media3.Session {
 				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			}
+
+			static Delegate GetAsBinderHandler ()
+			{
+				if (cb_asBinder == null)
+					cb_asBinder = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_AsBinder));
+				return cb_asBinder;
+			}
+
+			static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
+			{
+				var __this = global::Java.Lang.Object.GetObject<global::Androidx.Media3.Session.IMediaSession.Stub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
+			}
+
+			[Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
+			public virtual unsafe global::Android.OS.IBinder? AsBinder ()
+			{
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("asBinder.()Landroid/os/IBinder;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			[Register ("addMediaItem", "(Landroidx/media3/session/IMediaController;ILandroid/os/Bundle;)V", "GetAddMediaItem_Landroidx_media3_session_IMediaController_ILandroid_os_Bundle_Handler")]

@@ -158,6 +158,8 @@ namespace Games.Tests
 			Assert.Equal (binder.Handle, JavaSide.Record (JavaSide.Last (asInterface).Args [0])!.Handle);
 			remote.Connect (null, null);
 			Assert.Equal (new object? [] { null, null }, JavaSide.Last ("connect.(Landroidx/media3/session/IMediaController;Landroid/os/Bundle;)V").Args);
+			JavaSide.Body ("androidx/media3/session/IMediaSessionService", "asBinder.()Landroid/os/IBinder;", (s, a) => JavaSide.Record (binder.Handle));
+			Assert.Equal (binder.Handle, remote.AsBinder ()!.Handle);
 
 			var ctrl = Wrap<IMediaController> ("androidx/media3/session/IMediaController");
 			new IMediaSession.Default ().SeekTo (ctrl, 7, 30000);
