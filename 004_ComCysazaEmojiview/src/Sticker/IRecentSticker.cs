@@ -1,24 +1,29 @@
-// com.cysaza.emojiview.sticker.RecentSticker, of the library this part binds (moved here from the
-// stand-ins): only what its callers use.
 using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Cysaza.Emojiview.Sticker
-{
-	[Register ("com/cysaza/emojiview/sticker/RecentSticker", "", "Com.Cysaza.Emojiview.Sticker.IRecentStickerInvoker")]
-	public partial interface IRecentSticker : IJavaObject, IJavaPeerable
-	{
+namespace Com.Cysaza.Emojiview.Sticker {
+
+	// The Java RecentSticker that callers pass on; they use no member of it.
+	[global::Android.Runtime.Register ("com/cysaza/emojiview/sticker/RecentSticker", "", "Com.Cysaza.Emojiview.Sticker.IRecentStickerInvoker")]
+	public partial interface IRecentSticker : IJavaObject, IJavaPeerable {
 	}
 
-	[Register ("com/cysaza/emojiview/sticker/RecentSticker", DoNotGenerateAcw = true)]
-	internal partial class IRecentStickerInvoker : Java.Lang.Object, IRecentSticker
-	{
+	// Wraps a Java RecentSticker that has no managed peer.
+	[global::Android.Runtime.Register ("com/cysaza/emojiview/sticker/RecentSticker", DoNotGenerateAcw=true)]
+	internal partial class IRecentStickerInvoker : global::Java.Lang.Object, IRecentSticker {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cysaza/emojiview/sticker/RecentSticker", typeof (IRecentStickerInvoker));
 
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override Type ThresholdType => _members.ManagedPeerType;
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
 
-		public IRecentStickerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IRecentStickerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
 	}
 }

@@ -1,24 +1,29 @@
-// com.cysaza.emojiview.sticker.StickerCategory, of the library this part binds (moved here from the
-// stand-ins): only what its callers use.
 using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Cysaza.Emojiview.Sticker
-{
-	[Register ("com/cysaza/emojiview/sticker/StickerCategory", "", "Com.Cysaza.Emojiview.Sticker.IStickerCategoryInvoker")]
-	public partial interface IStickerCategory : IJavaObject, IJavaPeerable
-	{
+namespace Com.Cysaza.Emojiview.Sticker {
+
+	// The Java StickerCategory that callers pass on; they use no member of it.
+	[global::Android.Runtime.Register ("com/cysaza/emojiview/sticker/StickerCategory", "", "Com.Cysaza.Emojiview.Sticker.IStickerCategoryInvoker")]
+	public partial interface IStickerCategory : IJavaObject, IJavaPeerable {
 	}
 
-	[Register ("com/cysaza/emojiview/sticker/StickerCategory", DoNotGenerateAcw = true)]
-	internal partial class IStickerCategoryInvoker : Java.Lang.Object, IStickerCategory
-	{
+	// Wraps a Java StickerCategory that has no managed peer.
+	[global::Android.Runtime.Register ("com/cysaza/emojiview/sticker/StickerCategory", DoNotGenerateAcw=true)]
+	internal partial class IStickerCategoryInvoker : global::Java.Lang.Object, IStickerCategory {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cysaza/emojiview/sticker/StickerCategory", typeof (IStickerCategoryInvoker));
 
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override Type ThresholdType => _members.ManagedPeerType;
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
 
-		public IStickerCategoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IStickerCategoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
 	}
 }

@@ -1,20 +1,33 @@
-// com.stripe.android.paymentsheet.model.PaymentOption, a class of the library this part binds
-// (moved here from the stand-ins): only what its callers use.
 using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Stripe.Android.Paymentsheet.Model
-{
-	[Register ("com/stripe/android/paymentsheet/model/PaymentOption", DoNotGenerateAcw = true)]
-	public partial class PaymentOption : Java.Lang.Object
-	{
+namespace Com.Stripe.Android.Paymentsheet.Model {
+
+	// The Java PaymentOption, which callers only take from Java and pass back: only the wrapping
+	// constructor is bound.
+	[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/model/PaymentOption", DoNotGenerateAcw=true)]
+	public partial class PaymentOption : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/paymentsheet/model/PaymentOption", typeof (PaymentOption));
 
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => _members.ManagedPeerType;
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
 
-		internal PaymentOption (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal PaymentOption (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
 	}
 }
