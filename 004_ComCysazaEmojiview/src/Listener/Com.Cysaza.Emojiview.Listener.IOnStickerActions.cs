@@ -9,7 +9,7 @@ namespace Com.Cysaza.Emojiview.Listener
 	/// signature.
 	/// </summary>
 	[Register ("com/cysaza/emojiview/listener/OnStickerActions", "", "Com.Cysaza.Emojiview.Listener.IOnStickerActionsInvoker")]
-	public interface IOnStickerActions : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable
+	public partial interface IOnStickerActions : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cysaza.emojiview.listener']/interface[@name='OnStickerActions']/method[@name='onClick' and count(parameter)=3 and parameter[1][@type='android.view.View'] and parameter[2][@type='com.cysaza.emojiview.sticker.Sticker'] and parameter[3][@type='boolean']]"
 		[Register ("onClick", "(Landroid/view/View;Lcom/cysaza/emojiview/sticker/Sticker;Z)V", "GetOnClick_Landroid_view_View_Lcom_cysaza_emojiview_sticker_Sticker_ZHandler:Com.Cysaza.Emojiview.Listener.IOnStickerActionsInvoker, Lorravel.Android.AXEmojiView")]
