@@ -18,7 +18,7 @@ namespace Com.Telsalin.PG.Cf_analytics.Network
         /// The JNI class name here must match the Java class, since all constructor and method
         /// lookups go through this table.
         /// </summary>
-        static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers(_javaname: "com/telsalin/pg/cf_analytics/network/CFAnalyticsRequest", typeof(CFAnalyticsRequest));
+        static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers("com/telsalin/pg/cf_analytics/network/CFAnalyticsRequest", typeof(CFAnalyticsRequest));
 
         internal static new global::System.IntPtr class_ref
         {
@@ -157,7 +157,7 @@ namespace Com.Telsalin.PG.Cf_analytics.Network
         /// The JNI class name must match the Java logging request class; all member lookups below
         /// depend on it.
         /// </summary>
-        static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers(_javaname: "com/telsalin/pg/cf_analytics/network/CFLoggingRequest", typeof(CFLoggingRequest));
+        static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers("com/telsalin/pg/cf_analytics/network/CFLoggingRequest", typeof(CFLoggingRequest));
 
         internal static new global::System.IntPtr class_ref
         {

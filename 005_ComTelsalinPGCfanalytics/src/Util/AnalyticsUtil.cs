@@ -12,7 +12,7 @@ namespace Com.Telsalin.PG.Cf_analytics.Util
         /// Binds this managed type to the Java class by its JNI name; every member lookup below
         /// resolves through this table, so the name must match the Java class exactly.
         /// </summary>
-        static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers(_javaname: "com/telsalin/pg/cf_analytics/util/AnalyticsUtil", typeof(AnalyticsUtil));
+        static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers("com/telsalin/pg/cf_analytics/util/AnalyticsUtil", typeof(AnalyticsUtil));
 
         internal static new global::System.IntPtr class_ref
         {

@@ -74,11 +74,11 @@ namespace Android.Runtime
 		public bool IsApplication { get; set; }
 	}
 
-	/// <summary>Peer members of a Mono.Android binding (the same as Java.Interop's here); part 005 names the first argument.</summary>
+	/// <summary>Peer members of a Mono.Android binding (the same as Java.Interop's here).</summary>
 	public class XAPeerMembers : Java.Interop.JniPeerMembers
 	{
-		public XAPeerMembers (string _javaname, Type managedPeerType) : base (_javaname, managedPeerType) { }
-		public XAPeerMembers (string _javaname, Type managedPeerType, bool isInterface) : base (_javaname, managedPeerType, isInterface) { }
+		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
+		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType, isInterface) { }
 	}
 
 	/// <summary>Wraps a connector's marshal method; the stand-in hands the delegate back as it is.</summary>

@@ -8,7 +8,7 @@ namespace Com.Telsalin.PG.Cf_analytics.Network.Request
     [global::Android.Runtime.RegisterAttribute("com/telsalin/pg/cf_analytics/network/request/SDKLogRequest", DoNotGenerateAcw = true)]
     public partial class SDKLogRequest : global::Java.Lang.Object
     {
-        static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers(_javaname: "com/telsalin/pg/cf_analytics/network/request/SDKLogRequest", typeof(SDKLogRequest));
+        static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers("com/telsalin/pg/cf_analytics/network/request/SDKLogRequest", typeof(SDKLogRequest));
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
