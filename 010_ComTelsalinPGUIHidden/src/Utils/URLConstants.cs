@@ -36,7 +36,7 @@ namespace Com.Telsalin.PG.UI.Hidden.Utils
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.telsalin.pg.ui.hidden.utils']/class[@name='URLConstants']/field[@name='PRODUCTION_URL']"
 		[Register ("PRODUCTION_URL")]
-		public const string ProductionUrl = (string) "https://api.telsalin.com/pg//";
+		public const string ProductionUrl = (string) "https://api.telsalin.com/pg/";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.telsalin.pg.ui.hidden.utils']/class[@name='URLConstants']/field[@name='RECON_PATH']"
 		[Register ("RECON_PATH")]
