@@ -132,13 +132,15 @@ namespace IO.Agora.Base {
 			return global::Java.Lang.Object.GetObject<global::IO.Agora.Base.IMetaInfo> (handle, transfer);
 		}
 
+		static IntPtr java_class_handle;
+
 		/// <summary>
 		/// Runs inside the base constructor call, before any wrapper state exists. A handle of the
 		/// wrong Java type therefore throws InvalidCastException before being adopted.
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/IMetaInfo")))
+			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/IMetaInfo", ref java_class_handle)))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "io/agora/base/IMetaInfo"));
 			return handle;
@@ -240,13 +242,15 @@ namespace IO.Agora.Base.Internal {
 			return global::Java.Lang.Object.GetObject<global::IO.Agora.Base.Internal.ICalledByNative> (handle, transfer);
 		}
 
+		static IntPtr java_class_handle;
+
 		/// <summary>
 		/// Rejects handles that are not instances of the annotation type before the base
 		/// constructor adopts them.
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/CalledByNative")))
+			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/CalledByNative", ref java_class_handle)))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "io/agora/base/internal/CalledByNative"));
 			return handle;
@@ -340,12 +344,14 @@ namespace IO.Agora.Base.Internal {
 			return global::Java.Lang.Object.GetObject<global::IO.Agora.Base.Internal.ICalledByNativeUnchecked> (handle, transfer);
 		}
 
+		static IntPtr java_class_handle;
+
 		/// <summary>
 		/// Type check that runs before the base constructor adopts the handle.
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/CalledByNativeUnchecked")))
+			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/CalledByNativeUnchecked", ref java_class_handle)))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "io/agora/base/internal/CalledByNativeUnchecked"));
 			return handle;
@@ -461,10 +467,12 @@ namespace IO.Agora.Base.Internal {
 			return global::Java.Lang.Object.GetObject<global::IO.Agora.Base.Internal.ILoggable> (handle, transfer);
 		}
 
+		static IntPtr java_class_handle;
+
 		static IntPtr Validate (IntPtr handle)
 		{
 			// Confirms the handle implements Loggable before the base constructor adopts it.
-			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/Loggable")))
+			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/Loggable", ref java_class_handle)))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "io/agora/base/internal/Loggable"));
 			return handle;
@@ -593,12 +601,14 @@ namespace IO.Agora.Base.Internal {
 			return global::Java.Lang.Object.GetObject<global::IO.Agora.Base.Internal.IRefCounted> (handle, transfer);
 		}
 
+		static IntPtr java_class_handle;
+
 		/// <summary>
 		/// Type check ahead of base construction, so a foreign handle is never adopted.
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/RefCounted")))
+			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/RefCounted", ref java_class_handle)))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "io/agora/base/internal/RefCounted"));
 			return handle;
@@ -770,12 +780,14 @@ namespace IO.Agora.Base.Internal.Video {
 			return global::Java.Lang.Object.GetObject<global::IO.Agora.Base.Internal.Video.ICapturerObserver> (handle, transfer);
 		}
 
+		static IntPtr java_class_handle;
+
 		/// <summary>
 		/// Verifies the handle implements CapturerObserver before adoption.
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/video/CapturerObserver")))
+			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/video/CapturerObserver", ref java_class_handle)))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "io/agora/base/internal/video/CapturerObserver"));
 			return handle;
@@ -967,12 +979,14 @@ namespace IO.Agora.Base.Internal.Video {
 			return global::Java.Lang.Object.GetObject<global::IO.Agora.Base.Internal.Video.IHandlerReplaceable> (handle, transfer);
 		}
 
+		static IntPtr java_class_handle;
+
 		/// <summary>
 		/// Ensures the handle implements IHandlerReplaceable before it is adopted.
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/video/IHandlerReplaceable")))
+			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/video/IHandlerReplaceable", ref java_class_handle)))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "io/agora/base/internal/video/IHandlerReplaceable"));
 			return handle;
@@ -1344,12 +1358,14 @@ namespace IO.Agora.Base.Internal.Video {
 			return global::Java.Lang.Object.GetObject<global::IO.Agora.Base.Internal.Video.ISurfaceTextureHelper> (handle, transfer);
 		}
 
+		static IntPtr java_class_handle;
+
 		/// <summary>
 		/// Checks the handle implements ISurfaceTextureHelper before adoption.
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/video/ISurfaceTextureHelper")))
+			if (!JNIEnv.IsInstanceOf (handle, JNIEnv.FindClass ("io/agora/base/internal/video/ISurfaceTextureHelper", ref java_class_handle)))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "io/agora/base/internal/video/ISurfaceTextureHelper"));
 			return handle;

@@ -14,10 +14,15 @@ namespace Com.Brilebex.Raveutils.DI {
 		/// </summary>
 		internal IVerificationComponentInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
+		static IntPtr class_ref;
 		static IntPtr java_class_ref {
-			// FindClass runs on every access, and the method IDs below are looked up against this
-			// class.
-			get { return JNIEnv.FindClass ("com/brilebex/raveutils/di/VerificationComponent"); }
+			// FindClass runs on the first access and the result is cached, and the method IDs
+			// below are looked up against this class.
+			get {
+				if (class_ref == IntPtr.Zero)
+					class_ref = JNIEnv.FindClass ("com/brilebex/raveutils/di/VerificationComponent");
+				return class_ref;
+			}
 		}
 
 		/// <summary>
@@ -160,8 +165,13 @@ namespace Com.Brilebex.Raveutils.DI {
 	internal class IWebComponentInvoker : global::Java.Lang.Object, IWebComponent {
 		internal IWebComponentInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
+		static IntPtr class_ref;
 		static IntPtr java_class_ref {
-			get { return JNIEnv.FindClass ("com/brilebex/raveutils/di/WebComponent"); }
+			get {
+				if (class_ref == IntPtr.Zero)
+					class_ref = JNIEnv.FindClass ("com/brilebex/raveutils/di/WebComponent");
+				return class_ref;
+			}
 		}
 
 		protected override IntPtr ThresholdClass {
