@@ -9,8 +9,7 @@ namespace Androidx.Media3.Exoplayer
     {
         /// <summary>
         /// The JNI class name here must match the Register attribute on this class. Member lookups
-        /// and the peer type handle resolve through it, and the nested Builder also reads its class
-        /// reference from this instance.
+        /// and the peer type handle resolve through it.
         /// </summary>
         static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers("androidx/media3/exoplayer/SimpleExoPlayer", typeof(global::Androidx.Media3.Exoplayer.SimpleExoPlayer));
 
@@ -269,15 +268,17 @@ namespace Androidx.Media3.Exoplayer
         [Obsolete("This class is obsoleted in this android platform")]
         public sealed partial class Builder : global::Java.Lang.Object
         {
+            static readonly global::Java.Interop.JniPeerMembers _builder_members = new XAPeerMembers("androidx/media3/exoplayer/SimpleExoPlayer$Builder", typeof(global::Androidx.Media3.Exoplayer.SimpleExoPlayer.Builder));
+
             /// <summary>
             /// Native class reference used by the JNI binding layer for this nested type. It comes
-            /// from the enclosing class's _members.
+            /// from the Builder's own peer members.
             /// </summary>
             internal new static nint class_ref
             {
                 get
                 {
-                    return _members.JniPeerType.PeerReference.Handle;
+                    return _builder_members.JniPeerType.PeerReference.Handle;
                 }
             }
         }
