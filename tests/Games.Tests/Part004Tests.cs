@@ -32,7 +32,7 @@ namespace Games.Tests
 			public IEmojiCategory?[]? GetCategories () => Categories;
 		}
 
-		// Job 1: install and configure emoji support.
+		// Install and configure emoji support.
 		[Fact]
 		public void InstallSendsContextAndProviderThenConfigures ()
 		{
@@ -50,7 +50,7 @@ namespace Games.Tests
 			Assert.Equal (30, JavaSide.Last ("setMaxRecentSize.(I)V").Args [0]);
 		}
 
-		// Job 2: show and toggle the emoji popup.
+		// Show and toggle the emoji popup.
 		[Fact]
 		public void PopupLayoutShowsTogglesAndDismissesItsPager ()
 		{
@@ -71,7 +71,7 @@ namespace Games.Tests
 			Assert.All (System.Linq.Enumerable.TakeLast (JavaSide.Calls, 4), c => Assert.Equal (layout.Handle, c.Target));
 		}
 
-		// Job 3: popup listener events.
+		// Popup listener events.
 		[Fact]
 		public void PopupListenerEventsCarryWhatJavaSent ()
 		{
@@ -91,7 +91,7 @@ namespace Games.Tests
 			Assert.Equal (new [] { "opened 320", "height 250", "show", "dismiss" }, seen);
 		}
 
-		// Job 4: emoji input in an EditText.
+		// Emoji input in an EditText.
 		[Fact]
 		public void EditTextTakesEmojiAndReportsInput ()
 		{
@@ -109,7 +109,7 @@ namespace Games.Tests
 			Assert.Same (emoji, got.Emoji);
 		}
 
-		// Job 5: emoji rendering and lookup in text.
+		// Emoji rendering and lookup in text.
 		[Fact]
 		public void TextIsRenderedWithEmojisAndSearched ()
 		{
@@ -137,7 +137,7 @@ namespace Games.Tests
 			public bool OnLongClick (Android.Views.View? view, Emoji emoji, bool fromRecent, bool fromVariant) { Got.Add ((view, emoji, fromRecent, fromVariant, true)); return LongAnswer; }
 		}
 
-		// Job 6: variant popups and emoji click callbacks.
+		// Variant popups and emoji click callbacks.
 		[Fact]
 		public void VariantPopupShowsAndJavaReportsEmojiClicks ()
 		{
@@ -170,7 +170,7 @@ namespace Games.Tests
 			public Android.Views.View OnCreateStickerView (Android.Content.Context context, IStickerCategory category, bool isRecent) => null!;
 		}
 
-		// Job 7: sticker callbacks.
+		// Sticker callbacks.
 		[Fact]
 		public void JavaReportsStickerClicksAndTakesTheViewCreator ()
 		{
@@ -207,7 +207,7 @@ namespace Games.Tests
 			public void Reload () { }
 		}
 
-		// Job 8: recents.
+		// Recents.
 		[Fact]
 		public void RecentEmojiStoreIsSetAndReadBack ()
 		{

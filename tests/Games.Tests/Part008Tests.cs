@@ -66,7 +66,6 @@ namespace Games.Tests
 			return gateway;
 		}
 
-		// Job 1
 		[Fact]
 		public void WebCheckoutPaymentOfASandboxSessionIsHandedToTheGateway ()
 		{
@@ -97,7 +96,6 @@ namespace Games.Tests
 			public void OnQRFetched (string? p0) => QR = p0;
 		}
 
-		// Job 2
 		[Fact]
 		public void QRCodePaymentDeliversTheFetchedQRStringToTheAppCallback ()
 		{
@@ -120,7 +118,6 @@ namespace Games.Tests
 			Assert.Equal ("upi://pay?pa=x", cb.QR);
 		}
 
-		// Job 3
 		[Fact]
 		public void PayLaterPaymentCarriesItsProviderAndPhone ()
 		{
@@ -167,7 +164,6 @@ namespace Games.Tests
 			return instance;
 		}
 
-		// Job 4
 		[Fact]
 		public void VerifiedPaymentReachesTheAppCheckoutCallback ()
 		{
@@ -201,7 +197,6 @@ namespace Games.Tests
 			JavaSide.Body (Nfc + "NfcCardResponse", "getError.()Lcom/telsalin/pg/core/hidden/nfc/NfcCardError;", (self, a) => self!.Fields ["error"]);
 		}
 
-		// Job 5
 		[Fact]
 		public void ContactlessCardIsReadFromTheNfcTag ()
 		{
@@ -245,7 +240,6 @@ namespace Games.Tests
 		static PaymentVerificationDAO NewDao () =>
 			new PaymentVerificationDAO (JavaObj<IExecutorService> ("java/util/concurrent/ExecutorService"), JavaObj<Com.Telsalin.PG.Network.INetworkChecks> ("com/telsalin/pg/network/INetworkChecks"));
 
-		// Job 6
 		[Fact]
 		public void OrderStatusIsFetchedAndReconciliationPolls ()
 		{
@@ -297,7 +291,6 @@ namespace Games.Tests
 			return CFSubmitOTPHandler.GET (request, JavaObj<NetworkService> (Pkg + "hidden/network/NetworkService"))!;
 		}
 
-		// Job 7
 		[Fact]
 		public void SubmittedOtpThatJavaRejectsFiresOnInvalidOTP ()
 		{

@@ -88,7 +88,6 @@ namespace Games.Tests
 			public void OnPaymentFailure (CFErrorResponse p0, string? p1) { }
 		}
 
-		// Job 1
 		[Fact]
 		public void UpiIntentPaymentCarriesThePreferredAppOrderToTheGateway ()
 		{
@@ -124,7 +123,6 @@ namespace Games.Tests
 			Assert.Equal (new [] { activity.Handle, payment.Handle }, call.Args.Select (a => JavaSide.Record (a)!.Handle));
 		}
 
-		// Job 2
 		[Fact]
 		public void NativeCheckoutServiceTakesTheCallbackAndTheDropPayment ()
 		{
@@ -167,7 +165,6 @@ namespace Games.Tests
 			public override void OnPaymentFailure (CFErrorResponse? p0, string? p1) { Error = p0; FailedOrder = p1; }
 		}
 
-		// Job 3
 		[Fact]
 		public void NativeCheckoutResultsReachTheAppCallbacks ()
 		{
@@ -189,7 +186,6 @@ namespace Games.Tests
 			public void OnPayInitiate (PaymentInitiationData p0) => Data = p0;
 		}
 
-		// Job 4
 		[Fact]
 		public void UpiAppSheetHandsThePickedAppToTheListener ()
 		{
@@ -219,7 +215,6 @@ namespace Games.Tests
 			public void OnDataFetched (QuickCheckout p0, OrderDetails p1, IList<CFUPIApp> p2) { Data = p0; Order = p1; Apps = p2; }
 		}
 
-		// Job 5
 		[Fact]
 		public void QuickCheckoutDataReachesTheListener ()
 		{
@@ -262,7 +257,6 @@ namespace Games.Tests
 			JavaSide.Body (Nfc + "NfcCardResponse", "getError.()Lcom/telsalin/pg/ui/hidden/nfc/NfcCardError;", (self, a) => self!.Fields ["error"]);
 		}
 
-		// Job 6
 		[Fact]
 		public void ContactlessCardIsReadThroughTheUiReader ()
 		{

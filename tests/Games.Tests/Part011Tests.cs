@@ -75,7 +75,6 @@ namespace Games.Tests
 			public void OnVolumeChange (MediaView p0, float p1) { View = p0; Volume = p1; }
 		}
 
-		// Job 1
 		[Fact]
 		public void AdLoadedThenErrorReachTheAppListenerWithTheAdFirst ()
 		{
@@ -91,7 +90,6 @@ namespace Games.Tests
 			Assert.Equal (error.Handle, l.Error!.Handle);
 		}
 
-		// Job 2
 		[Fact]
 		public void InterstitialDisplayedReachesTheAppWithTheInterstitialAd ()
 		{
@@ -103,7 +101,6 @@ namespace Games.Tests
 			Assert.Equal (ad.Handle, l.Ad!.Handle);
 		}
 
-		// Job 3
 		[Fact]
 		public void NativeMediaDownloadedReachesTheAppWithTheNativeAd ()
 		{
@@ -115,7 +112,6 @@ namespace Games.Tests
 			Assert.Equal (ad.Handle, l.Ad!.Handle);
 		}
 
-		// Job 4
 		[Fact]
 		public void RewardedVideoCompletedThenServerSuccessRunEachOverrideOnce ()
 		{
@@ -125,7 +121,6 @@ namespace Games.Tests
 			Assert.Equal (new [] { "onRewardedVideoCompleted", "onRewardServerSuccess" }, l.Got);
 		}
 
-		// Job 5
 		[Fact]
 		public void VolumeChangeReachesTheAppWithTheMediaViewAndVolume ()
 		{
@@ -136,7 +131,6 @@ namespace Games.Tests
 			Assert.Equal (0.25f, l.Volume);
 		}
 
-		// Job 6
 		[Fact]
 		public void TheDynamicLoaderGivesAnInterstitialApiThatLoadsAndShowsWhereJavaSaysSo ()
 		{
@@ -162,7 +156,6 @@ namespace Games.Tests
 			Assert.Equal (javaApi.Handle, JavaSide.Last ("show.()Z").Target);
 		}
 
-		// Job 7
 		[Fact]
 		public void TheBidderTokenComesFromJavaForTheContext ()
 		{

@@ -111,7 +111,7 @@ namespace Games.Tests
 			public void OnFetchFeeError (string? p0) => Got.Add ("error: " + p0);
 		}
 
-		// Job 1: configure the payment manager.
+		// Configure the payment manager.
 		[Fact]
 		public void TheManagerTakesItsSettingsThroughChainedJavaSetters ()
 		{
@@ -136,7 +136,7 @@ namespace Games.Tests
 			Assert.Equal ("getUniqueDeviceID", JavaSide.Calls [^1].Name);
 		}
 
-		// Job 2: charge a card (PIN, then OTP).
+		// Charge a card (PIN, then OTP).
 		[Fact]
 		public void ACardChargeAsksForThePinThenTheOtpAndReportsSuccess ()
 		{
@@ -163,7 +163,7 @@ namespace Games.Tests
 			Assert.Equal (new [] { "collectCardPin", "collectOtp|Enter OTP", "onSuccessful|" + Json }, cb.Got);
 		}
 
-		// Job 3: list and delete saved cards through the manager's events.
+		// List and delete saved cards through the manager's events.
 		[Fact]
 		public void SavedCardEventsShareOneJavaListenerThatGoesWithTheLastHandler ()
 		{
@@ -201,7 +201,7 @@ namespace Games.Tests
 			Assert.Null (JavaSide.Last (SetListener).Args [0]);
 		}
 
-		// Job 4: debit a UK bank account, then poll its status.
+		// Debit a UK bank account, then poll its status.
 		[Fact]
 		public void AUkBankChargeShowsTheTransferDetailsAndThePollReportsSuccess ()
 		{
@@ -224,7 +224,7 @@ namespace Games.Tests
 			Assert.Equal (new [] { "details|a|b|c|d|e", "onSuccessful|" + Json }, cb.Got);
 		}
 
-		// Job 5: pay by USSD and poll until Java gives up.
+		// Pay by USSD and poll until Java gives up.
 		[Fact]
 		public void AUssdChargeGetsItsCodeAndThePollTimesOut ()
 		{
@@ -247,7 +247,7 @@ namespace Games.Tests
 			Assert.Equal (new [] { "ussd|*894*000*1234#|REF123", "timeout|Transaction timed out" }, cb.Got);
 		}
 
-		// Job 6: pay by mobile money (Uganda: web authentication, then the result).
+		// Pay by mobile money (Uganda: web authentication, then the result).
 		[Fact]
 		public void AUgandaMobileMoneyChargeOpensTheAuthPageAndReportsTheResult ()
 		{
@@ -270,7 +270,7 @@ namespace Games.Tests
 			Assert.Equal (new [] { "progress|True", "web|https://auth/x", "onError|Declined|{\"status\":\"error\"}" }, cb.Got);
 		}
 
-		// Job 7: quote the fee before charging.
+		// Quote the fee before charging.
 		[Fact]
 		public void AnMpesaFeeQuoteReachesTheAppListenerInOrder ()
 		{
@@ -287,7 +287,7 @@ namespace Games.Tests
 			Assert.Equal (new [] { "1014.00", "14.00" }, fee.Got);
 		}
 
-		// Job 8: offline utilities.
+		// Offline utilities.
 		[Fact]
 		public void UtilsAndTheCardValidatorAskJavaAndReturnItsAnswers ()
 		{

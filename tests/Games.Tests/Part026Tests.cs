@@ -29,7 +29,7 @@ namespace Games.Tests
 
 		static IntPtr Arg (JavaCall call, int i) => JavaSide.Record (call.Args [i])!.Handle;
 
-		// Job 1: build a player and control it.
+		// Build a player and control it.
 		[Fact]
 		public void BuilderMakesAPlayerThatTakesItemsVolumeAndRelease ()
 		{
@@ -60,7 +60,7 @@ namespace Games.Tests
 			public void OnIsPlayingChanged (IAnalyticsListener.EventTime eventTime, bool isPlaying) { Time = eventTime; Playing = isPlaying; }
 		}
 
-		// Job 2: analytics events reach the app's listener.
+		// Analytics events reach the app's listener.
 		[Fact]
 		public void AnalyticsListenerIsAddedAndGetsIsPlayingChanged ()
 		{
@@ -77,7 +77,7 @@ namespace Games.Tests
 			Assert.Equal (1234L, l.Time.RealtimeMs);
 		}
 
-		// Job 3: create a media source and give it to the player.
+		// Create a media source and give it to the player.
 		[Fact]
 		public void MediaSourceFactoryCreatesASourceThePlayerTakes ()
 		{
@@ -105,7 +105,7 @@ namespace Games.Tests
 			public void OnNewWaveformBar (int p0, WaveformAudioBufferSink.WaveformBar? p1) { Channel = p0; Bar = p1; }
 		}
 
-		// Job 4: an audio sink of the rendering pipeline hands waveform bars to the app.
+		// An audio sink of the rendering pipeline hands waveform bars to the app.
 		[Fact]
 		public void WaveformSinkIsMadeFlushedAndHandsBarsToTheListener ()
 		{
@@ -123,7 +123,7 @@ namespace Games.Tests
 			Assert.Equal (0.25, listener.Bar!.RootMeanSquare);
 		}
 
-		// Job 5: DRM session managers come from the provider.
+		// DRM session managers come from the provider.
 		[Fact]
 		public void DrmProviderTakesAUserAgentAndGivesAManagerThatAnswersCryptoTypes ()
 		{
@@ -148,7 +148,7 @@ namespace Games.Tests
 			public void OnProgress (long p0, long p1, float p2) => Got = (p0, p1, p2);
 		}
 
-		// Job 6: a downloader reports its progress to the app.
+		// A downloader reports its progress to the app.
 		[Fact]
 		public void DownloaderFromTheFactoryDownloadsReportsProgressAndCancels ()
 		{
@@ -175,7 +175,7 @@ namespace Games.Tests
 			public bool IsKeyAllowed (string key) { Asked = key; return key == "br"; }
 		}
 
-		// Job 7: CMCD configuration and the app's request config.
+		// CMCD configuration and the app's request config.
 		[Fact]
 		public void CmcdConfigurationIsMadeReadAndAsksTheAppWhichKeysToSend ()
 		{
@@ -193,7 +193,7 @@ namespace Games.Tests
 			Assert.Equal ("br", rc.Asked);
 		}
 
-		// Job 8: MediaExtractorCompat reads samples.
+		// MediaExtractorCompat reads samples.
 		[Fact]
 		public void ExtractorOpensAPathAndReadsASample ()
 		{

@@ -25,7 +25,7 @@ namespace Games.Tests
 		static T Wrap<T> (string cls) where T : class, IJavaObject =>
 			Java.Lang.Object.GetObject<T> (NewJava (cls), JniHandleOwnership.DoNotTransfer)!;
 
-		// ---- job 1: browse a media library as a client ----
+		// ---- Browse a media library as a client ----
 
 		[Fact]
 		public void BrowserBuildsLibraryParamsConnectsAndSubscribes ()
@@ -53,7 +53,7 @@ namespace Games.Tests
 			Assert.Equal (Future, JavaSide.Record (future.Handle)!.ClassName);
 		}
 
-		// ---- job 2: library change callbacks ----
+		// ---- Library change callbacks ----
 
 		sealed class BrowserListener : Java.Lang.Object, MediaBrowser.IListener
 		{
@@ -88,7 +88,7 @@ namespace Games.Tests
 			Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<MediaBrowser.IListener> (notListener, JniHandleOwnership.DoNotTransfer));
 		}
 
-		// ---- job 3: serve a media library ----
+		// ---- Serve a media library ----
 
 		sealed class LibraryService : MediaLibraryService { }
 
@@ -131,7 +131,7 @@ namespace Games.Tests
 			Assert.Same (JavaSide.Record (callback.Answer.Handle), got);
 		}
 
-		// ---- job 4: the binder stubs between controller and session ----
+		// ---- The binder stubs between controller and session ----
 
 		sealed class SessionService : IMediaSessionService.Stub
 		{
@@ -169,7 +169,7 @@ namespace Games.Tests
 			Assert.Equal (new object [] { 7, 30000L }, seek.Args.Skip (1));
 		}
 
-		// ---- job 5: legacy MediaSessionCompat with transport callbacks ----
+		// ---- Legacy MediaSessionCompat with transport callbacks ----
 
 		sealed class Transport : MediaSessionCompat.Callback
 		{
@@ -204,7 +204,7 @@ namespace Games.Tests
 			Assert.Equal (30000L, cb.SeekedTo);
 		}
 
-		// ---- job 6: legacy MediaBrowserCompat client ----
+		// ---- Legacy MediaBrowserCompat client ----
 
 		sealed class Connection : MediaBrowserCompat.ConnectionCallback { }
 

@@ -22,7 +22,7 @@ namespace Games.Tests
 
 		const string SetPlayer = "setPlayer.(Landroidx/media3/common/Player;)V";
 
-		// Job 1: show a player in a view.
+		// Show a player in a view.
 		[Fact]
 		public void PlayerViewShowsAPlayer ()
 		{
@@ -45,7 +45,7 @@ namespace Games.Tests
 			Assert.Equal (player.Handle, v.Player!.Handle);
 		}
 
-		// Job 2: react to PlayerView UI events.
+		// React to PlayerView UI events.
 		[Fact]
 		public void ControllerVisibilityReachesTheAppHandler ()
 		{
@@ -177,7 +177,7 @@ namespace Games.Tests
 
 		const string Builder = "androidx/media3/ui/PlayerNotificationManager$Builder";
 
-		// Job 3: post a media notification.
+		// Post a media notification.
 		[Fact]
 		public void NotificationManagerIsBuiltAndGivenThePlayer ()
 		{
@@ -217,7 +217,7 @@ namespace Games.Tests
 			Assert.Equal (token, Arg ($"setMediaSessionToken.(L{tokenClass};)V"));
 		}
 
-		// Job 4: supply notification content.
+		// Supply notification content.
 		[Fact]
 		public void JavaAsksTheAppAdapterForTheTitle ()
 		{
@@ -260,7 +260,7 @@ namespace Games.Tests
 			public void OnScrubStop (ITimeBar? p0, long p1, bool p2) => Stopped = (p0, p1, p2);
 		}
 
-		// Job 5: scrub on a time bar.
+		// Scrub on a time bar.
 		[Fact]
 		public void ScrubStopReachesTheAppListener ()
 		{
