@@ -8,7 +8,7 @@ namespace Com.Stripe.Android.Paymentsheet {
 
 		public sealed partial class BillingDetails {
 
-			// The class part of BillingDetails.Builder, whose other piece (PaymentSheet.2.cs) holds its
+			// The class part of BillingDetails.Builder, whose other piece (PaymentSheet.Billing.cs) holds its
 			// email, name and phone calls: its Register, the constructor that wraps what those calls
 			// return, the no-argument constructor an app builds it with, and build.
 			[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/PaymentSheet$BillingDetails$Builder", DoNotGenerateAcw=true)]

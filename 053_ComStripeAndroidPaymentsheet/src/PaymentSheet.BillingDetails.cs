@@ -6,7 +6,7 @@ namespace Com.Stripe.Android.Paymentsheet {
 
 	public sealed partial class PaymentSheet {
 
-		// The class part of BillingDetails, whose other piece (PaymentSheet.2.cs) holds its Builder's calls and its Creator: a Configuration takes and returns it.
+		// The class part of BillingDetails, whose other piece (PaymentSheet.Billing.cs) holds its Builder's calls and its Creator: a Configuration takes and returns it.
 		[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/PaymentSheet$BillingDetails", DoNotGenerateAcw=true)]
 		public sealed partial class BillingDetails {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/paymentsheet/PaymentSheet$BillingDetails", typeof (BillingDetails));

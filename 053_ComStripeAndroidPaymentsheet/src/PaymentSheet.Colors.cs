@@ -6,7 +6,7 @@ namespace Com.Stripe.Android.Paymentsheet {
 
 	public sealed partial class PaymentSheet {
 
-		// The class part of Colors, whose other piece (PaymentSheet.3.cs) holds only its Creator: an Appearance returns and takes it.
+		// The class part of Colors, whose other piece (PaymentSheet.Configuration.Constructors.cs) holds only its Creator: an Appearance returns and takes it.
 		[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/PaymentSheet$Colors", DoNotGenerateAcw=true)]
 		public sealed partial class Colors {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/paymentsheet/PaymentSheet$Colors", typeof (Colors));

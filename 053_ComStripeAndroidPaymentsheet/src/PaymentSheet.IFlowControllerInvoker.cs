@@ -6,7 +6,7 @@ namespace Com.Stripe.Android.Paymentsheet {
 
 	public sealed partial class PaymentSheet {
 
-		// The rest of the FlowController Invoker of PaymentSheet.5.cs: its own member table (without it,
+		// The rest of the FlowController Invoker of PaymentSheet.IFlowController.ResultAndInvoker.cs: its own member table (without it,
 		// _members was PaymentSheet's, so Validate tested the wrong class), the setup-intent call with
 		// the n_ method its handler names, and confirm and presentPaymentOptions with their handlers.
 		internal partial class IFlowControllerInvoker {
