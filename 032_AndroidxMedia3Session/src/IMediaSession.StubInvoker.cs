@@ -9,7 +9,7 @@ namespace Androidx.Media3.Session;
 partial interface IMediaSession
 {
     /// <summary>
-    /// Wraps a Java IMediaSession.Stub that has no managed peer. IMediaSession.4.cs holds its member table and
+    /// Wraps a Java IMediaSession.Stub that has no managed peer. IMediaSession.StubInvokerAndParcel.cs holds its member table and
     /// its stop, subscribe and unsubscribe; this piece holds its base, constructor and the other calls.
     /// </summary>
     [Register("androidx/media3/session/IMediaSession$Stub", DoNotGenerateAcw = true)]
