@@ -6,7 +6,7 @@ namespace Androidx.Media3.Session {
 	public partial interface IMediaSession {
 
 		// The rest of IMediaSession.Default, whose other pieces are IMediaSession.Default.cs, IMediaSession.Default.BrowsingAndControl.cs,
-		// IMediaSession1.cs and IMediaSession.Default.PlaybackSetters.cs: the member table that all of them call through, and the
+		// IMediaSession.Default.PrepareAndSeek.cs and IMediaSession.Default.PlaybackSetters.cs: the member table that all of them call through, and the
 		// members from seekToPrevious on that no piece held.
 		public partial class Default {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/media3/session/IMediaSession$Default", typeof (Default));
