@@ -290,7 +290,7 @@ namespace Androidx.Media3.Exoplayer.Upstream {
 
 				// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.media3.exoplayer.upstream']/interface[@name='BandwidthMeter.EventListener']/class[@name='EventDispatcher']/constructor[@name='BandwidthMeter.EventListener.EventDispatcher' and count(parameter)=0]"
 				[global::Android.Runtime.Register (".ctor", "()V", "")]
-				public unsafe EventDispatcher () : base ((nint) IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+				public unsafe EventDispatcher () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				{
 					// A non-zero handle means the peer is being bound to an existing Java object,
 					// so no new one is created.

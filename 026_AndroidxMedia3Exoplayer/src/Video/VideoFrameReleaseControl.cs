@@ -263,7 +263,7 @@ public sealed class VideoFrameReleaseControl : global::Java.Lang.Object {
 			const string __id = "()V";
 			// The runtime type is passed so that a managed subclass of FrameReleaseInfo is created
 			// through its own Java type, not the base class.
-			var lref =  _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var lref =  _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
 			// The handle must be set before FinishCreateInstance, which runs the Java constructor
 			// on it.
 			SetHandle (lref.Handle, JniHandleOwnership.TransferLocalRef);
