@@ -165,7 +165,7 @@ public sealed partial class CropImageOptions
     /// before FinishCreateInstance runs the constructor, so that any calls Java makes back into
     /// this object during construction find the managed instance.
     /// </summary>
-#if false // repeats CreateInstance of CropImageOptions.9.cs
+#if false // repeats CreateInstance of CropImageOptions.ConstructorsToNoOutputImage.cs
     private unsafe void CreateInstance(string signature, JniArgumentValue* args)
     {
         // GetType() is passed so that a managed subclass can be created as its own Java type

@@ -24,7 +24,7 @@ namespace Com.Garvovan.Cropper
 		/// A null wrapper becomes a null JNI reference, so optional object arguments such as the
 		/// menu text colour, output URI or initial rectangle reach Java as null.
 		/// </summary>
-#if false // repeats HandleOf of CropImageOptions.9.cs
+#if false // repeats HandleOf of CropImageOptions.ConstructorsToNoOutputImage.cs
 		private static IntPtr HandleOf(Java.Lang.Object value) => value == null ? IntPtr.Zero : value.Handle;
 #endif
 
