@@ -123,19 +123,19 @@ namespace Com.Facebook.Appevents.Internal
             const string __id = "startTracking.(Landroid/app/Application;Ljava/lang/String;)V";
 
             // The app id string is created before the try so the finally block can always free it.
-            var natappId = JNIEnv.NewString(appId);
+            var native_appId = JNIEnv.NewString(appId);
             try
             {
                 var __args = stackalloc JniArgumentValue[2];
                 // The Application is passed by its existing handle; null becomes a null Java
                 // reference.
                 __args[0] = new JniArgumentValue((application == null) ? IntPtr.Zero : ((Java.Lang.Object)application).Handle);
-                __args[1] = new JniArgumentValue(natappId);
+                __args[1] = new JniArgumentValue(native_appId);
                 _members.StaticMethods.InvokeVoidMethod(__id, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(natappId);
+                JNIEnv.DeleteLocalRef(native_appId);
                 // Keeps the Application peer alive until the Java call has returned.
                 GC.KeepAlive(application);
             }

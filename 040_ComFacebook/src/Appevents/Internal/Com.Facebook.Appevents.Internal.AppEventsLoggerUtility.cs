@@ -71,7 +71,7 @@ namespace Com.Facebook.Appevents.Internal
 
             // Converted first and released in finally, so the local reference is freed even if the
             // Java call throws.
-            var natanonymousAppDeviceGUID = JNIEnv.NewString(anonymousAppDeviceGUID);
+            var native_anonymousAppDeviceGUID = JNIEnv.NewString(anonymousAppDeviceGUID);
             try
             {
                 var __args = stackalloc JniArgumentValue[5];
@@ -79,7 +79,7 @@ namespace Com.Facebook.Appevents.Internal
                 // is null.
                 __args[0] = new JniArgumentValue((activityType == null) ? IntPtr.Zero : ((Java.Lang.Object)activityType).Handle);
                 __args[1] = new JniArgumentValue((attributionIdentifiers == null) ? IntPtr.Zero : attributionIdentifiers.Handle);
-                __args[2] = new JniArgumentValue(natanonymousAppDeviceGUID);
+                __args[2] = new JniArgumentValue(native_anonymousAppDeviceGUID);
                 // The bool is marshalled as a JNI boolean, matching the Z in the signature.
                 __args[3] = new JniArgumentValue(limitEventUsage);
                 __args[4] = new JniArgumentValue((context == null) ? IntPtr.Zero : ((Java.Lang.Object)context).Handle);
@@ -90,7 +90,7 @@ namespace Com.Facebook.Appevents.Internal
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(natanonymousAppDeviceGUID);
+                JNIEnv.DeleteLocalRef(native_anonymousAppDeviceGUID);
                 // All three managed peers stay reachable until the call finishes so their handles
                 // remain valid.
                 GC.KeepAlive(activityType);
@@ -171,17 +171,17 @@ namespace Com.Facebook.Appevents.Internal
 
                 // Java valueOf throws when no constant has this name; that exception surfaces as a
                 // managed Java exception.
-                var natvalue = JNIEnv.NewString(value);
+                var native_value = JNIEnv.NewString(value);
                 try
                 {
                     var __args = stackalloc JniArgumentValue[1];
-                    __args[0] = new JniArgumentValue(natvalue);
+                    __args[0] = new JniArgumentValue(native_value);
                     var __rm = _members.StaticMethods.InvokeObjectMethod(__id, __args);
                     return global::Java.Lang.Object.GetObject<GraphAPIActivityType>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(natvalue);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
 

@@ -88,11 +88,11 @@ namespace Com.Facebook.Appevents.ML
 
             // The string is converted to a Java string first; it is released in finally so the
             // local reference never outlives the call.
-            var natstr = JNIEnv.NewString(str);
+            var native_str = JNIEnv.NewString(str);
             try
             {
                 var __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(natstr);
+                __args[0] = new JniArgumentValue(native_str);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
                 // TransferLocalRef hands the returned reference to the conversion, which frees it
                 // after copying into a managed string.
@@ -100,7 +100,7 @@ namespace Com.Facebook.Appevents.ML
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(natstr);
+                JNIEnv.DeleteLocalRef(native_str);
             }
         }
 
@@ -133,11 +133,11 @@ namespace Com.Facebook.Appevents.ML
         {
             const string __id = "vectorize.(Ljava/lang/String;I)[I";
 
-            var natexts = JNIEnv.NewString(texts);
+            var native_texts = JNIEnv.NewString(texts);
             try
             {
                 var __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(natexts);
+                __args[0] = new JniArgumentValue(native_texts);
                 __args[1] = new JniArgumentValue(maxLen);
                 // maxLen is passed unchanged; the length of the returned array is decided by the
                 // Java method.
@@ -148,7 +148,7 @@ namespace Com.Facebook.Appevents.ML
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(natexts);
+                JNIEnv.DeleteLocalRef(native_texts);
             }
         }
     }
