@@ -70,8 +70,8 @@ public sealed class Cea608Decoder : CeaDecoder {
         try {
             global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
             __args [0] = new global::Java.Interop.JniArgumentValue (native_mimeType);
-            __args [1] = new global::Java.Interop.JniArgumentValue ((int) accessibilityChannel);
-            __args [2] = new global::Java.Interop.JniArgumentValue ((long) validDataChannelTimeoutMs);
+            __args [1] = new global::Java.Interop.JniArgumentValue (accessibilityChannel);
+            __args [2] = new global::Java.Interop.JniArgumentValue (validDataChannelTimeoutMs);
             // Creation is split in two so the handle is bound to this wrapper before the native
             // constructor runs, letting callbacks during construction find the managed peer.
             global::Java.Interop.JniObjectReference __r = Cea608Decoder._members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;IJ)V", ((object)(this)).GetType (), __args);

@@ -59,7 +59,7 @@ public sealed class Cea708Decoder : CeaDecoder {
         IntPtr native_initializationData = JavaList<byte []>.ToLocalJniHandle (initializationData);
         try {
             global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-            __args [0] = new global::Java.Interop.JniArgumentValue ((int) accessibilityChannel);
+            __args [0] = new global::Java.Interop.JniArgumentValue (accessibilityChannel);
             __args [1] = new global::Java.Interop.JniArgumentValue (native_initializationData);
             // The handle is attached between the two creation steps so native code calling back
             // during construction reaches this managed object.
