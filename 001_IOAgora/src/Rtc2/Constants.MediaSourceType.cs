@@ -5,7 +5,7 @@ using Java.Interop;
 namespace IO.Agora.Rtc2 {
 
 	public partial class Constants {
-		/// <summary>The binding of the MediaSourceType constants that Constants.3.cs reads through _members.</summary>
+		/// <summary>The binding of the MediaSourceType constants that Constants.ReverbSampleSourceAndLogEnums.cs reads through _members.</summary>
 		public sealed partial class MediaSourceType : global::Java.Lang.Enum {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("io/agora/rtc2/Constants$MediaSourceType", typeof (MediaSourceType));
 

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace IO.Agora.Rtc2 {
 
 	public abstract partial class IRtcEngineEventHandler {
-		/// <summary>The binding of the RtcStats whose fields IRtcEngineEventHandler.6.cs reads: its own member table and handle constructor.</summary>
+		/// <summary>The binding of the RtcStats whose fields IRtcEngineEventHandler.LocalVideoStatsToRtcStats.cs reads: its own member table and handle constructor.</summary>
 		public partial class RtcStats : global::Java.Lang.Object {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("io/agora/rtc2/IRtcEngineEventHandler$RtcStats", typeof (RtcStats));
 
