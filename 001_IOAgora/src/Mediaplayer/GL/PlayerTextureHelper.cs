@@ -370,11 +370,10 @@ namespace IO.Agora.Mediaplayer.GL {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (textureBuffer == null ? IntPtr.Zero : ((global::Java.Lang.Object) textureBuffer).Handle);
-				var __id__im = _members.InstanceMethods;
 				global::Java.Interop.JniObjectReference __rm;
 				// The result is a Java object that is separate from the argument, wrapped below
 				// with ownership of the local reference.
-				__rm = __id__im.InvokeVirtualObjectMethod (__id, this, __args);
+				__rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The null-forgiving operator asserts that the result is non-null; a null return
 				// from Java would reach callers anyway despite the non-nullable return type.
 				return global::Java.Lang.Object.GetObject<global::IO.Agora.Base.VideoFrame.ITextureBuffer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
