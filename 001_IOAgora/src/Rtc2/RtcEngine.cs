@@ -492,7 +492,7 @@ namespace IO.Agora.Rtc2
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null context is sent as a zero handle, which Java receives as null.
-				__args [0] = new JniArgumentValue (((object) context) == null ? (global::System.IntPtr) 0 : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (((object) context) == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// The returned view may be null. TransferLocalRef gives the new wrapper ownership
 				// of the local reference.
@@ -512,7 +512,7 @@ namespace IO.Agora.Rtc2
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null context is sent as a zero handle, as in CreateRendererView.
-				__args [0] = new JniArgumentValue (((object) context) == null ? (global::System.IntPtr) 0 : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (((object) context) == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Android.Views.TextureView>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
