@@ -187,9 +187,9 @@ public class CFNetworkImageView : AppCompatImageView, Com.Telsalin.PG.Image_cach
         {
             try
             {
-                var __dispatch = stackalloc JniArgumentValue[1];
-                __dispatch[0] = new JniArgumentValue((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object)value).Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("setImageLoadListener.(Lcom/telsalin/pg/core/api/view/CFNetworkImageView$ImageLoadListener;)V", this, __dispatch);
+                var __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object)value).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("setImageLoadListener.(Lcom/telsalin/pg/core/api/view/CFNetworkImageView$ImageLoadListener;)V", this, __args);
             }
             finally
             {
@@ -226,12 +226,12 @@ public class CFNetworkImageView : AppCompatImageView, Com.Telsalin.PG.Image_cach
         IntPtr native_url = JNIEnv.NewString(url);
         try
         {
-            var __dispatch = stackalloc JniArgumentValue[2];
-            __dispatch[0] = new JniArgumentValue(native_url);
-            __dispatch[1] = new JniArgumentValue((drawable == null) ? IntPtr.Zero : ((global::Java.Lang.Object)drawable).Handle);
+            var __args = stackalloc JniArgumentValue[2];
+            __args[0] = new JniArgumentValue(native_url);
+            __args[1] = new JniArgumentValue((drawable == null) ? IntPtr.Zero : ((global::Java.Lang.Object)drawable).Handle);
             // For a managed subclass this calls the Java implementation non-virtually. A base call
             // from an override therefore reaches Java instead of recursing back into the override.
-            _members.InstanceMethods.InvokeVirtualVoidMethod("loadUrl.(Ljava/lang/String;Landroid/graphics/drawable/Drawable;)V", this, __dispatch);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("loadUrl.(Ljava/lang/String;Landroid/graphics/drawable/Drawable;)V", this, __args);
         }
         finally
         {
@@ -263,11 +263,11 @@ public class CFNetworkImageView : AppCompatImageView, Com.Telsalin.PG.Image_cach
         IntPtr native_url = JNIEnv.NewString(url);
         try
         {
-            var __dispatch = stackalloc JniArgumentValue[2];
-            __dispatch[0] = new JniArgumentValue(native_url);
+            var __args = stackalloc JniArgumentValue[2];
+            __args[0] = new JniArgumentValue(native_url);
             // The placeholder id is passed through unchanged as a plain int.
-            __dispatch[1] = new JniArgumentValue(placeHolderId);
-            _members.InstanceMethods.InvokeVirtualVoidMethod("loadUrl.(Ljava/lang/String;I)V", this, __dispatch);
+            __args[1] = new JniArgumentValue(placeHolderId);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("loadUrl.(Ljava/lang/String;I)V", this, __args);
         }
         finally
         {
@@ -326,9 +326,9 @@ public class CFNetworkImageView : AppCompatImageView, Com.Telsalin.PG.Image_cach
         IntPtr native_bytes = JNIEnv.NewArray(bytes);
         try
         {
-            var __dispatch = stackalloc JniArgumentValue[1];
-            __dispatch[0] = new JniArgumentValue(native_bytes);
-            _members.InstanceMethods.InvokeVirtualVoidMethod("onImageFetchSuccess.([B)V", this, __dispatch);
+            var __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue(native_bytes);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("onImageFetchSuccess.([B)V", this, __args);
         }
         finally
         {
