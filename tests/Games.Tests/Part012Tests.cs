@@ -336,16 +336,20 @@ namespace Games.Tests
 			Assert.Equal (new object? [] { null, null }, JavaSide.Last ("isPaymentValid.(Ljava/lang/String;Ljava/lang/Double;)Z").Args);
 		}
 
-		[Theory]
-		[InlineData ("card/CardUiPresenter_MembersInjector", "card/CardUiPresenter")]
-		[InlineData ("ach/AchFragment_MembersInjector", "ach/AchFragment")]
-		[InlineData ("RavePayActivity_MembersInjector", "RavePayActivity")]
-		public void InjectorsReachJavasInjectMembers (string injector, string target)
+		[Fact]
+		public void EveryInjectorReachesJavasInjectMembers ()
 		{
-			JavaSide.Body (R + injector, "injectMembers.(Ljava/lang/Object;)V", (s, a) => JavaSide.Record (a [0])!.Fields ["injected"] = true);
-			var into = Wrap<Java.Lang.Object> (R + target);
-			Wrap<Dagger.IMembersInjector> (R + injector).InjectMembers (into);
-			Assert.Equal (true, JavaSide.Record (into)!.Fields ["injected"]);
+			var injectors = typeof (RavePayActivity).Assembly.GetTypes ().Where (t => t.Name.EndsWith ("_MembersInjector")).ToList ();
+			Assert.Equal (29, injectors.Count);
+			foreach (var type in injectors) {
+				var injector = ((RegisterAttribute) Attribute.GetCustomAttribute (type, typeof (RegisterAttribute))!).Name;
+				JavaSide.Body (injector, "injectMembers.(Ljava/lang/Object;)V", (s, a) => JavaSide.Record (a [0])!.Fields ["injected"] = true);
+				var into = Wrap<Java.Lang.Object> (injector.Replace ("_MembersInjector", ""));
+				var wrapper = Wrap<Dagger.IMembersInjector> (injector);
+				Assert.IsType (type, wrapper);
+				wrapper.InjectMembers (into);
+				Assert.Equal (true, JavaSide.Record (into)!.Fields ["injected"]);
+			}
 		}
 
 		sealed class AchScreenPresenter : Com.Brilebex.Raveandroid.Ach.AchPresenter
