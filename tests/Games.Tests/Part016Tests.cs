@@ -518,5 +518,22 @@ namespace Games.Tests
 			var own = new OwnManager ();
 			Assert.Equal ("own-device", JavaSide.Text (JavaSide.CallIn (own, "getUniqueDeviceID", "()Ljava/lang/String;")));
 		}
+
+		// Rules: each of the part's MembersInjectors reaches Java's injectMembers with the object to fill.
+		[Fact]
+		public void EveryInjectorReachesJavasInjectMembers ()
+		{
+			var injectors = typeof (RaveNonUIManager).Assembly.GetTypes ().Where (t => t.Name.EndsWith ("_MembersInjector")).ToList ();
+			Assert.Equal (22, injectors.Count);
+			foreach (var type in injectors) {
+				var injector = type.GetCustomAttribute<RegisterAttribute> ()!.Name;
+				JavaSide.Body (injector, "injectMembers.(Ljava/lang/Object;)V", (s, a) => Rec (a [0]).Fields ["injected"] = true);
+				var into = Wrap<Java.Lang.Object> (injector.Replace ("_MembersInjector", ""));
+				var wrapper = Wrap<Dagger.IMembersInjector> (injector);
+				Assert.IsType (type, wrapper);
+				wrapper.InjectMembers (into);
+				Assert.Equal (true, Rec (into).Fields ["injected"]);
+			}
+		}
 	}
 }
