@@ -136,6 +136,11 @@ namespace Games.Tests
 			Assert.Equal ((service.Handle, body.Handle), (sent.Target, JavaSide.Record (sent.Args [0])!.Handle));
 			Assert.IsAssignableFrom<Square.Retrofit2.ICall> (call);
 			Assert.Equal (pending.Handle, call.Handle);
+
+			var injector = new RemoteModule_MembersInjector (Java.Lang.Object.GetObject<JavaX.Inject.IProvider> (NewJava ("javax/inject/Provider"), JniHandleOwnership.DoNotTransfer)!);
+			injector.InjectMembers (mod);
+			var members = JavaSide.Last ("injectMembers.(Ljava/lang/Object;)V");
+			Assert.Equal ((injector.Handle, mod.Handle), (members.Target, JavaSide.Record (members.Args [0])!.Handle));
 		}
 
 		[Fact]

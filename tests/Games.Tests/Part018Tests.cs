@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Android.Runtime;
 using Com.Brilebex.Raveutils.DI;
 using Com.Brilebex.Raveutils.Verification;
@@ -148,10 +149,19 @@ namespace Games.Tests
 			var inject = JavaSide.Last ("inject.(Lcom/brilebex/raveutils/verification/web/WebFragment;)V");
 			Assert.Equal ((web.Handle, fragment.Handle), (inject.Target, JavaSide.Record (inject.Args [0])!.Handle));
 
-			var injector = new OTPFragment_MembersInjector (JavaObj<JavaX.Inject.IProvider> ("javax/inject/Provider"));
-			injector.InjectMembers (otp);
-			var members = JavaSide.Last ("injectMembers.(Ljava/lang/Object;)V");
-			Assert.Equal ((injector.Handle, otp.Handle), (members.Target, JavaSide.Record (members.Args [0])!.Handle));
+			var injectors = typeof (RaveVerificationUtils).Assembly.GetTypes ().Where (t => t.Name.EndsWith ("_MembersInjector")).ToList ();
+			Assert.Equal (5, injectors.Count);
+			foreach (var type in injectors) {
+				var name = ((RegisterAttribute) Attribute.GetCustomAttribute (type, typeof (RegisterAttribute))!).Name;
+				JavaSide.Body (name, "injectMembers.(Ljava/lang/Object;)V", (s, a) => JavaSide.Record (a [0])!.Fields ["injected"] = true);
+				var into = JavaObj<Java.Lang.Object> (name.Replace ("_MembersInjector", ""));
+				var injector = JavaObj<Dagger.IMembersInjector> (name);
+				Assert.IsType (type, injector);
+				injector.InjectMembers (into);
+				var members = JavaSide.Last ("injectMembers.(Ljava/lang/Object;)V");
+				Assert.Equal ((injector.Handle, into.Handle), (members.Target, JavaSide.Record (members.Args [0])!.Handle));
+				Assert.Equal (true, JavaSide.Record (into)!.Fields ["injected"]);
+			}
 		}
 	}
 }
