@@ -98,6 +98,23 @@ namespace Games.Tests
 			Assert.Equal (s.Handle, Arg (JavaSide.Last ("setMediaSource.(Landroidx/media3/exoplayer/source/MediaSource;)V"), 0));
 		}
 
+		// Java's composite source hands a child's new timeline to a concatenating and a preload source
+		// through CompositeMediaSource's connector; each override passes it on to Java's own method.
+		[Fact]
+		public void CompositeSourcesPassAChildTimelineRefreshOnToJava ()
+		{
+			const string sig = "(Ljava/lang/Object;Landroidx/media3/exoplayer/source/MediaSource;Landroidx/media3/common/Timeline;)V";
+			foreach (var cls in new [] { "androidx/media3/exoplayer/source/ConcatenatingMediaSource2", "androidx/media3/exoplayer/source/preload/PreloadMediaSource" }) {
+				var source = Wrap<CompositeMediaSource> (cls);
+				var args = new [] { JavaSide.New ("java/lang/Object"), JavaSide.New ("androidx/media3/exoplayer/source/MediaSource"), JavaSide.New ("androidx/media3/common/Timeline") };
+				var (declaring, connector) = Jvm.FindRegistered (source.GetType (), "onChildSourceInfoRefreshed", sig)!.Value;
+				Jvm.InvokeConnector (declaring, connector, source.Handle, sig, args);
+				var call = JavaSide.Last ("onChildSourceInfoRefreshed." + sig);
+				Assert.Equal ((cls, source.Handle), (call.Class, call.Target));
+				Assert.Equal (args.Select (a => a.Handle), new [] { Arg (call, 0), Arg (call, 1), Arg (call, 2) });
+			}
+		}
+
 		sealed class Bars : Java.Lang.Object, WaveformAudioBufferSink.IListener
 		{
 			public int Channel = -1;

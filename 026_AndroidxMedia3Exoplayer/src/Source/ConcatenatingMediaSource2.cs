@@ -213,8 +213,8 @@ public sealed unsafe class ConcatenatingMediaSource2 : global::Androidx.Media3.E
 	}
 
 	/// <summary>
-	/// Registered under a capitalized Java name, so it is a separate JNI binding from the private
-	/// Integer overload above even though both share one C# name.
+	/// Registered under the same Java name as the private Integer overload above; its Object first
+	/// parameter makes it a separate JNI binding even though both share one C# name.
 	/// </summary>
 	[Register ("onChildSourceInfoRefreshed", "(Ljava/lang/Object;Landroidx/media3/exoplayer/source/MediaSource;Landroidx/media3/common/Timeline;)V", "")]
 	protected override unsafe void OnChildSourceInfoRefreshed (Java.Lang.Object? mediaSourceHolder, Androidx.Media3.Exoplayer.Source.IMediaSource? mediaSource, Androidx.Media3.Common.Timeline? timeline)

@@ -91,7 +91,7 @@ namespace Androidx.Media3.Exoplayer.Source.Preload {
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.media3.exoplayer.source.preload']/class[@name='PreloadMediaSource']/method[@name='OnChildSourceInfoRefreshed' and count(parameter)=3 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='androidx.media3.exoplayer.source.MediaSource'] and parameter[3][@type='androidx.media3.common.Timeline']"
+		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.media3.exoplayer.source.preload']/class[@name='PreloadMediaSource']/method[@name='onChildSourceInfoRefreshed' and count(parameter)=3 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='androidx.media3.exoplayer.source.MediaSource'] and parameter[3][@type='androidx.media3.common.Timeline']"
 		[global::Android.Runtime.Register ("onChildSourceInfoRefreshed", "(Ljava/lang/Object;Landroidx/media3/exoplayer/source/MediaSource;Landroidx/media3/common/Timeline;)V", "")]
 		protected override unsafe void OnChildSourceInfoRefreshed (global::Java.Lang.Object? mediaSourceHolder, global::Androidx.Media3.Exoplayer.Source.IMediaSource? mediaSource, global::Androidx.Media3.Common.Timeline? timeline)
 		{
