@@ -149,6 +149,11 @@ namespace Games.Tests
 			var inject = JavaSide.Last ("inject.(Lcom/brilebex/raveutils/verification/web/WebFragment;)V");
 			Assert.Equal ((web.Handle, fragment.Handle), (inject.Target, JavaSide.Record (inject.Args [0])!.Handle));
 
+			var otpInjector = new OTPFragment_MembersInjector (JavaObj<JavaX.Inject.IProvider> ("javax/inject/Provider"));
+			otpInjector.InjectMembers (otp);
+			var otpMembers = JavaSide.Last ("injectMembers.(Ljava/lang/Object;)V");
+			Assert.Equal ((otpInjector.Handle, otp.Handle), (otpMembers.Target, JavaSide.Record (otpMembers.Args [0])!.Handle));
+
 			var injectors = typeof (RaveVerificationUtils).Assembly.GetTypes ().Where (t => t.Name.EndsWith ("_MembersInjector")).ToList ();
 			Assert.Equal (5, injectors.Count);
 			foreach (var type in injectors) {
